@@ -1,0 +1,595 @@
+using System;
+using System.Collections.Generic;
+
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ProtoDefine;
+
+public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel {
+
+	/// <summary>
+	/// Reads an S2C_OtherPlayerHero from the current message. A null instance is created on the
+	/// first field, so an empty message still yields a new object rather than null.
+	/// </summary>
+	private static ProtoDefine.GameProtocol.S2C_OtherPlayerHero Read(ProtoDefine.GameProtocol.S2C_OtherPlayerHero instance, ProtoReader reader) {
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
+		// Any positive value is a field number.
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					// NoteObject registers the new instance with the reader as soon as it exists,
+					// before any field is assigned. The same lazy-create step repeats in every
+					// branch because any field may arrive first.
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
+				}
+				instance.accountUid = reader.ReadUInt64();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
+				}
+				List<global::ProtoDefine.GameProtocol.DefHeroDetail> list2 = instance.heros;
+				if (list2 == null) {
+					list2 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDetail>();
+				}
+				// The field number is captured so TryReadFieldHeader can take further entries of
+				// this same field in one pass. It stops at the first header with a different
+				// number and leaves that header for the outer loop.
+				int fieldNumber = reader.FieldNumber;
+				do {
+					List<global::ProtoDefine.GameProtocol.DefHeroDetail> list = list2;
+					// Each hero is a length-prefixed sub-message. StartSubItem and EndSubItem must
+					// stay paired so the reader returns to the outer message at the right byte.
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					// A null target makes the nested Read build a fresh DefHeroDetail for every
+					// element.
+					global::ProtoDefine.GameProtocol.DefHeroDetail value = Read((global::ProtoDefine.GameProtocol.DefHeroDetail)null, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				continue;
+			case 11:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
+				}
+				instance.serverIdx = reader.ReadInt32();
+				continue;
+			}
+			if ((object)instance == null) {
+				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
+			}
+			// Fields with unknown numbers are stored as extension data on the instance, so they
+			// survive a read/write round trip.
+			reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+		}
+		// This handles a message with no fields at all, so callers always get a non-null object.
+		if ((object)instance == null) {
+			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes an S2C_OtherPlayerTeam. Scalar fields are written even when they hold zero, so a
+	/// reader always sees them.
+	/// </summary>
+	private static void Write(ProtoDefine.GameProtocol.S2C_OtherPlayerTeam instance, ProtoWriter writer) {
+		// Only the exact type is accepted. A subclass would carry members this writer does not
+		// know, so it throws instead.
+		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeam)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeam), ((object)instance).GetType());
+		}
+		ulong num = instance.accountUid;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteUInt64(num, writer);
+		int num2 = instance.isPVP;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num2, writer);
+		string text = instance.nickname;
+		// A null nickname writes no field at all. An empty string still writes field 3 with zero
+		// length.
+		if (text != null) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+		}
+		int num3 = instance.profileHeroId;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+		int num4 = instance.level;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+		List<ulong> list = instance.teams;
+		if (list != null) {
+			global::System.Collections.Generic.List<ulong> list2 = list;
+			// Each team id is written unpacked, with its own field-6 header. The reader accepts
+			// both this form and the packed form.
+			foreach (ulong item in list2) {
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(item, writer);
+			}
+		}
+		List<global::ProtoDefine.GameProtocol.DefHeroDetail> list3 = instance.heros;
+		if (list3 != null) {
+			List<ProtoDefine.GameProtocol.DefHeroDetail> list4 = list3;
+			foreach (ProtoDefine.GameProtocol.DefHeroDetail item2 in list4) {
+				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+				// StartSubItem reserves the length prefix for the nested hero. EndSubItem fills it
+				// in, so the two calls must bracket exactly one Write.
+				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		int num5 = instance.serverIdx;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+		// Unknown fields kept from an earlier read are written last, after all known fields.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+	}
+
+	/// <summary>
+	/// Reads an S2C_OtherPlayerTeam using the same lazy-create and extension-data rules as the
+	/// other readers.
+	/// </summary>
+	private static ProtoDefine.GameProtocol.S2C_OtherPlayerTeam Read(ProtoDefine.GameProtocol.S2C_OtherPlayerTeam instance, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				instance.accountUid = reader.ReadUInt64();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				instance.isPVP = reader.ReadInt32();
+				continue;
+			case 3:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				string text = reader.ReadString();
+				// The string is only assigned when ReadString returns non-null, so an existing
+				// nickname is never replaced with null.
+				if (text != null) {
+					instance.nickname = text;
+				}
+				continue;
+			}
+			case 4:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				instance.profileHeroId = reader.ReadInt32();
+				continue;
+			case 5:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				instance.level = reader.ReadInt32();
+				continue;
+			case 6:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				List<ulong> list3 = instance.teams;
+				if (list3 == null) {
+					list3 = new List<ulong>();
+				}
+				// A repeated varint field may arrive unpacked, as one header per value, or packed,
+				// as a single length-delimited block. The String wire type marks the packed form.
+				if (reader.WireType != WireType.String) {
+					int fieldNumber2 = reader.FieldNumber;
+					do {
+						list3.Add(reader.ReadUInt64());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber2));
+					break;
+				}
+				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				// In the packed form, values are read until the block's length is used up.
+				// HasSubValue reports when that length is exhausted.
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+					list3.Add(reader.ReadUInt64());
+				}
+				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				break;
+			}
+			case 7:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				List<ProtoDefine.GameProtocol.DefHeroDetail> list = instance.heros;
+				if (list == null) {
+					list = new List<ProtoDefine.GameProtocol.DefHeroDetail>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do {
+					List<ProtoDefine.GameProtocol.DefHeroDetail> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					ProtoDefine.GameProtocol.DefHeroDetail value = Read((ProtoDefine.GameProtocol.DefHeroDetail)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list2.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			case 11:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				instance.serverIdx = reader.ReadInt32();
+				continue;
+			default:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+				}
+				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				continue;
+			}
+		}
+		if ((object)instance == null) {
+			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes an S2C_OtherPlayerTeamPlay: the account id, the team slots unpacked as field 2, then
+	/// each enemy as a field-3 sub-message.
+	/// </summary>
+	private static void Write(ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay instance, ProtoWriter writer) {
+		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay), ((object)instance).GetType());
+		}
+		ulong num = instance.accountUid;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteUInt64(num, writer);
+		global::System.Collections.Generic.List<int> list = instance.teamSlots;
+		if (list != null) {
+			global::System.Collections.Generic.List<int> list2 = list;
+			foreach (int item in list2) {
+				// Negative slot values written with WriteInt32 take ten bytes on the wire, because
+				// int32 varints are sign-extended to 64 bits.
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteInt32(item, writer);
+			}
+		}
+		List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list3 = instance.enemys;
+		if (list3 != null) {
+			List<ProtoDefine.GameProtocol.DefPVPPlayer> list4 = list3;
+			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item2 in list4) {
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+	}
+
+	/// <summary>
+	/// Reads an S2C_OtherPlayerTeamPlay. Slots accept both packed and unpacked encodings, as in the
+	/// other repeated-integer fields.
+	/// </summary>
+	private static ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay Read(ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay instance, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
+				}
+				instance.accountUid = reader.ReadUInt64();
+				continue;
+			case 2:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
+				}
+				List<int> list = instance.teamSlots;
+				if (list == null) {
+					list = new List<int>();
+				}
+				if (reader.WireType != WireType.String) {
+					int fieldNumber = reader.FieldNumber;
+					do {
+						list.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+					break;
+				}
+				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+					list.Add(reader.ReadInt32());
+				}
+				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				break;
+			}
+			case 3:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
+				}
+				List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list2 = instance.enemys;
+				if (list2 == null) {
+					list2 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefPVPPlayer>();
+				}
+				int fieldNumber2 = reader.FieldNumber;
+				do {
+					List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list3 = list2;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					global::ProtoDefine.GameProtocol.DefPVPPlayer value = Read((global::ProtoDefine.GameProtocol.DefPVPPlayer)null, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list3.Add(value);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber2));
+				break;
+			}
+			default:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
+				}
+				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				continue;
+			}
+		}
+		if ((object)instance == null) {
+			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes S2C_PlayContinue, a single int field plus any preserved unknown fields.
+	/// </summary>
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayContinue instance, ProtoWriter writer) {
+		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_PlayContinue)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayContinue), ((object)instance).GetType());
+		}
+		int num = instance.useGem;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+	}
+
+	/// <summary>
+	/// Reads S2C_PlayContinue. Any field number other than 1 is kept as extension data, and a
+	/// repeated field 1 leaves the last value read.
+	/// </summary>
+	private static ProtoDefine.GameProtocol.S2C_PlayContinue Read(ProtoDefine.GameProtocol.S2C_PlayContinue instance, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (num != 1) {
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayContinue()), reader);
+				}
+				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				continue;
+			}
+			if ((object)instance == null) {
+				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayContinue()), reader);
+			}
+			instance.useGem = reader.ReadInt32();
+		}
+		if ((object)instance == null) {
+			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayContinue()), reader);
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes S2C_PlayExpeditionContinue. Fields 1–6 are always written, field 8 only when
+	/// playStateData is non-null, and the lists only when they are non-null.
+	/// </summary>
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue instance, ProtoWriter writer) {
+		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue), ((object)instance).GetType());
+		}
+		int num = instance.supplyId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num, writer);
+		int num2 = instance.weatherId;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num2, writer);
+		int num3 = instance.mapId;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num3, writer);
+		int num4 = instance.stageId;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num4, writer);
+		int num5 = instance.continueCount;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num5, writer);
+		int num6 = instance.playState;
+		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num6, writer);
+		List<ulong> list = instance.heroUids;
+		if (list != null) {
+			global::System.Collections.Generic.List<ulong> list2 = list;
+			foreach (ulong item in list2) {
+				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteUInt64(item, writer);
+			}
+		}
+		ProtoDefine.GameProtocol.DefExpeditionState playStateData = instance.playStateData;
+		// A null playStateData writes nothing for field 8, so the reader leaves its own existing
+		// value in place.
+		if (playStateData != null) {
+			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(playStateData, writer);
+			Write(playStateData, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		List<ProtoDefine.GameProtocol.DefPVPPlayer> list3 = instance.enemys;
+		if (list3 != null) {
+			List<ProtoDefine.GameProtocol.DefPVPPlayer> list4 = list3;
+			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item2 in list4) {
+				ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+	}
+
+	private static ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue Read(ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue instance, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				instance.supplyId = reader.ReadInt32();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				instance.weatherId = reader.ReadInt32();
+				continue;
+			case 3:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				instance.mapId = reader.ReadInt32();
+				continue;
+			case 4:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				instance.stageId = reader.ReadInt32();
+				continue;
+			case 5:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				instance.continueCount = reader.ReadInt32();
+				continue;
+			case 6:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				instance.playState = reader.ReadInt32();
+				continue;
+			case 7:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				List<ulong> list3 = instance.heroUids;
+				if (list3 == null) {
+					list3 = new List<ulong>();
+				}
+				if (reader.WireType != WireType.String) {
+					int fieldNumber2 = reader.FieldNumber;
+					do {
+						list3.Add(reader.ReadUInt64());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber2));
+					break;
+				}
+				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+					list3.Add(reader.ReadUInt64());
+				}
+				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				break;
+			}
+			case 8:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				// The existing playStateData is passed to the nested Read, so a second field-8
+				// block merges into the same object instead of replacing it.
+				ProtoDefine.GameProtocol.DefExpeditionState playStateData = instance.playStateData;
+				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				ProtoDefine.GameProtocol.DefExpeditionState value = Read(playStateData, reader);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				ProtoDefine.GameProtocol.DefExpeditionState defExpeditionState = value;
+				// Assigns the result only when it is non-null, so an existing state is kept if the
+				// nested read returns nothing.
+				if ((object)defExpeditionState != null) {
+					instance.playStateData = defExpeditionState;
+				}
+				break;
+			}
+			case 9:
+			{
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				List<ProtoDefine.GameProtocol.DefPVPPlayer> list = instance.enemys;
+				if (list == null) {
+					list = new List<ProtoDefine.GameProtocol.DefPVPPlayer>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do {
+					List<ProtoDefine.GameProtocol.DefPVPPlayer> list2 = list;
+					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					// Each enemy entry is read into a fresh DefPVPPlayer, because the nested Read
+					// is given null.
+					ProtoDefine.GameProtocol.DefPVPPlayer value2 = Read((ProtoDefine.GameProtocol.DefPVPPlayer)null, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list2.Add(value2);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+				if ((object)instance == null) {
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+				}
+				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				continue;
+			}
+		}
+		if ((object)instance == null) {
+			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes S2C_PlayExpeditionGameStart: supply, weather and map ids are always written, then
+	/// each enemy as a field-4 sub-message, then any kept unknown fields.
+	/// </summary>
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart instance, ProtoWriter writer) {
+		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart), ((object)instance).GetType());
+		}
+		int num = instance.supplyId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num, writer);
+		int num2 = instance.weatherId;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num2, writer);
+		int num3 = instance.mapId;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(num3, writer);
+		List<ProtoDefine.GameProtocol.DefPVPPlayer> list = instance.enemys;
+		if (list != null) {
+			List<ProtoDefine.GameProtocol.DefPVPPlayer> list2 = list;
+			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item in list2) {
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+	}
+
+}
