@@ -252,6 +252,16 @@ namespace ProtoDefine
                 set { _eventId = value; }
             }
         }
+        [ProtoContract()]
+        public partial class Data_PlayerInfo : IExtensible
+        {
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+            public Data_PlayerInfo()
+            {
+            }
+        }
         #endregion
 
         #region Main(Client - Server)
