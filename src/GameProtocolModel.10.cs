@@ -1,4 +1,3 @@
-using ProtoDefine.DBModel;
 using ProtoDefine.GameProtocol;
 using System;
 using System.Collections.Generic;

@@ -21,7 +21,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // Field 1 is always written, even when int1 is zero, unlike C2S_UserData, which omits
         // default values. A negative int32 is sign-extended to 64 bits as a varint, so -1 costs 10
         // bytes on the wire rather than 5.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         if(instance.ulong1 != null)
         {
@@ -29,7 +29,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             // list and a null list both produce no bytes, so a reader cannot tell them apart.
             foreach (var item1 in instance.ulong1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(item1, dest);
             }
         }
@@ -86,7 +86,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                     // StartSubItem limits reading to the declared length. HasSubValue then turns
                     // false exactly at its end, so a packed run of 0 bytes adds nothing.
                     var subctx1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) ulong1.Add(source.ReadInt64());
+                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) ulong1.Add(source.ReadInt64());
                     global::ProtoBuf.ProtoReader.EndSubItem(subctx1, source);
                 }
                 else
@@ -153,7 +153,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
         // tutorialId is written even when zero, so the field is always present on the wire.
         int val1 = instance.tutorialId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -201,7 +201,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         {
             foreach (var item1 in instance.tutorialIds)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item1, dest);
             }
         }
@@ -227,7 +227,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                 if(source.WireType == global::ProtoBuf.WireType.String)
                 {
                     var subctx1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) tutorialIds.Add(source.ReadInt32());
+                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tutorialIds.Add(source.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(subctx1, source);
                 }
                 else
@@ -265,13 +265,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // All three fields are always written, including zeros. A zero itemCount or selectIdx is
         // therefore present on the wire rather than omitted.
         int val1 = instance.itemId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         int val2 = instance.itemCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         int val3 = instance.selectIdx;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -421,14 +421,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // a round trip still gives zero on a new instance.
         if(val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         int val2 = instance.clientLang;
         // The same zero-omission applies to clientLang.
         if(val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         string val3 = instance.xigncodeCookie;
@@ -511,7 +511,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // non-null.
         if(val2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         ulong val3 = instance.ticketId;
@@ -519,7 +519,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // without wrapping to negative.
         if(val3 != default(ulong))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(val3, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -630,7 +630,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         }
         ulong val1 = instance.heroUid;
         // heroUid is always written, so zero is sent explicitly.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(val1, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

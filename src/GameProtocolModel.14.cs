@@ -117,7 +117,7 @@ public sealed partial class GameProtocolModel:TypeModel{
             // the bytes 08 03 08 07.
             foreach(int actorId in actorIds)
             {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                         ProtoBuf.ProtoWriter.WriteInt32(actorId,writer);
             }
         }
@@ -139,7 +139,7 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
                         {SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Reads varints until the length given in the packed header is used up. A
                         // length of zero adds no elements.
-                        while(ProtoBuf.ProtoReader.HasSubValue(WireType.Varint,reader))
+                        while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant,reader))
                         {
                             actorIds.Add (reader.ReadInt32 ());
                         }
@@ -166,7 +166,7 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         // Fields are written in ascending number order and always included, even when zero.
         // Because of this a zero value cannot be told apart from an unset one on the wire.
         int actorId = obj.actorId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(actorId,writer);
         // A float is always written as a fixed 4-byte value, whatever its magnitude, and
         // round-trips exactly, including NaN and infinity.
@@ -207,15 +207,15 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         // A negative int32 written as a plain varint is sign-extended to 10 bytes. For example -1
         // becomes FF FF FF FF FF FF FF FF FF 01, while 1 takes one byte.
         int attendanceDay = obj.beginnerAttendanceDay;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(attendanceDay,writer);
         bool attendanceState = obj.beginnerAttendanceState;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteBoolean(attendanceState,writer);
         // A long is written as a plain varint rather than zigzag, so a negative date value costs
         // 10 bytes. Larger positive values cost up to 9 bytes.
         long attendanceDate = obj.beginnerAttendanceDate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(attendanceDate,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}private static ProtoDefine.GameProtocol.DefBeginnerAttendance Read(ProtoDefine.GameProtocol.DefBeginnerAttendance obj, ProtoBuf.ProtoReader reader){int field;while((field = reader.ReadFieldHeader()) > 0) {
 switch(field){case 1:{if(object.ReferenceEquals(obj, null))
@@ -258,10 +258,10 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         // Both fields are always present on the wire. A message with id 0 and count 0 is still 4
         // bytes plus any extension data.
         int id = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(id,writer);
         int count = obj.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(count,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}private static ProtoDefine.GameProtocol.DefConsume Read(ProtoDefine.GameProtocol.DefConsume obj, ProtoBuf.ProtoReader reader){int field;while((field = reader.ReadFieldHeader()) > 0) {
             int number;switch(field){case 1:{if(object.ReferenceEquals(obj, null))
@@ -297,14 +297,14 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         // Field 3 is a long. An int field at the same number would not fit dates beyond the int32
         // range.
         int blockType = obj.blockType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(blockType,writer);
         int contentsType = obj.contentsType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(contentsType,writer);
         // Written as an Int64 varint, so for example 1 encodes as 18 01 (header, then value).
         long unBlockDate = obj.unBlockDate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(unBlockDate,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}private static ProtoDefine.GameProtocol.DefContentsBlock Read(ProtoDefine.GameProtocol.DefContentsBlock obj, ProtoBuf.ProtoReader reader){int field;while((field = reader.ReadFieldHeader()) > 0) {
             int number;switch(field){case 1:{if(object.ReferenceEquals(obj, null))
@@ -346,10 +346,10 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         // The wire bytes carry no type name, so only the reader's choice of class decides which
         // one a message is.
         int priceType = obj.priceType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(priceType,writer);
         int priceValue = obj.priceValue;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(priceValue,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}private static ProtoDefine.GameProtocol.DefCurrency Read(ProtoDefine.GameProtocol.DefCurrency obj, ProtoBuf.ProtoReader reader){int field;while((field = reader.ReadFieldHeader()) > 0) {
             int number;switch(field){case 1:{if(object.ReferenceEquals(obj, null))
@@ -381,11 +381,11 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         return obj;}private static void Write(ProtoDefine.GameProtocol.DefDrop obj, ProtoBuf.ProtoWriter writer){if(obj.GetType() != typeof(ProtoDefine.GameProtocol.DefDrop))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefDrop),obj.GetType());
         int type = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         int value = obj.value;
         // A negative value here costs 10 bytes, as with every int32 field in this model.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(value,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}private static ProtoDefine.GameProtocol.DefDrop Read(ProtoDefine.GameProtocol.DefDrop obj, ProtoBuf.ProtoReader reader){int field;while((field = reader.ReadFieldHeader()) > 0) {
             int number;switch(field){case 1:{if(object.ReferenceEquals(obj, null))
@@ -419,10 +419,10 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
         // Field numbers 8, 9 and 12 to 14 are not written. If they arrive on read, they survive
         // only as extension data.
         int rank = obj.rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(rank,writer);
         ulong accountUid = obj.accountUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteUInt64(accountUid,writer);
         string nickname = obj.nickname;
         // A null nickname is left off the wire completely. An empty string is still written as a
@@ -433,29 +433,29 @@ switch(field){case 1:{if(object.ReferenceEquals(obj, null))
             ProtoBuf.ProtoWriter.WriteString(nickname,writer);
         }
         int playerLevel = obj.playerLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(playerLevel,writer);
         int heroId = obj.heroId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(heroId,writer);
         int heroLevel = obj.heroLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(heroLevel,writer);
         int leaderSkill = obj.leaderSkill;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(leaderSkill,writer);
         int endlessTowerId = obj.endlessTowerId;
         // The jump from 7 to 10 in field numbers is part of the wire contract. Renumbering would
         // make existing senders' data land in the extension store.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(endlessTowerId,writer);
         int clearTime = obj.clearTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt32(clearTime,writer);
         long clearDate = obj.clearDate;
         // A field number of 15 still fits in a one-byte header (0x78). Numbers from 16 up need two
         // bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15,WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15,WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(clearDate,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}private static ProtoDefine.GameProtocol.DefEndlessTowerRankInfo Read(ProtoDefine.GameProtocol.DefEndlessTowerRankInfo obj, ProtoBuf.ProtoReader reader){int field;while((field = reader.ReadFieldHeader()) > 0) {
             int number;switch(field){case 1:{if(object.ReferenceEquals(obj, null))

@@ -11,19 +11,19 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // Every scalar is written even when it holds its default. A productId of 0 still costs two
         // bytes, the header 0x08 followed by 0x00. A negative Int32 is sign-extended to a 10-byte
         // varint.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         bool flag = obj.isBuy;
         // A boolean travels as a varint of 0 or 1. With the field-2 header 0x10, true is encoded
         // as the bytes 0x10 0x01.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 
         long num1 = obj.buyDate;
         // buyDate is written as a plain Int64 varint. Zigzag encoding is not used, so a negative
         // value always takes 10 bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
         // Unknown fields captured during an earlier Read are written back last. This lets a
         // message pass through this code without losing fields added by a newer peer. They follow
@@ -103,11 +103,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         int num = obj.supplyCooltime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         int num1 = obj.playerEnergy;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroState> list = obj.playerState;
 
@@ -132,7 +132,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         int num2 = obj.enemyEnergy;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroState> list1 = obj.enemyState;
 
@@ -267,20 +267,20 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         int num = obj.exploreId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The scalars go out in field-number order, and every one is written, including zeros.
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         long num1 = obj.startTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
 
         long num2 = obj.endTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 
         int num3 = obj.exploreSeq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         System.Collections.Generic.List<ulong> list = obj.heroUids;
 
@@ -292,7 +292,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                     value = enumerator.Current;
                     // heroUids is written unpacked, one header per uid. Three uids cost three tag
                     // bytes of 0x28, or (5 << 3) | 0, each followed by its varint.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     // uids are unsigned 64-bit values. A value at or above 2^63 still fits, as a
                     // 10-byte varint.
                     ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
@@ -301,15 +301,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         long num4 = obj.resetCoolTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
 
         int num5 = obj.rewardType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 
         int num6 = obj.rewardValue;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
@@ -389,7 +389,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                         // Inside a packed block there are no per-element headers. HasSubValue
                         // keeps reading varints until the block's declared length is used up. An
                         // empty block adds nothing.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             heroUids.Add(reader.ReadUInt64());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -451,21 +451,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         int num = obj.exploreId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         int num1 = obj.exploreSeq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
 
         // The member name isCancle is used as it stands. The wire only sees field number 3, so
         // renaming the member would not change the encoding.
         bool flag = obj.isCancle;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 
         bool flag1 = obj.isGiveUp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
@@ -540,15 +540,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         int num = obj.exploreId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         long num1 = obj.resetCoolTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
 
         int num2 = obj.rewardHeroExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefReward> list = obj.rewards;
 
@@ -569,19 +569,19 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         bool flag = obj.isSuccess;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 
         long num3 = obj.endTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 
         bool flag1 = obj.isCancle;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
 
         bool flag2 = obj.isGiveUp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefHeroExp> list1 = obj.rewardHeroExps;
 
@@ -751,11 +751,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         }
 
         int num = obj.exploreId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
         int num1 = obj.exploreSeq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         System.Collections.Generic.List<ulong> list = obj.heroUids;
 
@@ -767,14 +767,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
                     value = enumerator.Current;
                     // In this message heroUids is field 3, not field 5 as in DefExplore. Each
                     // message numbers its fields independently.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt64(value, writer);
                 }
             }
         }
 
         long num2 = obj.startTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // startTime comes after the uid list because it is field 4. The writer keeps ascending
         // field order.
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);

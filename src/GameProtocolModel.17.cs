@@ -95,29 +95,29 @@ public sealed partial class GameProtocolModel : TypeModel {
         if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefGMEventShop)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGMEventShop), obj.GetType());
         {
             int __val = obj.eventId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             // Int64 is written as a plain varint, so a negative date takes ten bytes; the reader
             // must use ReadInt64 for the same field or the value will not round-trip.
             long __val = obj.startDate;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__val, dest);
         }
         {
             long __val = obj.endDate;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__val, dest);
         }
         {
             int __val = obj.productId;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.limitType;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         // Extension data goes last so unknown fields captured on read are re-emitted after the
@@ -205,14 +205,14 @@ public sealed partial class GameProtocolModel : TypeModel {
         if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo), obj.GetType());
         {
             int __val = obj.rank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             // guildUid is unsigned, so WriteUInt64 keeps the full 64-bit range; reading it with a
             // signed reader would turn values above the Int64 maximum negative.
             ulong __val = obj.guildUid;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(__val, dest);
         }
         {
@@ -227,49 +227,49 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         {
             int __val = obj.markbType;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.markbColor;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.markType;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.markColor;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.gwarGrade;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.gwarScore;
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.gwarRank;
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             // totalDamange is a 64-bit value, so damage totals beyond the Int32 range survive, for
             // example 3000000000 encodes in five varint bytes.
             long __val = obj.totalDamange;
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__val, dest);
         }
         {
             int __val = obj.bossStage;
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -419,7 +419,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo), obj.GetType());
         {
             ulong __val = obj.accountUid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(__val, dest);
         }
         {
@@ -502,12 +502,12 @@ public sealed partial class GameProtocolModel : TypeModel {
         if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo), obj.GetType());
         {
             int __val = obj.rank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             ulong __val = obj.accountUid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(__val, dest);
         }
         {
@@ -520,22 +520,22 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         {
             int __val = obj.playerLevel;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.heroId;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.guildGrade;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             long __val = obj.totalDamange;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__val, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -638,7 +638,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefGuild)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGuild), obj.GetType());
         {
             ulong __val = obj.guildUid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(__val, dest);
         }
         {
@@ -651,17 +651,17 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         {
             int __val = obj.state;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             long __val = obj.updateDate;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__val, dest);
         }
         {
             int __val = obj.joinType;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
@@ -684,64 +684,64 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         {
             int __val = obj.markbType;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.markbColor;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.markType;
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.markColor;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.memberCount;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.memberLimit;
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.guildwarGrade;
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.guildwarScore;
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.guildwarRank;
-            ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             // attendanceDate is a 64-bit varint like the other date fields, written even when
             // zero.
             long __val = obj.attendanceDate;
-            ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
             ProtoWriter.WriteInt64(__val, dest);
         }
         {
             int __val = obj.attendanceCount;
-            ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         {
             int __val = obj.attendanceCountToday;
-            ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__val, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

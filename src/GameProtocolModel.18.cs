@@ -295,18 +295,18 @@ public sealed partial class GameProtocolModel : TypeModel {
 		// logUid is unsigned and written as a plain varint, so a large value takes up to 10 bytes;
 		// the reader must use ReadUInt64 for field 1 to get the same value back.
 		ulong num = instance.logUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num, dest);
 		long num2 = instance.regDate;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num2, dest);
 		ulong num3 = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num3, dest);
 		// A negative int32 written with WriteInt32 is sign-extended, so it always costs 10 bytes
 		// on the wire. For example, -1 takes 10 bytes, whereas 1 takes one byte.
 		int num4 = instance.level;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 		string text = instance.nickname;
 		// A null nickname omits field 5 entirely. On reading, a missing field leaves the target's
@@ -317,16 +317,16 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoWriter.WriteString(text, dest);
 		}
 		int num5 = instance.heroId;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num5, dest);
 		int num6 = instance.type;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num6, dest);
 		int num7 = instance.value1;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num7, dest);
 		ulong num8 = instance.value2;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num8, dest);
 		string text2 = instance.value3;
 		if (text2 != null) {
@@ -504,7 +504,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGuildMember), instance.GetType());
 		}
 		ulong num = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num, dest);
 		string text = instance.nickname;
 		if (text != null) {
@@ -513,47 +513,47 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoWriter.WriteString(text, dest);
 		}
 		int num2 = instance.level;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.heroId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		long num4 = instance.loginTime;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num4, dest);
 		int num5 = instance.arenaGrade;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num5, dest);
 		int num6 = instance.arenaScore;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num6, dest);
 		int num7 = instance.guildGrade;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num7, dest);
 		ulong num8 = instance.heroUid;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num8, dest);
 		// Field numbers jump from 9 to 20 and then to 30. These numbers must stay in step with the
 		// matching branches in the Read method for DefGuildMember.
 		int num9 = instance.gwarDefense;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num9, dest);
 		int num10 = instance.gwarAttack;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num10, dest);
 		int num11 = instance.gwarPoint;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num11, dest);
 		int num12 = instance.gwarPointLast;
-		ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num12, dest);
 		// attendanceDate and attendanceDateLast are written as int64 varints, so the reader must
 		// read fields 30 and 31 with ReadInt64, not ReadInt32, or large values would be truncated.
 		long num13 = instance.attendanceDate;
-		ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num13, dest);
 		long num14 = instance.attendanceDateLast;
-		ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num14, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -780,7 +780,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefGuildRecommand), instance.GetType());
 		}
 		ulong num = instance.guildUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num, dest);
 		string text = instance.guildName;
 		// The string fields guildName, intro and masterNickname are each omitted when null, while
@@ -797,23 +797,23 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoWriter.WriteString(text2, dest);
 		}
 		int num2 = instance.joinType;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.markbType;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		int num4 = instance.markbColor;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 		int num5 = instance.markType;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num5, dest);
 		int num6 = instance.markColor;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num6, dest);
 		// Field numbers jump from 8 to 10, so field 9 is never written for this type.
 		ulong num7 = instance.masterAccountUid;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num7, dest);
 		string text3 = instance.masterNickname;
 		if (text3 != null) {
@@ -822,13 +822,13 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoWriter.WriteString(text3, dest);
 		}
 		int num8 = instance.masterLevel;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num8, dest);
 		int num9 = instance.memberCount;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num9, dest);
 		int num10 = instance.memberLimit;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num10, dest);
 		// Extension data is appended last, after every known field.
 		ProtoWriter.AppendExtensionData(instance, dest);

@@ -41,18 +41,18 @@ public sealed partial class GameProtocolModel : TypeModel {
         // exploreId 5 and exploreSeq 2 encode as 0x08 0x05 0x10 0x02. A negative value is
         // sign-extended and takes ten bytes as a varint.
         int num = obj.exploreId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = obj.exploreSeq;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         // Both flags are always sent, with false encoded as 0. Field 3 is written as 0x18 0x00
         // when not set, and field 4 uses header 0x20.
         bool num3 = obj.isCancle;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(num3, writer);
         bool num4 = obj.isGiveUp;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(num4, writer);
         // Extension data goes after the known fields. Unknown fields read earlier are re-emitted
         // so a round trip does not drop them.
@@ -210,10 +210,10 @@ public sealed partial class GameProtocolModel : TypeModel {
         // Field 1 is exploreId and field 2 is exploreSeq, the same layout as the end message. Both
         // are always written, zero included.
         int num = obj.exploreId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = obj.exploreSeq;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         // Null or empty heroUids writes nothing for field 3.
         System.Collections.Generic.List<ulong> heroUids = obj.heroUids;
@@ -224,7 +224,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                 // IEnumerator.Current is object, so each ulong is unboxed here. The cast must stay
                 // ulong to match List<ulong>.
                 ulong item = (ulong)enumerator.Current;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // A uid uses one to ten varint bytes depending on its size. Example: 300 encodes
                 // as 0xAC 0x02.
                 ProtoWriter.WriteUInt64(item, writer);
@@ -280,7 +280,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // HasSubValue stays true until the length-prefixed block is used up. A
                         // packed block of length 0 adds nothing and is still valid.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             heroUids.Add(reader.ReadUInt64());
                         }
                         ProtoReader.EndSubItem(token, reader);
@@ -379,7 +379,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         // friendUid is always written here, even when 0, unlike the request message. The bytes are
         // 0x08 followed by the varint of the uid.
         ulong num = obj.friendUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -423,7 +423,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         // Same single-field layout as accept: field 1, varint, always present.
         ulong num = obj.friendUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -497,7 +497,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         // The flag is always sent: 0x08 0x01 for true, 0x08 0x00 for false.
         bool num = obj.isFullData;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -570,7 +570,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         // Always written, 0 included, so the receiver never falls back to a default here.
         ulong num = obj.friendUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -618,7 +618,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         // the constructor set, so a request carrying only a nickname arrives with friendUid at its
         // initial value.
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(num, writer);
         }
         string num2 = obj.nickname;
@@ -689,7 +689,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         // Always written, same layout as remove and accept: field 1 varint.
         ulong num = obj.friendUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -101,89 +101,89 @@ public sealed partial class GameProtocolModel : TypeModel
 		// Every field is written unconditionally, zeros included, so an all-default match still
 		// costs a header and a one-byte varint per field.
 		ulong content = _.guildUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(content, dest);
 		ulong content2 = _.dGuildUid;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(content2, dest);
 		ulong content3 = _.matchUid;
 		// Field numbers here must stay identical to the cases in the matching Read; the gaps (3 to
 		// 9, 19, 28 and 29, 33 to 39) are unused numbers, and reusing one would make old data
 		// decode into the wrong member.
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(content3, dest);
 		int content4 = _.season;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		// Int32 uses plain varint encoding: a negative value such as -1 is sign-extended and takes
 		// 10 bytes, while 1 takes one byte.
 		ProtoWriter.WriteInt32(content4, dest);
 		int content5 = _.round;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content5, dest);
 		long content6 = _.startTime;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		// Times go out as 64-bit varints; the reader must use ReadInt64 for the same field, or
 		// large values would not fit.
 		ProtoWriter.WriteInt64(content6, dest);
 		long content7 = _.endTime;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(content7, dest);
 		int content8 = _.entry;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content8, dest);
 		int content9 = _.dEntry;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content9, dest);
 		int content10 = _.wildcard;
-		ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content10, dest);
 		int content11 = _.wildcardMax;
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content11, dest);
 		int content12 = _.playResult;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content12, dest);
 		int content13 = _.play;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content13, dest);
 		int content14 = _.win;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content14, dest);
 		int content15 = _.dWin;
-		ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content15, dest);
 		int content16 = _.score;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content16, dest);
 		int content17 = _.dScore;
-		ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content17, dest);
 		int content18 = _.point;
-		ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content18, dest);
 		int content19 = _.dPoint;
-		ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content19, dest);
 		int content20 = _.damage;
-		ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content20, dest);
 		int content21 = _.damageMax;
-		ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content21, dest);
 		int content22 = _.damageWin;
-		ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content22, dest);
 		int content23 = _.gwarScore;
-		ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content23, dest);
 		int content24 = _.gwarGrade;
-		ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content24, dest);
 		int content25 = _.dGwarScore;
-		ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content25, dest);
 		int content26 = _.dGwarGrade;
-		ProtoWriter.WriteFieldHeader(43, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content26, dest);
 		// Kept unknown fields are written after all known fields; that order is valid because
 		// readers match fields by number, not position.
@@ -301,45 +301,45 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefGWarPlay), type);
 		}
 		ulong content = _.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(content, dest);
 		ulong content2 = _.dAccountUid;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(content2, dest);
 		int content3 = _.playResult;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content3, dest);
 		int content4 = _.point;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content4, dest);
 		int content5 = _.score;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content5, dest);
 		int content6 = _.dScore;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content6, dest);
 		int content7 = _.damage;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content7, dest);
 		int content8 = _.dDamage;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content8, dest);
 		int content9 = _.kill;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content9, dest);
 		int content10 = _.dKill;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content10, dest);
 		int content11 = _.heroCount;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content11, dest);
 		int content12 = _.dHeroCount;
-		ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(content12, dest);
 		// logDate is the only 64-bit signed field in this message and is read back with ReadInt64
 		// under field 24.
 		long content13 = _.logDate;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(content13, dest);
 		ProtoWriter.AppendExtensionData(_, dest);
 	}

@@ -13,7 +13,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			var val = obj.accountUid;
 			// Written even when zero, so the peer always receives an explicit value; field numbers
 			// must not change or older readers will misread the data.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt64(val, dest);
 		}
 		{ // nickname
@@ -27,29 +27,29 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		{ // level
 			var val = obj.level;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			// Negative Int32 values written as plain varints take ten bytes each, so small
 			// non-negative values keep messages compact.
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // heroId
 			var val = obj.heroId;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // slot
 			var val = obj.slot;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // arenaGrade
 			var val = obj.arenaGrade;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // arenaScore
 			var val = obj.arenaScore;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		// Re-emits unknown fields captured on read, so fields this build does not know are passed
@@ -133,77 +133,77 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if(obj.GetType() != typeof(ProtoDefine.GameProtocol.DefGWarSeason)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarSeason), obj.GetType());
 		{ // isRegister
 			var val = obj.isRegister;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{ // isReserved
 			var val = obj.isReserved;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{ // entry
 			var val = obj.entry;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // round
 			var val = obj.round;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // win
 			var val = obj.win;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // season
 			var val = obj.season;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // score
 			var val = obj.score;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // grade
 			var val = obj.grade;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // scoreLast
 			var val = obj.scoreLast;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // gradeLast
 			var val = obj.gradeLast;
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // scoreBest
 			var val = obj.scoreBest;
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // gradeBest
 			var val = obj.gradeBest;
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // rank
 			var val = obj.rank;
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // rankLast
 			var val = obj.rankLast;
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // roundMatching
 			var val = obj.roundMatching;
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // config
@@ -225,7 +225,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			// Written only when nonzero, unlike the other ints in this message, so a reader that
 			// finds it absent sees zero.
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -362,70 +362,70 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if(obj.GetType() != typeof(ProtoDefine.GameProtocol.DefGWarSeason.Config)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefGWarSeason.Config), obj.GetType());
 		{ // season
 			var val = obj.season;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // seasonStart
 			// Int64 values go out as varints; a negative value takes ten bytes.
 			var val = obj.seasonStart;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
 		{ // seasonEnd
 			var val = obj.seasonEnd;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
 		{ // seasonDelay
 			var val = obj.seasonDelay;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // seasonCycle
 			var val = obj.seasonCycle;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // isScoreReset
 			var val = obj.isScoreReset;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{ // matchStart
 			var val = obj.matchStart;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
 		{ // matchEnd
 			var val = obj.matchEnd;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
 		{ // rankerReset
 			var val = obj.rankerReset;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
 		{ // rankerCycle
 			var val = obj.rankerCycle;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // maxRoundCount
 			// Field numbers 20 to 22 follow a gap after 10 and must stay fixed for wire
 			// compatibility.
 			var val = obj.maxRoundCount;
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // maxRoundTime
 			var val = obj.maxRoundTime;
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // maxRoundAttack
 			var val = obj.maxRoundAttack;
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -529,17 +529,17 @@ public sealed partial class GameProtocolModel : TypeModel {
 		if(obj.GetType() != typeof(ProtoDefine.GameProtocol.DefHero)) ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefHero), obj.GetType());
 		{ // heroUid
 			var val = obj.heroUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt64(val, dest);
 		}
 		{ // heroId
 			var val = obj.heroId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // exp
 			var val = obj.exp;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // runeUids
@@ -547,41 +547,41 @@ public sealed partial class GameProtocolModel : TypeModel {
 			// Each element is written as its own tag and value pair, not packed; a null or empty
 			// list writes nothing, so the reader cannot tell one from the other.
 			if(vals != null) foreach(var val in vals) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteUInt64(val, dest);
 			}
 		}
 		{ // awakeLevel
 			var val = obj.awakeLevel;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // awakeIds
 			var vals = obj.awakeIds;
 			if(vals != null) foreach(var val in vals) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // awakePoint
 			var val = obj.awakePoint;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // isLock
 			var val = obj.isLock;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{ // leaderSkill
 			var val = obj.leaderSkill;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{ // awakeGrades
 			var vals = obj.awakeGrades;
 			if(vals != null) foreach(var val in vals) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -590,14 +590,14 @@ public sealed partial class GameProtocolModel : TypeModel {
 			// Zero is skipped, so a reader sees zero when the field is absent; any other value,
 			// negative ones too, is written.
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // accessoryUids
 			var vals = obj.accessoryUids;
 			if(vals != null) foreach(var val in vals) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteUInt64(val, dest);
 			}
 		}

@@ -60,7 +60,7 @@ public sealed partial class GameProtocolModel : TypeModel
 										SubItemToken token = ProtoReader.StartSubItem(source);
 										// Each element is read as a fresh object between its own
 										// sub-item markers.
-										DefSpecialDungeonExpire item = GameProtocolModel.Read(null, source);
+										DefSpecialDungeonExpire item = GameProtocolModel.Read((DefSpecialDungeonExpire)null, source);
 										ProtoReader.EndSubItem(token, source);
 										list2.Add(item);
 									}
@@ -247,7 +247,7 @@ public sealed partial class GameProtocolModel : TypeModel
 								SubItemToken token = ProtoReader.StartSubItem(source);
 								// Each element is read into a fresh object, because null is passed
 								// instead of an existing item.
-								DefAbility item = GameProtocolModel.Read(null, source);
+								DefAbility item = GameProtocolModel.Read((DefAbility)null, source);
 								ProtoReader.EndSubItem(token, source);
 								list2.Add(item);
 							}

@@ -61,7 +61,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 // Each removed id gets its own header: field 4 as a varint, header byte 0x20. The
                 // values are not packed. For example, the value 300 follows as the two varint
                 // bytes 0xAC 0x02.
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(uLong, dest);
                 removeIndex++;
             }
@@ -175,7 +175,7 @@ public sealed partial class GameProtocolModel : TypeModel
                     token = ProtoReader.StartSubItem(source);
                     // Inside a packed block, varints are read until the block's length is used up.
                     // A zero-length block adds nothing.
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         removeList.Add(source.ReadUInt64());
                     }
@@ -216,7 +216,7 @@ public sealed partial class GameProtocolModel : TypeModel
         // type is always written, even when it is zero, so field 1 is present in every message. A
         // negative value is sign-extended to a 10-byte varint; for example, -1 takes ten bytes.
         int type = obj.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(type, dest);
         ProtoDefine.GameProtocol.DefGuild _guild = obj.guild;
         if ((_guild != null))
@@ -348,12 +348,12 @@ public sealed partial class GameProtocolModel : TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildJoinAnswer), obj.GetType());
         }
         ulong accountUid = obj.accountUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(accountUid, dest);
         // The boolean is always written as a one-byte varint: 0 for false, 1 for true. False is
         // therefore sent explicitly, never left out.
         bool isAccept = obj.isAccept;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isAccept, dest);
         // member is optional. When it is null, field 3 is omitted, and reading the message back
         // leaves the target's member unchanged.
@@ -450,10 +450,10 @@ public sealed partial class GameProtocolModel : TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildJoinCancel), obj.GetType());
         }
         ulong guildUid = obj.guildUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(guildUid, dest);
         bool isAccept = obj.isAccept;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isAccept, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -609,7 +609,7 @@ public sealed partial class GameProtocolModel : TypeModel
             while (removeIndex <= removeLast)
             {
                 ulong uLong = removeList[removeIndex];
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(uLong, dest);
                 removeIndex++;
             }
@@ -683,7 +683,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 else
                 {
                     token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         removeList.Add(source.ReadUInt64());
                     }
@@ -729,7 +729,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 ulong uLong = uidList[uidIndex];
                 // Each account uid is written as its own varint field 1, header byte 0x08, and
                 // never packed. Read accepts the packed form as well.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(uLong, dest);
                 uidIndex++;
             }
@@ -772,7 +772,7 @@ public sealed partial class GameProtocolModel : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         uidList.Add(source.ReadUInt64());
                     }
@@ -808,10 +808,10 @@ public sealed partial class GameProtocolModel : TypeModel
             ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildJoinRequest), obj.GetType());
         }
         ulong guildUid = obj.guildUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(guildUid, dest);
         bool isAccept = obj.isAccept;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isAccept, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -879,7 +879,7 @@ public sealed partial class GameProtocolModel : TypeModel
         }
         // logUid is always written, so a zero id is still sent, as the two bytes 0x08 0x00.
         ulong logUid = obj.logUid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(logUid, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }

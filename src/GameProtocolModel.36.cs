@@ -136,7 +136,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		bool isLast = instance.isLast;
 		// Scalars are written even when they hold their default, so isLast = false still costs two
 		// bytes, 0x08 then 0x00.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isLast, dest);
 		List<DefGWarGuild> guilds = instance.guilds;
 		// A null list writes nothing; an empty list writes nothing too, and the two cannot be told
@@ -409,7 +409,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GWarSeasonRegister), instance.GetType());
 		}
 		bool isRegister = instance.isRegister;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isRegister, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -460,7 +460,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GWarSeasonReserve), instance.GetType());
 		}
 		bool isReserved = instance.isReserved;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isReserved, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -512,7 +512,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GWarViewDefense), instance.GetType());
 		}
 		ulong guildUid = instance.guildUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(guildUid, dest);
 		List<DefGWarPlayer> players = instance.players;
 		if (players != null)
@@ -604,7 +604,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GWarViewPlayer), instance.GetType());
 		}
 		ulong accountUid = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(accountUid, dest);
 		DefPVPPlayer enemy = instance.enemy;
 		if (enemy != null)
@@ -690,18 +690,18 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(S2C_HeroAwakeSkillSet), instance.GetType());
 		}
 		ulong heroUid = instance.heroUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(heroUid, dest);
 		// WriteInt32 turns a negative value into a ten-byte varint, e.g. awakeSlot = 3 costs one
 		// byte but -1 costs ten.
 		int awakeSlot = instance.awakeSlot;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(awakeSlot, dest);
 		int awakeId = instance.awakeId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(awakeId, dest);
 		int awakeGrade = instance.awakeGrade;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(awakeGrade, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

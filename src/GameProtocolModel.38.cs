@@ -63,7 +63,7 @@ public sealed partial class GameProtocolModel : TypeModel
                                 {
                                     List<DefHeroCommunityComment> list = newComments;
                                     SubItemToken token = ProtoReader.StartSubItem(source);
-                                    DefHeroCommunityComment value = Read(null, source);
+                                    DefHeroCommunityComment value = Read((DefHeroCommunityComment)null, source);
                                     ProtoReader.EndSubItem(token, source);
                                     list.Add(value);
                                 }
@@ -209,7 +209,7 @@ public sealed partial class GameProtocolModel : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Passing null makes the element reader create the object itself, so
                             // no element instance is shared between entries.
-                            DefHeroDungeon value = Read(null, source);
+                            DefHeroDungeon value = Read((DefHeroDungeon)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         }
@@ -233,7 +233,7 @@ public sealed partial class GameProtocolModel : TypeModel
                     {
                         List<DefHeroDungeon> list = friendHeroDungeon;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        DefHeroDungeon value = Read(null, source);
+                        DefHeroDungeon value = Read((DefHeroDungeon)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list.Add(value);
                     }
@@ -778,7 +778,7 @@ public sealed partial class GameProtocolModel : TypeModel
                                             {
                                                 List<DefReward> list = rewards;
                                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                                DefReward value = Read(null, source);
+                                                DefReward value = Read((DefReward)null, source);
                                                 ProtoReader.EndSubItem(token, source);
                                                 list.Add(value);
                                             }

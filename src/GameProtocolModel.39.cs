@@ -15,17 +15,17 @@ public sealed partial class GameProtocolModel : TypeModel {
 		// Scalar fields are always written, even when zero or false, so the reply is never shorter
 		// than its fixed fields.
 		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).heroUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).heroId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).useGold;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// A null list writes nothing, and so does an empty one; a reader cannot tell them apart.
@@ -36,7 +36,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 				ulong val = enumerator.Current;
 				// Each id is written unpacked with its own header; the reader accepts this and the
 				// packed form.
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(val, writer);
 		}
 		}
@@ -47,22 +47,22 @@ public sealed partial class GameProtocolModel : TypeModel {
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakeLevel;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakePoint;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		bool val = (bool)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakeReset;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).leaderSkill;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	if (((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).dailyRewards!=null) {
@@ -141,7 +141,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		// per value); both forms are accepted whatever form the writer uses.
 		if (reader.WireType == WireType.String) {
 			SubItemToken token = ProtoReader.StartSubItem(reader);
-			while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+			while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 				ulong val = reader.ReadUInt64();
 				list.Add(val);
 			}
@@ -248,7 +248,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 	{
 		// GainGold is written even when zero.
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroSell)obj).GainGold;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// Removed hero ids go out unpacked under field 2; null or empty writes nothing.
@@ -257,7 +257,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		try {
 		while (enumerator.MoveNext()) {
 				ulong val = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(val, writer);
 		}
 		}
@@ -296,7 +296,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		if (reader.WireType == WireType.String) {
 			SubItemToken token = ProtoReader.StartSubItem(reader);
-			while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+			while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 				ulong val = reader.ReadUInt64();
 				list.Add(val);
 			}
@@ -338,12 +338,12 @@ public sealed partial class GameProtocolModel : TypeModel {
     
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj).heroSlotMax;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj).useGem;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj), writer);
@@ -453,7 +453,7 @@ public sealed partial class GameProtocolModel : TypeModel {
     
 	{
 		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroTeamRemove)obj).heroUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroTeamRemove)obj), writer);
@@ -499,32 +499,32 @@ public sealed partial class GameProtocolModel : TypeModel {
     
 	{
 		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).heroUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).transCount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useGold;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useHeroUid;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useItemId;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useItemCount;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroTrans)obj), writer);
@@ -615,12 +615,12 @@ public sealed partial class GameProtocolModel : TypeModel {
     
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).transmuteId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useGold;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// Rewards go under field 3 between fields 2 and 4; field order on the wire follows this code,
@@ -643,12 +643,12 @@ public sealed partial class GameProtocolModel : TypeModel {
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useItemId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useItemCount;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj), writer);
@@ -743,7 +743,7 @@ public sealed partial class GameProtocolModel : TypeModel {
     
 	{
 		int val = (int)((ProtoDefine.GameProtocol.S2C_LevelUpPackageReward)obj).rewardId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// Field 2 is never written here; rewards use field 3, and readers of this message must use the

@@ -83,10 +83,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeam), ((object)instance).GetType());
 		}
 		ulong num = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(num, writer);
 		int num2 = instance.isPVP;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		string text = instance.nickname;
 		// A null nickname writes no field at all. An empty string still writes field 3 with zero
@@ -96,10 +96,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
 		int num3 = instance.profileHeroId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		int num4 = instance.level;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		List<ulong> list = instance.teams;
 		if (list != null) {
@@ -107,7 +107,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			// Each team id is written unpacked, with its own field-6 header. The reader accepts
 			// both this form and the packed form.
 			foreach (ulong item in list2) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(item, writer);
 			}
 		}
@@ -124,7 +124,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			}
 		}
 		int num5 = instance.serverIdx;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 		// Unknown fields kept from an earlier read are written last, after all known fields.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
@@ -197,7 +197,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				// In the packed form, values are read until the block's length is used up.
 				// HasSubValue reports when that length is exhausted.
-				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
 					list3.Add(reader.ReadUInt64());
 				}
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -252,7 +252,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay), ((object)instance).GetType());
 		}
 		ulong num = instance.accountUid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(num, writer);
 		global::System.Collections.Generic.List<int> list = instance.teamSlots;
 		if (list != null) {
@@ -260,7 +260,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			foreach (int item in list2) {
 				// Negative slot values written with WriteInt32 take ten bytes on the wire, because
 				// int32 varints are sign-extended to 64 bits.
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
@@ -309,7 +309,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 					break;
 				}
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
 					list.Add(reader.ReadInt32());
 				}
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -357,7 +357,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayContinue), ((object)instance).GetType());
 		}
 		int num = instance.useGem;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 	}
@@ -396,28 +396,28 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue), ((object)instance).GetType());
 		}
 		int num = instance.supplyId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = instance.weatherId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = instance.mapId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = instance.stageId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = instance.continueCount;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		int num6 = instance.playState;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num6, writer);
 		List<ulong> list = instance.heroUids;
 		if (list != null) {
 			global::System.Collections.Generic.List<ulong> list2 = list;
 			foreach (ulong item in list2) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(item, writer);
 			}
 		}
@@ -501,7 +501,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 					break;
 				}
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
 					list3.Add(reader.ReadUInt64());
 				}
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -571,13 +571,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart), ((object)instance).GetType());
 		}
 		int num = instance.supplyId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = instance.weatherId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = instance.mapId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		List<ProtoDefine.GameProtocol.DefPVPPlayer> list = instance.enemys;
 		if (list != null) {

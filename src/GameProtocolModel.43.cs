@@ -253,7 +253,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
         var prop2
                 = instance.playResult;
         // playResult has no default check, so it is always sent, even when it is 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop2, dest);
         var propDefault3 = (int)0;
         var prop3
@@ -261,32 +261,32 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
         // season is the only field in this message that is skipped when it is zero.
         if (prop3 != propDefault3)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop3, dest);
         }
         var prop4
                 = instance.grade;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop4, dest);
         var prop5
                 = instance.score;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop5, dest);
         var prop6
                 = instance.scoreLast;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop6, dest);
         var prop7
                 = instance.rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop7, dest);
         var prop8
                 = instance.rankLast;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop8, dest);
         var prop9
                 = instance.rankRate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop9, dest);
         var propRepeated10
                 = instance.rewards;
@@ -303,7 +303,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
 
         var prop11
                 = instance.@record;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop11, dest);
         // Any unknown fields kept from an earlier read are written back after the known ones, so a
         // round trip through this model keeps them.
@@ -404,27 +404,27 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
         // header and one for the varint.
         var prop2
                 = instance.useTicket;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop2, dest);
         var prop3
                 = instance.useGem;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop3, dest);
         var prop4
                 = instance.randomSeed;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop4, dest);
         var prop5
                 = instance.matchType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(prop5, dest);
         var prop6
                 = instance.matchEnemyUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(prop6, dest);
         var prop7
                 = instance.matchListUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(prop7, dest);
         var propDefault8 = (int)0;
         var prop8
@@ -437,7 +437,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
             // The wire field number here is 10, not 8: season, score, grade, rank and rankRate go
             // out as fields 10 to 14. Any reader of this message has to use those numbers, not the
             // local variable suffixes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop8, dest);
         }
         var propDefault9 = (int)0;
@@ -445,7 +445,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
                 = instance.score;
         if (prop9 != propDefault9)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop9, dest);
         }
         var propDefault10 = (int)0;
@@ -453,7 +453,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
                 = instance.grade;
         if (prop10 != propDefault10)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop10, dest);
         }
         var propDefault11 = (int)0;
@@ -461,7 +461,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
                 = instance.rank;
         if (prop11 != propDefault11)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop11, dest);
         }
         var propDefault12 = (int)0;
@@ -469,7 +469,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
                 = instance.rankRate;
         if (prop12 != propDefault12)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop12, dest);
         }
         var prop20
@@ -493,7 +493,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
         {
             // The arena ticket fields are written as wire fields 40 and 41, so fields 15 to 19 and
             // 21 to 39 stay unused in this message.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(prop30, dest);
         }
         var propDefault31 = (long)0;
@@ -501,7 +501,7 @@ public sealed partial class GameProtocolModel: ProtoBuf.Meta.TypeModel
                 = instance.arenaTicketRefresh;
         if (prop31 != propDefault31)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(prop31, dest);
         }
         // Unknown fields kept from an earlier read are appended here, after all the known fields.

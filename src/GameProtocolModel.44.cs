@@ -230,33 +230,33 @@ public sealed partial class GameProtocolModel : TypeModel
         // The tag for field 2 with wire type Varint is (2 << 3) | 0 = 16, which is one byte. Tags
         // for field numbers 16 and above take two bytes; field 20 with wire type String, for
         // example, gives 162.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 on a negative value sign-extends it to 64 bits, so -1 takes 10 bytes on the
         // wire.
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
         int season = object_.season;
         if (season != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
         }
         int grade = object_.grade;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
         int score = object_.score;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         int scoreLast = object_.scoreLast;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(scoreLast, dest);
         int rank = object_.rank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
         int rankLast = object_.rankLast;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankLast, dest);
         int rankRate = object_.rankRate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
         List<ProtoDefine.GameProtocol.DefReward> rewards = object_.rewards;
         // A null rewards list writes nothing, and so does an empty one. The reader cannot tell
@@ -280,7 +280,7 @@ public sealed partial class GameProtocolModel : TypeModel
             }
         }
         int record = object_.record;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(record, dest);
         // Unknown fields kept by Read are appended after all known fields, so they keep their
         // field numbers on output.
@@ -403,7 +403,7 @@ public sealed partial class GameProtocolModel : TypeModel
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Null is passed, so every reward is read into a new DefReward rather than
                     // merged into an existing one.
-                    ProtoDefine.GameProtocol.DefReward item = GameProtocolModel.Read(null, source);
+                    ProtoDefine.GameProtocol.DefReward item = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefReward)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     rewardList.Add(item);
                 }
@@ -456,53 +456,53 @@ public sealed partial class GameProtocolModel : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVPStart), object_.GetType());
         }
         int useTicket = object_.useTicket;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(useTicket, dest);
         int useGem = object_.useGem;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
         int randomSeed = object_.randomSeed;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, dest);
         int matchType = object_.matchType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(matchType, dest);
         // matchEnemyUid and matchListUid are written as unsigned varints. Values at or above 2^63
         // take the full 10 bytes.
         ulong matchEnemyUid = object_.matchEnemyUid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(matchEnemyUid, dest);
         ulong matchListUid = object_.matchListUid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(matchListUid, dest);
         int season = object_.season;
         if (season != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
         }
         int score = object_.score;
         if (score != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         }
         int grade = object_.grade;
         if (grade != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
         }
         int rank = object_.rank;
         if (rank != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
         }
         int rankRate = object_.rankRate;
         if (rankRate != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
         }
         ProtoDefine.GameProtocol.DefPVPPlayer enemy = object_.enemy;
@@ -520,7 +520,7 @@ public sealed partial class GameProtocolModel : TypeModel
         {
             // Field numbers 16 and above take a two-byte tag. For field 40, (40 << 3) | 0 = 320
             // encodes as 0xC0 0x02.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(arenaTicket, dest);
         }
         long arenaTicketRefresh = object_.arenaTicketRefresh;
@@ -528,7 +528,7 @@ public sealed partial class GameProtocolModel : TypeModel
         // keep values above the Int32 range.
         if (arenaTicketRefresh != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(arenaTicketRefresh, dest);
         }
         // Extension data kept by Read is written after all known fields.
@@ -731,29 +731,29 @@ public sealed partial class GameProtocolModel : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWFinish), object_.GetType());
         }
         int playResult = object_.playResult;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
         int season = object_.season;
         // Unlike the PVP finish writer, season is written here even when it is 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
         int grade = object_.grade;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
         int rankRate = object_.rankRate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
         int rank = object_.rank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
         int rankLast = object_.rankLast;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankLast, dest);
         int score = object_.score;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         int scoreLast = object_.scoreLast;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(scoreLast, dest);
         List<ProtoDefine.GameProtocol.DefReward> rewards = object_.rewards;
         // A null rewards list and an empty one both produce no field 10 entries.
@@ -772,7 +772,7 @@ public sealed partial class GameProtocolModel : TypeModel
             }
         }
         int record = object_.record;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(record, dest);
         // Extension data is appended last, after field 11.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(object_, dest);

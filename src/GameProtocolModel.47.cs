@@ -149,7 +149,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				{
 					List<ProtoDefine.GameProtocol.DefReward> targetList = rewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					ProtoDefine.GameProtocol.DefReward item = Read(null, source);
+					ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, source);
 					ProtoReader.EndSubItem(token, source);
 					targetList.Add(item);
 				}
@@ -176,7 +176,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				{
 					List<ProtoDefine.GameProtocol.DefMailReward> targetMailList = mailRewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					ProtoDefine.GameProtocol.DefMailReward mailItem = Read(null, source);
+					ProtoDefine.GameProtocol.DefMailReward mailItem = Read((ProtoDefine.GameProtocol.DefMailReward)null, source);
 					ProtoReader.EndSubItem(token, source);
 					targetMailList.Add(mailItem);
 				}
@@ -240,15 +240,15 @@ public sealed partial class GameProtocolModel : TypeModel
 		int useGem = instance.useGem;
 		// Each header encodes (field << 3) | wire type. For field 1 with Varint (0) that is 8, one
 		// byte. Field 100 gives 800, which takes two bytes.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Int32 values are written as varints. 300 takes two bytes, but any negative value is
 		// sign-extended to ten bytes.
 		ProtoWriter.WriteInt32(useGem, dest);
 		int getItemId = instance.getItemId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(getItemId, dest);
 		int getItemCount = instance.getItemCount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(getItemCount, dest);
 		// Extension data is appended after the known fields. Its relative order has no effect on
 		// protobuf readers.
@@ -324,22 +324,22 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ShopBuySpecialDungeon), ((object)instance).GetType());
 		}
 		int productId = instance.productId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(productId, dest);
 		int priceType = instance.priceType;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(priceType, dest);
 		int usePrice = instance.usePrice;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(usePrice, dest);
 		int remainPrice = instance.remainPrice;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(remainPrice, dest);
 		int buyCount = instance.buyCount;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(buyCount, dest);
 		int rotationId = instance.rotationId;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(rotationId, dest);
 		List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
 		// A null list writes nothing, and so does an empty list. The reader cannot tell the two
@@ -455,7 +455,7 @@ public sealed partial class GameProtocolModel : TypeModel
 				{
 					List<ProtoDefine.GameProtocol.DefReward> targetList = rewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					ProtoDefine.GameProtocol.DefReward item = Read(null, source);
+					ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, source);
 					ProtoReader.EndSubItem(token, source);
 					targetList.Add(item);
 				}
@@ -483,13 +483,13 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ShopBuyStamina), ((object)instance).GetType());
 		}
 		int useGem = instance.useGem;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(useGem, dest);
 		int getStamina = instance.getStamina;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(getStamina, dest);
 		int totalStamina = instance.totalStamina;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(totalStamina, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -562,7 +562,7 @@ public sealed partial class GameProtocolModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_ShopIAPCancel), ((object)instance).GetType());
 		}
 		int productId = instance.productId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(productId, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -619,38 +619,38 @@ public sealed partial class GameProtocolModel : TypeModel
 		}
 		// productId is always written, even when it is 0.
 		int productId = instance.productId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(productId, dest);
 		int isMail = instance.isMail;
 		if (isMail != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(isMail, dest);
 		}
 		int buyCount = instance.buyCount;
 		if (buyCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(buyCount, dest);
 		}
 		// buyReset and freeReset are longs, compared against 0 and written as 64-bit varints.
 		long buyReset = instance.buyReset;
 		if (buyReset != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(buyReset, dest);
 		}
 		long freeReset = instance.freeReset;
 		if (freeReset != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(freeReset, dest);
 		}
 		// selectIdx is field 6 here but field 3 in S2C_ShopBuy. The numbering is per message.
 		int selectIdx = instance.selectIdx;
 		if (selectIdx != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(selectIdx, dest);
 		}
 		List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
@@ -680,10 +680,10 @@ public sealed partial class GameProtocolModel : TypeModel
 		// eventId and eventTId are always written, even as 0, unlike fields 2 to 6. Each header
 		// takes two bytes, because field 100 gives tag 800 and field 101 gives tag 808.
 		int eventId = instance.eventId;
-		ProtoWriter.WriteFieldHeader(100, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(100, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(eventId, dest);
 		int eventTId = instance.eventTId;
-		ProtoWriter.WriteFieldHeader(101, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(eventTId, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

@@ -148,6 +148,36 @@ public sealed partial class GameProtocolModel : TypeModel
         return obj;
     }
     /// <summary>
+    /// Writes C2S_HeroCommunity_WriteComment: heroUid, heroId and visibility always, comments when
+    /// not null, then one unpacked field 10 per lastCommunityUid.
+    /// </summary>
+    private static void Write(ProtoDefine.GameProtocol.C2S_HeroCommunity_WriteComment obj, ProtoBuf.ProtoWriter writer)
+    {
+        Type type = obj.GetType();
+        if (type != typeof(ProtoDefine.GameProtocol.C2S_HeroCommunity_WriteComment))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_HeroCommunity_WriteComment), type);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteUInt64(obj.heroUid, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.heroId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(obj.visibility, writer);
+        if (obj.comments != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.comments, writer);
+        }
+        foreach (ulong lastCommunityUid in obj.lastCommunityUid)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteUInt64(lastCommunityUid, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
     /// C2S_HeroDungeon has no declared fields. Writing it emits only whatever extension data was
     /// kept from an earlier read.
     /// </summary>

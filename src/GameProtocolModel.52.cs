@@ -10,7 +10,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     /// returns having written nothing and raising nothing. A wrong key shows up only as a missing
     /// or empty message on the reading side.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // There are three blocks of keys, each sorted by type name with letter case ignored. That
         // is why C2S_GachaMileage comes before C2S_GRaidBattleCheck. C2S types take 0 to 214, Def

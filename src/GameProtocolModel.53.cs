@@ -12,7 +12,7 @@ public sealed partial class GameProtocolModel : TypeModel
     /// densely from 0 to 513 with no gaps, and any key outside that range, including a negative
     /// one, reaches the final return and yields null rather than an exception.
     /// </summary>
-    protected internal override object Deserialize(int num, object value, ProtoReader reader)
+    protected override object Deserialize(int num, object value, ProtoReader reader)
     {
         // The cases follow the type names in case-insensitive alphabetical order, with each key
         // equal to the type's position in that list. This is why GRaid sorts after Gacha here, and

@@ -89,7 +89,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_OtherPlayerTeamPlay), obj.GetType());
         }
         ulong accountUid = obj.accountUid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(accountUid, dest);
         System.Collections.Generic.List<int> teamSlots = obj.teamSlots;
         if (teamSlots != null)
@@ -101,7 +101,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 // Each element gets its own field-2 varint tag, (2 << 3) | 0 = 0x10. For example,
                 // teamSlots [3, 5] becomes the bytes 10 03 10 05. A null list and an empty list
                 // both write nothing, so a reader cannot tell them apart.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 sign-extends negative values, so a negative slot takes 10 bytes on
                 // the wire instead of 1 to 5.
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -161,7 +161,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue reports whether varints remain inside the packed block. A
                         // packed block of length 0 adds no elements.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadInt32());
                         }
@@ -273,7 +273,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayExpeditionGameStart), obj.GetType());
         }
         int supplyId = obj.supplyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(supplyId, dest);
         System.Collections.Generic.List<ulong> heroUids = obj.heroUids;
         if (heroUids != null)
@@ -284,7 +284,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 ulong num = enumerator.Current;
                 // Each uid is written with its own field-2 header. A uint64 needs up to 10 varint
                 // bytes, for example when the top bit is set.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
             }
         }
@@ -344,7 +344,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     else
                     {
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadUInt64());
                         }
@@ -511,10 +511,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayExpeditionStageFinish), obj.GetType());
         }
         int playResult = obj.playResult;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
         int stageId = obj.stageId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(stageId, dest);
         ProtoDefine.GameProtocol.DefExpeditionState playStateData = obj.playStateData;
         if (playStateData != null)
@@ -525,7 +525,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         int specialPoint = obj.specialPoint;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(specialPoint, dest);
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime> playTimes = obj.playTimes;
         if (playTimes != null)
@@ -728,34 +728,34 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayFinish), obj.GetType());
         }
         int mapType = obj.mapType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(mapType, dest);
         int mapGroupId = obj.mapGroupId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(mapGroupId, dest);
         int mapIdx = obj.mapIdx;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(mapIdx, dest);
         int heroTeamSlot = obj.heroTeamSlot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(heroTeamSlot, dest);
         int playResult = obj.playResult;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
         int lifeHero = obj.lifeHero;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(lifeHero, dest);
         int clearStage = obj.clearStage;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(clearStage, dest);
         int specialPoint = obj.specialPoint;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(specialPoint, dest);
         int playTime = obj.playTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(playTime, dest);
         bool useFriend = obj.useFriend;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         // The bool is written as a varint of 0 or 1, and it is written even when false.
         ProtoBuf.ProtoWriter.WriteBoolean(useFriend, dest);
         long useFriendTimestamp = obj.useFriendTimestamp;
@@ -763,7 +763,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
         // when it is 0, and cannot tell 0 apart from absent.
         if (useFriendTimestamp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(useFriendTimestamp, dest);
         }
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = obj.battleStatActor;

@@ -182,15 +182,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             int x2 = instance.playResult;
             // int32 values go out as plain varints, so a negative playResult, lifeHero or playTime
             // takes 10 bytes on the wire rather than 1 to 5.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x2, writer);
 
             int x3 = instance.lifeHero;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
 
             int x4 = instance.playTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x4, writer);
 
             ProtoDefine.GameProtocol.DefPVPStats x5 = instance.playStats;
@@ -336,22 +336,22 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 
             bool x2 = instance.isGem;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(x2, writer);
 
             int x3 = instance.matchType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
 
             // The uids are written as unsigned varints. A value with its top bit set takes the
             // maximum of 10 bytes. For example, ulong.MaxValue needs 64 bits at 7 bits per byte,
             // which is 10 bytes.
             ulong x4 = instance.matchEnemyUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(x4, writer);
 
             ulong x5 = instance.matchListUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(x5, writer);
 
             ProtoDefine.GameProtocol.DefHeroLeaderSkill x10 = instance.leaderSkill;
@@ -456,15 +456,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 
             int x2 = instance.playResult;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x2, writer);
 
             int x3 = instance.lifeHero;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
 
             int x4 = instance.playTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x4, writer);
 
             ProtoDefine.GameProtocol.DefPVPStats x5 = instance.playStats;
@@ -591,19 +591,19 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 
             bool x2 = instance.isGem;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(x2, writer);
 
             int x3 = instance.matchType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
 
             ulong x4 = instance.matchEnemyUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(x4, writer);
 
             ulong x5 = instance.matchListUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(x5, writer);
 
             ProtoDefine.GameProtocol.DefHeroLeaderSkill x10 = instance.leaderSkill;
@@ -705,13 +705,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 
             int x2 = instance.playResult;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x2, writer);
 
             // Header byte 48, which is field 6 shifted left 3 with Varint 0. It is still written
             // when playTime is zero.
             int x6 = instance.playTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(x6, writer);
 
             ProtoDefine.GameProtocol.DefPVPStats x7 = instance.playStats;

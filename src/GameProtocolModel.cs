@@ -5,6 +5,24 @@ using ProtoDefine.GameProtocol;
 public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
+    /// Writes a C2S_ActorCombine: actorCombineId always, then one unpacked field 2 per uid, then
+    /// any extension data.
+    /// </summary>
+    private static void Write(C2S_ActorCombine instance, ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) instance.GetType() != typeof (C2S_ActorCombine))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_ActorCombine), instance.GetType());
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(instance.actorCombineId, writer);
+      foreach (ulong useHeroUid in instance.useHeroUids)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteUInt64(useHeroUid, writer);
+      }
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    }
+
+    /// <summary>
     /// Reads a C2S_ActorCombine from the current message. Field 1 is actorCombineId and field 2 is
     /// the repeated useHeroUids. Every other field number is kept as extension data so that unknown
     /// fields survive a later Write.
@@ -62,7 +80,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // HasSubValue returns false once the block's bytes are used up. An empty packed block
             // therefore adds nothing.
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
               useHeroUids.Add(reader.ReadUInt64());
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             continue;
@@ -191,7 +209,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_Attendance))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_Attendance), instance.GetType());
       int attendanceDay = instance.attendanceDay;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // WriteInt32 uses a plain varint. A negative day therefore takes ten bytes on the wire, for
       // example -1 encodes in 10 bytes, while 7 takes 1 byte.
       ProtoBuf.ProtoWriter.WriteInt32(attendanceDay, writer);
@@ -243,7 +261,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_AttendanceSeasonReward))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_AttendanceSeasonReward), instance.GetType());
       int selectIdx = instance.selectIdx;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(selectIdx, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -293,13 +311,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_BattleStat_Formation))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_BattleStat_Formation), instance.GetType());
       int mapType = instance.mapType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(mapType, writer);
       int mapGroupId = instance.mapGroupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(mapGroupId, writer);
       int mapIdx = instance.mapIdx;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(mapIdx, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -366,13 +384,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_BattleStat_HeroRank))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_BattleStat_HeroRank), instance.GetType());
       int mapType = instance.mapType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(mapType, writer);
       int mapGroupId = instance.mapGroupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(mapGroupId, writer);
       int mapIdx = instance.mapIdx;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(mapIdx, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -438,7 +456,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_BeginnerAttendance))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_BeginnerAttendance), instance.GetType());
       int attendanceDay = instance.attendanceDay;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(attendanceDay, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -489,10 +507,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_BirthdayShopBuy))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_BirthdayShopBuy), instance.GetType());
       int productId = instance.productId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(productId, writer);
       int missionGroupId = instance.missionGroupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(missionGroupId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -550,7 +568,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_BirthdayShopBuyInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_BirthdayShopBuyInfo), instance.GetType());
       int missionGroupId = instance.missionGroupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(missionGroupId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -632,7 +650,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_EndlessTower_Rankers))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_EndlessTower_Rankers), instance.GetType());
       int difficulty = instance.difficulty;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(difficulty, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -713,7 +731,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
       if ((object) instance.GetType() != typeof (C2S_ExpeditionSupplyUpgrade))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (C2S_ExpeditionSupplyUpgrade), instance.GetType());
       int supplyId = instance.supplyId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(supplyId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }

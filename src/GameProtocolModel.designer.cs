@@ -1,4 +1,5 @@
 using ProtoDefine;
+using GameProtocol = ProtoDefine.GameProtocol;
 
 public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 {
@@ -11,7 +12,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.Int32 val = a.logType;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
 				System.Collections.Generic.List<GameProtocol.DefGWarGuild> list = a.logGuilds;
 				if (list != null)
@@ -158,10 +159,10 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.UInt64 val = a.matchUid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, b);
 				System.UInt64 val2 = a.accountUid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val2, b);
 				System.Collections.Generic.List<GameProtocol.DefGWarPlayer> list = a.logPlayers;
 				if (list != null)
@@ -323,7 +324,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.Int32 val = a.playResult;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
 			}
@@ -397,7 +398,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 				
 				System.Int32 val = a.roundMatching;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
 			}
@@ -475,7 +476,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.UInt64 val = a.guildUid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, b);
 				System.Collections.Generic.List<System.UInt64> list = a.accountUids;
 				if (list != null)
@@ -487,7 +488,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 						while (enumerator.MoveNext())
 						{
 							System.UInt64 current = enumerator.Current;
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 							global::ProtoBuf.ProtoWriter.WriteUInt64(current, b);
 						}
 					}
@@ -546,7 +547,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 							else
 							{
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 								{
 									list.Add(b.ReadUInt64());
 								}
@@ -581,13 +582,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.UInt64 val = a.enemyUid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, b);
 				System.Boolean val2 = a.isBattle;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(val2, b);
 				System.Int32 val3 = a.damage;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
 			}
@@ -670,13 +671,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.Int32 val = a.playResult;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
 				System.Int32 val2 = a.damage;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
 				System.Int32 val3 = a.getGuildPoint;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
 			}
@@ -759,7 +760,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 
 				System.UInt64 val = a.enemyUid;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(val, b);
 				GameProtocol.DefPVPPlayer val2 = a.enemy;
 				if (val2 != null)
@@ -771,19 +772,19 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
 				}
 				
 				System.Int32 val3 = a.useStamina;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
 				System.Int32 val4 = a.stamina;
 				if (val4 != 0)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt32(val4, b);
 				}
 				
 				System.Int64 val5 = a.staminaRefresh;
 				if (val5 != 0L)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
 					global::ProtoBuf.ProtoWriter.WriteInt64(val5, b);
 				}
 				

@@ -1,16 +1,15 @@
-namespace ProtoDefine
-{
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
     using System.Collections.Generic;
+    using GameProtocol = ProtoDefine.GameProtocol;
 
     /// <summary>
     /// Hand-written protobuf-net serializer for the client-to-server rune and shop messages. Each
     /// message has a Write and a Read overload, and the field numbers here must match the ones the
     /// server uses.
     /// </summary>
-    public sealed class GameProtocolModel : TypeModel
+    public sealed partial class GameProtocolModel : TypeModel
     {
         /// <summary>
         /// Writes field 1 and then field 2, always, even when zero. The reader therefore sees both
@@ -748,4 +747,3 @@ namespace ProtoDefine
             ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

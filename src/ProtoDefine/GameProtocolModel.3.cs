@@ -1,5 +1,3 @@
-namespace ProtoDefine
-{
     using global::System;
     using global::System.Collections.Generic;
 
@@ -58,7 +56,7 @@ namespace ProtoDefine
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // A null instance is passed so every element is built fresh.
                                 // Elements are never merged into existing list entries.
-                                global::ProtoDefine.GameProtocol.DefFriendInfo subitem = global::ProtoDefine.GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendInfo)null, source);
+                                global::ProtoDefine.GameProtocol.DefFriendInfo subitem = global::GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendInfo)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list.Add(subitem);
                             } while (source.TryReadFieldHeader(fieldNum));
@@ -151,7 +149,7 @@ namespace ProtoDefine
                     // in once the nested message has been written. The two calls must stay paired
                     // around the nested Write.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
-                    global::ProtoDefine.GameProtocolModel.Write(info, dest);
+                    global::GameProtocolModel.Write(info, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -186,7 +184,7 @@ namespace ProtoDefine
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Every element is read into a new object and is not merged with
                                 // an existing one.
-                                global::ProtoDefine.GameProtocol.DefFriendRecommandInfo subitem = global::ProtoDefine.GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendRecommandInfo)null, source);
+                                global::ProtoDefine.GameProtocol.DefFriendRecommandInfo subitem = global::GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendRecommandInfo)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list.Add(subitem);
                             } while (source.TryReadFieldHeader(fieldNum));
@@ -290,7 +288,7 @@ namespace ProtoDefine
                 // without knowing its layout.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-                global::ProtoDefine.GameProtocolModel.Write(obj, dest);
+                global::GameProtocolModel.Write(obj, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -318,7 +316,7 @@ namespace ProtoDefine
                             // merges into the same object instead of replacing it. For example,
                             // two occurrences carrying different subfields leave both sets of
                             // subfields filled in.
-                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _objf = global::ProtoDefine.GameProtocolModel.Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _objf = global::GameProtocolModel.Read(obj, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             global::ProtoDefine.GameProtocol.DefFriendRequestInfo _obj = _objf;
                             // The property is assigned only when the nested read gives back an
@@ -419,7 +417,7 @@ namespace ProtoDefine
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-                global::ProtoDefine.GameProtocolModel.Write(obj, dest);
+                global::GameProtocolModel.Write(obj, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -445,7 +443,7 @@ namespace ProtoDefine
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Same merge rule as for requestFriend: the current requestInfo is
                             // updated in place, and a repeated field 1 adds to it.
-                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _objf = global::ProtoDefine.GameProtocolModel.Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _objf = global::GameProtocolModel.Read(obj, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             global::ProtoDefine.GameProtocol.DefFriendRequestInfo _obj = _objf;
                             if (_obj != null)
@@ -499,7 +497,7 @@ namespace ProtoDefine
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
-                    global::ProtoDefine.GameProtocolModel.Write(info, dest);
+                    global::GameProtocolModel.Write(info, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -555,7 +553,7 @@ namespace ProtoDefine
                             do
                             {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::ProtoDefine.GameProtocol.DefFriendRequestInfo subitem = global::ProtoDefine.GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendRequestInfo)null, source);
+                                global::ProtoDefine.GameProtocol.DefFriendRequestInfo subitem = global::GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendRequestInfo)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list.Add(subitem);
                             } while (source.TryReadFieldHeader(fieldNum));
@@ -688,7 +686,7 @@ namespace ProtoDefine
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
-                    global::ProtoDefine.GameProtocolModel.Write(info, dest);
+                    global::GameProtocolModel.Write(info, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -742,7 +740,7 @@ namespace ProtoDefine
                             do
                             {
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                global::ProtoDefine.GameProtocol.DefFriendRequestInfo subitem = global::ProtoDefine.GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendRequestInfo)null, source);
+                                global::ProtoDefine.GameProtocol.DefFriendRequestInfo subitem = global::GameProtocolModel.Read((global::ProtoDefine.GameProtocol.DefFriendRequestInfo)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list.Add(subitem);
                             } while (source.TryReadFieldHeader(fieldNum));
@@ -815,7 +813,7 @@ namespace ProtoDefine
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
-                global::ProtoDefine.GameProtocolModel.Write(info, dest);
+                global::GameProtocolModel.Write(info, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             List<global::ProtoDefine.GameProtocol.DefFriendInfo> list = instance.systemCombatFriends;
@@ -829,7 +827,7 @@ namespace ProtoDefine
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info2, dest);
-                    global::ProtoDefine.GameProtocolModel.Write(info2, dest);
+                    global::GameProtocolModel.Write(info2, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -838,4 +836,3 @@ namespace ProtoDefine
         }
         #endregion
     }
-}

@@ -2,9 +2,6 @@ using System;
 using ProtoBuf;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-namespace ProtoDefine
-{
-    namespace GameProtocol {
         
         public sealed partial class GameProtocolModel : TypeModel {
             /// <summary>
@@ -66,7 +63,7 @@ namespace ProtoDefine
                 if ((object) a.GetType() != typeof(ProtoDefine.GameProtocol.S2C_GuildUpdateInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GuildUpdateInfo), a.GetType()); }
                 // Field 1 is written even when type is 0. Header 0x08 ((1 << 3) | varint) plus one
                 // byte for 0 adds 2 bytes to every message.
-                var v = a.type;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                var v = a.type;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(v, b);
                 var o = a.info;
                 // A null info writes nothing, so the field is absent on the wire.
@@ -139,7 +136,7 @@ namespace ProtoDefine
                 if ((object) a.GetType() != typeof(ProtoDefine.GameProtocol.S2C_GWarBattleInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GWarBattleInfo), a.GetType()); }
                 // matchUid is written unconditionally as an unsigned varint. A value of 2^64-1
                 // takes 10 bytes and 0 takes one.
-                var v = a.matchUid;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                var v = a.matchUid;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt64(v, b);
                 var r2 = a.info;
                 if (r2 == null) {}
@@ -330,9 +327,9 @@ namespace ProtoDefine
             /// </summary>
             private static void Write(ProtoDefine.GameProtocol.S2C_GWarBattlePlayer a, ProtoBuf.ProtoWriter b) {
                 if ((object) a.GetType() != typeof(ProtoDefine.GameProtocol.S2C_GWarBattlePlayer)) { TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_GWarBattlePlayer), a.GetType()); }
-                var v = a.matchUid;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                var v = a.matchUid;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt64(v, b);
-                var v2 = a.accountUid;ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                var v2 = a.accountUid;ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt64(v2, b);
                 // A null enemy writes no field 3 record.
                 var r2 = a.enemy;
@@ -477,7 +474,7 @@ namespace ProtoDefine
                 else { 
                     var r4  = n;
                     foreach (var dv in r4) {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                         ProtoBuf.ProtoWriter.WriteUInt64(dv, b);
                     }
                 }
@@ -521,7 +518,7 @@ namespace ProtoDefine
                             var token = ProtoBuf.ProtoReader.StartSubItem(b);
                             // HasSubValue stays true until the length given in the packed block's
                             // prefix has been used up. An empty packed block adds no ids.
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) {n.Add(b.ReadUInt64());}
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {n.Add(b.ReadUInt64());}
                             // The token from StartSubItem must be ended here, or the outer read
                             // goes on inside the packed block's limit.
                             ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -545,7 +542,7 @@ namespace ProtoDefine
                 else { 
                     var r4  = n;
                     foreach (var dv in r4) {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                         ProtoBuf.ProtoWriter.WriteUInt64(dv, b);
                     }
                 }
@@ -583,7 +580,7 @@ namespace ProtoDefine
                             // String wire type means a packed block of varints bounded by its
                             // length prefix.
                             var token = ProtoBuf.ProtoReader.StartSubItem(b);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) {n.Add(b.ReadUInt64());}
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {n.Add(b.ReadUInt64());}
                             ProtoBuf.ProtoReader.EndSubItem(token, b);
                         }
                     }
@@ -605,7 +602,7 @@ namespace ProtoDefine
                 else { 
                     var r4  = n;
                     foreach (var dv in r4) {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                         ProtoBuf.ProtoWriter.WriteUInt64(dv, b);
                     }
                 }
@@ -643,7 +640,7 @@ namespace ProtoDefine
                             // String wire type means a packed block of varints bounded by its
                             // length prefix.
                             var token = ProtoBuf.ProtoReader.StartSubItem(b);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) {n.Add(b.ReadUInt64());}
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {n.Add(b.ReadUInt64());}
                             ProtoBuf.ProtoReader.EndSubItem(token, b);
                         }
                     }
@@ -655,5 +652,3 @@ namespace ProtoDefine
                 return a;
             }
         }
-    }
-}

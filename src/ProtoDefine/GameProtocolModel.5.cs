@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
+using GameProtocol = ProtoDefine.GameProtocol;
 
-namespace ProtoDefine
-{
   public sealed partial class GameProtocolModel : TypeModel
   {
     /// <summary>
@@ -503,4 +502,3 @@ namespace ProtoDefine
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
   }
-}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-namespace ProtoDefine {
     public sealed partial class GameProtocolModel : TypeModel {
         /// <summary>
         /// Writes C2S_GuildLogWrite as one optional string in field 1, followed by any unknown
@@ -504,4 +503,3 @@ namespace ProtoDefine {
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}

@@ -1,6 +1,6 @@
 #pragma warning disable 1591, 0612, 3021
-namespace ProtoBuf.Meta { 
 	using System;
+	using ProtoBuf.Meta;
 	public sealed partial class GameProtocolModel : TypeModel {
 		private static global::ProtoDefine.GameProtocol.S2C_AccountCheckSession Read(global::ProtoDefine.GameProtocol.S2C_AccountCheckSession obj, ProtoBuf.ProtoReader reader)
 		{
@@ -531,5 +531,4 @@ namespace ProtoBuf.Meta {
 			return obj;
 }
 	}
-}
 #pragma warning restore 1591, 0612, 3021

@@ -1,4 +1,3 @@
-namespace ProtoDefine.GameProtocol{
 
   public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel {
     private static ProtoDefine.GameProtocol.C2S_HeroTeam Read(ProtoDefine.GameProtocol.C2S_HeroTeam instance, global::ProtoBuf.ProtoReader source)
@@ -20,7 +19,7 @@ namespace ProtoDefine.GameProtocol{
             // be called with the same token or the reader's position is left inside the
             // sub-message.
             global::ProtoBuf.SubItemToken token_team = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            tframe_team = global::ProtoDefine.GameProtocol.GameProtocolModel.Read(tframe_team, source);
+            tframe_team = global::GameProtocolModel.Read(tframe_team, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token_team, source);
             // Only overwrite when the nested Read produced something, so an existing team is never
             // cleared by this step.
@@ -38,7 +37,7 @@ namespace ProtoDefine.GameProtocol{
               global::ProtoBuf.SubItemToken token_leaderSkill = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Passing null makes the nested Read create a fresh DefHeroLeaderSkill for every
               // element, so entries never share one instance.
-              ProtoDefine.GameProtocol.DefHeroLeaderSkill item_leaderSkill = global::ProtoDefine.GameProtocol.GameProtocolModel.Read((ProtoDefine.GameProtocol.DefHeroLeaderSkill)null, source);
+              ProtoDefine.GameProtocol.DefHeroLeaderSkill item_leaderSkill = global::GameProtocolModel.Read((ProtoDefine.GameProtocol.DefHeroLeaderSkill)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token_leaderSkill, source);
               // Elements are appended, so leaderSkill entries already present on a passed-in
               // instance are kept and the new ones follow them.
@@ -55,7 +54,7 @@ namespace ProtoDefine.GameProtocol{
             do
             {
               global::ProtoBuf.SubItemToken token_macros = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              ProtoDefine.GameProtocol.DefHeroSkillMacro item_macros = global::ProtoDefine.GameProtocol.GameProtocolModel.Read((ProtoDefine.GameProtocol.DefHeroSkillMacro)null, source);
+              ProtoDefine.GameProtocol.DefHeroSkillMacro item_macros = global::GameProtocolModel.Read((ProtoDefine.GameProtocol.DefHeroSkillMacro)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token_macros, source);
               // Appended after any macros already held by a passed-in instance.
               tframe_macros.Add(item_macros);
@@ -498,4 +497,3 @@ namespace ProtoDefine.GameProtocol{
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
-}

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoDefine.GameProtocol;
 
-namespace ProtoDefine.GameProtocol
-{
     public sealed partial class GameProtocolModel : TypeModel
     {
         /// <summary>
@@ -561,4 +559,3 @@ namespace ProtoDefine.GameProtocol
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

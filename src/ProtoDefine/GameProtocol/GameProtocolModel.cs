@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoDefine.GameProtocol
-{
     public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -97,7 +95,7 @@ namespace ProtoDefine.GameProtocol
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildDelete))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildDelete), obj.GetType());
             bool __key2 = obj.isCancel;
             // This is written even when false, which is unlike the DefaultValue on the property.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__key2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -144,11 +142,11 @@ namespace ProtoDefine.GameProtocol
             // Fields go out in ascending number order. Read switches on the number, so it accepts
             // any order.
             int __key2 = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Negative values are sign-extended to a ten-byte varint, which is not zigzag.
             global::ProtoBuf.ProtoWriter.WriteInt32(__key2, writer);
             ulong __key3 = obj.guildUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(__key3, writer);
             var __key4 = obj.guildName;
             // A null name is left out, while an empty string is still written with length 0.
@@ -193,10 +191,10 @@ namespace ProtoDefine.GameProtocol
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinAnswer))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinAnswer), obj.GetType());
             // For example, accountUid 300 with isAccept true writes 08 AC 02 10 01.
             ulong __key2 = obj.accountUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
             bool __key3 = obj.isAccept;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__key3, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -228,7 +226,7 @@ namespace ProtoDefine.GameProtocol
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel), obj.GetType());
             ulong __key2 = obj.guildUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -296,7 +294,7 @@ namespace ProtoDefine.GameProtocol
                 {
                     foreach (var __key4 in __key3)
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteUInt64(__key4, writer);
                     }
                 }
@@ -333,7 +331,7 @@ namespace ProtoDefine.GameProtocol
                             // The packed block is length-delimited. HasSubValue turns false at its
                             // end, and EndSubItem then checks that the block was fully used.
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) __x.Add(reader.ReadUInt64());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __x.Add(reader.ReadUInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         }
                         break;
@@ -351,7 +349,7 @@ namespace ProtoDefine.GameProtocol
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest), obj.GetType());
             ulong __key2 = obj.guildUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -379,7 +377,7 @@ namespace ProtoDefine.GameProtocol
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildLogDelete))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildLogDelete), obj.GetType());
             ulong __key2 = obj.logUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -409,19 +407,19 @@ namespace ProtoDefine.GameProtocol
             // All five fields are written every time, so a zero pageCount or lastLogUid is still
             // sent.
             int __key2 = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__key2, writer);
             bool __key3 = obj.isFirst;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__key3, writer);
             bool __key4 = obj.isUpper;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__key4, writer);
             int __key5 = obj.pageCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__key5, writer);
             ulong __key6 = obj.lastLogUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(__key6, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -464,6 +462,5 @@ namespace ProtoDefine.GameProtocol
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
