@@ -29,29 +29,29 @@ using global::ProtoBuf.Meta;
         /// the first field seen, and NoteObject registers it with the reader before any field is
         /// stored.
         /// </summary>
-        private static ProtoDefine.GameProtocol.C2S_GuildLogWrite Read(ProtoDefine.GameProtocol.C2S_GuildLogWrite obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildLogWrite Read(ProtoDefine.GameProtocol.C2S_GuildLogWrite obj, ProtoBuf.ProtoReader source) {
             int id;
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop.
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildLogWrite obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildLogWrite(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    string tmp1 = dest.ReadString();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildLogWrite obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildLogWrite(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    string tmp1 = source.ReadString();
                     // A null read leaves the existing value in place rather than clearing it.
                     if(tmp1 != null) obj.comments = tmp1;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildLogWrite obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildLogWrite(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildLogWrite obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildLogWrite(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
                     // Any field number not handled above is stored on obj as extension data, not
                     // dropped, so the Write side can emit it again.
-                    dest.AppendExtensionData(obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
             // Input with no fields still yields a fresh instance, never null, when no obj was
             // passed in.
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildLogWrite obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildLogWrite(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildLogWrite obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildLogWrite(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj, ProtoBuf.ProtoWriter dest) {
@@ -65,24 +65,24 @@ using global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteUInt64(tmp1, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildMemberBanish Read(ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildMemberBanish Read(ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberBanish(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.UInt64 tmp1 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberBanish(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.UInt64 tmp1 = source.ReadUInt64();
                     // If field 1 appears more than once, each read overwrites the last, so the
                     // final occurrence wins.
                     obj.accountUid = tmp1;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberBanish(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberBanish(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberBanish(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberBanish obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberBanish(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj, ProtoBuf.ProtoWriter dest) {
@@ -98,27 +98,27 @@ using global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildMemberGrade Read(ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildMemberGrade Read(ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.UInt64 tmp1 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.UInt64 tmp1 = source.ReadUInt64();
                     obj.accountUid = tmp1;
                     break;
                     case 2:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    System.Int32 tmp2 = dest.ReadInt32();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    System.Int32 tmp2 = source.ReadInt32();
                     obj.guildGrade = tmp2;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj3 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj3, dest); obj = obj3; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberGrade obj3 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberGrade(); ProtoBuf.ProtoReader.NoteObject(obj3, source); obj = obj3; }
             return obj;
         }
         /// <summary>
@@ -133,17 +133,17 @@ using global::ProtoBuf.Meta;
         /// Every field is unknown to this type, so each one lands in extension data. An empty
         /// payload still produces an instance.
         /// </summary>
-        private static ProtoDefine.GameProtocol.C2S_GuildMemberLeave Read(ProtoDefine.GameProtocol.C2S_GuildMemberLeave obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildMemberLeave Read(ProtoDefine.GameProtocol.C2S_GuildMemberLeave obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberLeave obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberLeave(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberLeave obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberLeave(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberLeave obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberLeave(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberLeave obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberLeave(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj, ProtoBuf.ProtoWriter dest) {
@@ -153,22 +153,22 @@ using global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteUInt64(tmp1, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildMemberMaster Read(ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildMemberMaster Read(ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberMaster(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.UInt64 tmp1 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberMaster(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.UInt64 tmp1 = source.ReadUInt64();
                     obj.accountUid = tmp1;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberMaster(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberMaster(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberMaster(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildMemberMaster obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildMemberMaster(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         /// <summary>
@@ -197,32 +197,32 @@ using global::ProtoBuf.Meta;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildNameChange Read(ProtoDefine.GameProtocol.C2S_GuildNameChange obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildNameChange Read(ProtoDefine.GameProtocol.C2S_GuildNameChange obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    string tmp1 = dest.ReadString();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    string tmp1 = source.ReadString();
                     if(tmp1 != null) obj.guildName = tmp1;
                     break;
                     case 2:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    System.Int32 tmp2 = dest.ReadInt32();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    System.Int32 tmp2 = source.ReadInt32();
                     obj.ticketType = tmp2;
                     break;
                     case 3:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
-                    System.UInt64 tmp3 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
+                    System.UInt64 tmp3 = source.ReadUInt64();
                     obj.ticketId = tmp3;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj3 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj3, dest); obj = obj3; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj3 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj3, source); obj = obj3; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj4 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj4, dest); obj = obj4; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameChange obj4 = new global::ProtoDefine.GameProtocol.C2S_GuildNameChange(); ProtoBuf.ProtoReader.NoteObject(obj4, source); obj = obj4; }
             return obj;
         }
         /// <summary>
@@ -238,22 +238,22 @@ using global::ProtoBuf.Meta;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildNameCheck Read(ProtoDefine.GameProtocol.C2S_GuildNameCheck obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildNameCheck Read(ProtoDefine.GameProtocol.C2S_GuildNameCheck obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameCheck obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildNameCheck(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    string tmp1 = dest.ReadString();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameCheck obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildNameCheck(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    string tmp1 = source.ReadString();
                     if(tmp1 != null) obj.guildName = tmp1;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameCheck obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildNameCheck(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameCheck obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildNameCheck(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameCheck obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildNameCheck(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildNameCheck obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildNameCheck(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj, ProtoBuf.ProtoWriter dest) {
@@ -264,22 +264,22 @@ using global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteUInt64(tmp1, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildRecommandInfo Read(ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildRecommandInfo Read(ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandInfo(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.UInt64 tmp1 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandInfo(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.UInt64 tmp1 = source.ReadUInt64();
                     obj.guildUid = tmp1;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandInfo(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandInfo(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandInfo(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandInfo obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandInfo(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         /// <summary>
@@ -289,17 +289,17 @@ using global::ProtoBuf.Meta;
             if(obj.GetType() != typeof(global::ProtoDefine.GameProtocol.C2S_GuildRecommandList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildRecommandList), obj.GetType());
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildRecommandList Read(ProtoDefine.GameProtocol.C2S_GuildRecommandList obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildRecommandList Read(ProtoDefine.GameProtocol.C2S_GuildRecommandList obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandList obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandList(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandList obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandList(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandList obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandList(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildRecommandList obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildRecommandList(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj, ProtoBuf.ProtoWriter dest) {
@@ -323,35 +323,35 @@ using global::ProtoBuf.Meta;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GuildUpdateInfo Read(ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GuildUpdateInfo Read(ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.Int32 tmp1 = dest.ReadInt32();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj0 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.Int32 tmp1 = source.ReadInt32();
                     obj.type = tmp1;
                     break;
                     case 2:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj1 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
                     // The current info is handed to the nested reader, and its result is what gets
                     // stored.
                     ProtoDefine.GameProtocol.DefGuildUpdateInfo tmp2 = obj.info;
                     // The nested read is bounded by the length prefix. Fields inside it cannot run
                     // into the outer message.
-                    ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(dest);
-                    ProtoDefine.GameProtocol.DefGuildUpdateInfo tmp3 = Read(tmp2, dest);
-                    ProtoBuf.ProtoReader.EndSubItem(token_, dest);
+                    ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoDefine.GameProtocol.DefGuildUpdateInfo tmp3 = Read(tmp2, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token_, source);
                     // A null result from the nested read leaves info as it was.
                     if(tmp3 != null) obj.info = tmp3;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj2 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj3 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj3, dest); obj = obj3; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GuildUpdateInfo obj3 = new global::ProtoDefine.GameProtocol.C2S_GuildUpdateInfo(); ProtoBuf.ProtoReader.NoteObject(obj3, source); obj = obj3; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj, ProtoBuf.ProtoWriter dest) {
@@ -362,22 +362,22 @@ using global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteUInt64(tmp1, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GWarBattleInfo Read(ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GWarBattleInfo Read(ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj0 = new global::ProtoDefine.GameProtocol.C2S_GWarBattleInfo(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.UInt64 tmp1 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj0 = new global::ProtoDefine.GameProtocol.C2S_GWarBattleInfo(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.UInt64 tmp1 = source.ReadUInt64();
                     obj.matchUid = tmp1;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj1 = new global::ProtoDefine.GameProtocol.C2S_GWarBattleInfo(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj1 = new global::ProtoDefine.GameProtocol.C2S_GWarBattleInfo(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj2 = new global::ProtoDefine.GameProtocol.C2S_GWarBattleInfo(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattleInfo obj2 = new global::ProtoDefine.GameProtocol.C2S_GWarBattleInfo(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj, ProtoBuf.ProtoWriter dest) {
@@ -392,27 +392,27 @@ using global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteUInt64(tmp2, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GWarBattlePlayer Read(ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GWarBattlePlayer Read(ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj0 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
-                    System.UInt64 tmp1 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj0 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
+                    System.UInt64 tmp1 = source.ReadUInt64();
                     obj.matchUid = tmp1;
                     break;
                     case 2:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj1 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    System.UInt64 tmp2 = dest.ReadUInt64();
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj1 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    System.UInt64 tmp2 = source.ReadUInt64();
                     obj.accountUid = tmp2;
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj2 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj2 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj3 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj3, dest); obj = obj3; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarBattlePlayer obj3 = new global::ProtoDefine.GameProtocol.C2S_GWarBattlePlayer(); ProtoBuf.ProtoReader.NoteObject(obj3, source); obj = obj3; }
             return obj;
         }
         private static void Write(ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj, ProtoBuf.ProtoWriter dest) {
@@ -435,12 +435,12 @@ using global::ProtoBuf.Meta;
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static ProtoDefine.GameProtocol.C2S_GWarEntryAttack Read(ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj, ProtoBuf.ProtoReader dest) {
+        private static ProtoDefine.GameProtocol.C2S_GWarEntryAttack Read(ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj, ProtoBuf.ProtoReader source) {
             int id;
-            while((id = dest.ReadFieldHeader())>0) {
+            while((id = source.ReadFieldHeader())>0) {
                 switch(id) {
                     case 1:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj0 = new global::ProtoDefine.GameProtocol.C2S_GWarEntryAttack(); ProtoBuf.ProtoReader.NoteObject(obj0, dest); obj = obj0; }
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj0 = new global::ProtoDefine.GameProtocol.C2S_GWarEntryAttack(); ProtoBuf.ProtoReader.NoteObject(obj0, source); obj = obj0; }
                     // Values read from the wire are added to the list held by obj, after any
                     // entries it already has.
                     List<System.UInt64> tmp2 = obj.accountUids;
@@ -448,38 +448,37 @@ using global::ProtoBuf.Meta;
                     // Both encodings are accepted for field 1. Unpacked elements arrive as
                     // separate varints, while a packed block arrives as one length-delimited run
                     // of varints.
-                    if(dest.WireType != WireType.String){
+                    if(source.WireType != WireType.String){
                         // TryReadFieldHeader consumes the next header only when it repeats this
                         // field number. Adjacent unpacked elements are therefore read in one pass,
                         // and any other field ends the loop untouched.
-                        int reference = id;
                         do {
-                            System.UInt64 tmp1 = dest.ReadUInt64();
+                            System.UInt64 tmp1 = source.ReadUInt64();
                             tmp2.Add(tmp1);
                         }
-                        while(dest.TryReadFieldHeader(reference));
+                        while(source.TryReadFieldHeader(id));
                     }
                     else {
                         // In a packed block, the length prefix bounds the run of varints.
-                        ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(dest);
+                        ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue returns false at the end of the packed run. An empty block
                         // adds nothing.
-                        while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, dest)) {
-                            System.UInt64 tmp3 = dest.ReadUInt64();
+                        while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source)) {
+                            System.UInt64 tmp3 = source.ReadUInt64();
                             tmp2.Add(tmp3);
                         }
                         // EndSubItem moves the reader past the packed block, back into the
                         // enclosing message.
-                        ProtoBuf.ProtoReader.EndSubItem(token_, dest);
+                        ProtoBuf.ProtoReader.EndSubItem(token_, source);
                     }
                     break;
                     default:
-                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj1 = new global::ProtoDefine.GameProtocol.C2S_GWarEntryAttack(); ProtoBuf.ProtoReader.NoteObject(obj1, dest); obj = obj1; }
-                    dest.AppendExtensionData(obj);
+                    if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj1 = new global::ProtoDefine.GameProtocol.C2S_GWarEntryAttack(); ProtoBuf.ProtoReader.NoteObject(obj1, source); obj = obj1; }
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
-            if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj2 = new global::ProtoDefine.GameProtocol.C2S_GWarEntryAttack(); ProtoBuf.ProtoReader.NoteObject(obj2, dest); obj = obj2; }
+            if(obj == null) { ProtoDefine.GameProtocol.C2S_GWarEntryAttack obj2 = new global::ProtoDefine.GameProtocol.C2S_GWarEntryAttack(); ProtoBuf.ProtoReader.NoteObject(obj2, source); obj = obj2; }
             return obj;
         }
         /// <summary>
