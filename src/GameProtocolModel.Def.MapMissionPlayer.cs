@@ -7,9 +7,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// Fields 1 and 2 are known; every other field number is preserved as extension data. An empty
 	/// message still returns a new, empty object, never null.
 	/// </summary>
-	private static ProtoDefine.GameProtocol.DefMap Read(ProtoDefine.GameProtocol.DefMap a, ProtoBuf.ProtoReader b)
+	private static ProtoDefine.GameProtocol.DefMap Read(ProtoDefine.GameProtocol.DefMap instance, ProtoBuf.ProtoReader source)
 	{
-		for (int fieldNumber; (fieldNumber = b.ReadFieldHeader()) > 0;)
+		for (int fieldNumber; (fieldNumber = source.ReadFieldHeader()) > 0;)
 		{
 			int val;
 			if (fieldNumber != 1)
@@ -20,15 +20,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 				// The object is created lazily on the first field so that an existing instance
 				// passed in is filled in place. NoteObject registers it with the reader before any
 				// value is read, which keeps reference tracking consistent.
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefMap defMap = new ProtoDefine.GameProtocol.DefMap();
-					ProtoBuf.ProtoReader.NoteObject(defMap, b);
-					a = defMap;
+					ProtoBuf.ProtoReader.NoteObject(defMap, source);
+					instance = defMap;
 				}
 
-				val = b.ReadInt32();
-				a.mapId = val;
+				val = source.ReadInt32();
+				instance.mapId = val;
 				continue;
 			}
 
@@ -37,74 +37,74 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefMap defMap2 = new ProtoDefine.GameProtocol.DefMap();
-					ProtoBuf.ProtoReader.NoteObject(defMap2, b);
-					a = defMap2;
+					ProtoBuf.ProtoReader.NoteObject(defMap2, source);
+					instance = defMap2;
 				}
 
-				val = b.ReadInt32();
-				a.clearLevel = val;
+				val = source.ReadInt32();
+				instance.clearLevel = val;
 				continue;
 			}
 
-			if (a == null)
+			if (instance == null)
 			{
 				ProtoDefine.GameProtocol.DefMap defMap3 = new ProtoDefine.GameProtocol.DefMap();
-				ProtoBuf.ProtoReader.NoteObject(defMap3, b);
-				a = defMap3;
+				ProtoBuf.ProtoReader.NoteObject(defMap3, source);
+				instance = defMap3;
 			}
 
-			b.AppendExtensionData(a);
+			source.AppendExtensionData(instance);
 		}
 
 		// Reached when the message had no fields at all; a fresh object is still returned so
 		// callers never receive null.
-		if (a == null)
+		if (instance == null)
 		{
 			ProtoDefine.GameProtocol.DefMap defMap4 = new ProtoDefine.GameProtocol.DefMap();
-			ProtoBuf.ProtoReader.NoteObject(defMap4, b);
-			a = defMap4;
+			ProtoBuf.ProtoReader.NoteObject(defMap4, source);
+			instance = defMap4;
 		}
 
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes a DefMission as fields 1 to 3 followed by preserved unknown fields. All three ints
 	/// are always written, even when zero.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.DefMission a, ProtoBuf.ProtoWriter b)
+	private static void Write(ProtoDefine.GameProtocol.DefMission instance, ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted; a subclass would silently lose its extra members, so it
 		// is rejected with an exception instead.
-		if ((object)((object)a).GetType() != (object)typeof(ProtoDefine.GameProtocol.DefMission))
+		if ((object)instance.GetType() != (object)typeof(ProtoDefine.GameProtocol.DefMission))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefMission), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefMission), instance.GetType());
 		}
 
-		int val = a.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val, b);
+		int val = instance.type;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 
-		int val2 = a.count;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val2, b);
+		int val2 = instance.count;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 
-		int val3 = a.reward;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val3, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int val3 = instance.reward;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
 	/// Reads a DefMission into the given instance or a new one. Later occurrences of the same field
 	/// overwrite earlier ones, so the last value on the wire wins.
 	/// </summary>
-	private static ProtoDefine.GameProtocol.DefMission Read(ProtoDefine.GameProtocol.DefMission a, ProtoBuf.ProtoReader b)
+	private static ProtoDefine.GameProtocol.DefMission Read(ProtoDefine.GameProtocol.DefMission instance, ProtoBuf.ProtoReader source)
 	{
-		for (int fieldNumber; (fieldNumber = b.ReadFieldHeader()) > 0;)
+		for (int fieldNumber; (fieldNumber = source.ReadFieldHeader()) > 0;)
 		{
 			int val;
 			if (fieldNumber != 1)
@@ -112,15 +112,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefMission defMission = new ProtoDefine.GameProtocol.DefMission();
-					ProtoBuf.ProtoReader.NoteObject(defMission, b);
-					a = defMission;
+					ProtoBuf.ProtoReader.NoteObject(defMission, source);
+					instance = defMission;
 				}
 
-				val = b.ReadInt32();
-				a.type = val;
+				val = source.ReadInt32();
+				instance.type = val;
 				continue;
 			}
 
@@ -129,15 +129,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefMission defMission2 = new ProtoDefine.GameProtocol.DefMission();
-					ProtoBuf.ProtoReader.NoteObject(defMission2, b);
-					a = defMission2;
+					ProtoBuf.ProtoReader.NoteObject(defMission2, source);
+					instance = defMission2;
 				}
 
-				val = b.ReadInt32();
-				a.count = val;
+				val = source.ReadInt32();
+				instance.count = val;
 				continue;
 			}
 
@@ -146,36 +146,36 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefMission defMission3 = new ProtoDefine.GameProtocol.DefMission();
-					ProtoBuf.ProtoReader.NoteObject(defMission3, b);
-					a = defMission3;
+					ProtoBuf.ProtoReader.NoteObject(defMission3, source);
+					instance = defMission3;
 				}
 
-				val = b.ReadInt32();
-				a.reward = val;
+				val = source.ReadInt32();
+				instance.reward = val;
 				continue;
 			}
 
-			if (a == null)
+			if (instance == null)
 			{
 				ProtoDefine.GameProtocol.DefMission defMission4 = new ProtoDefine.GameProtocol.DefMission();
-				ProtoBuf.ProtoReader.NoteObject(defMission4, b);
-				a = defMission4;
+				ProtoBuf.ProtoReader.NoteObject(defMission4, source);
+				instance = defMission4;
 			}
 
-			b.AppendExtensionData(a);
+			source.AppendExtensionData(instance);
 		}
 
-		if (a == null)
+		if (instance == null)
 		{
 			ProtoDefine.GameProtocol.DefMission defMission5 = new ProtoDefine.GameProtocol.DefMission();
-			ProtoBuf.ProtoReader.NoteObject(defMission5, b);
-			a = defMission5;
+			ProtoBuf.ProtoReader.NoteObject(defMission5, source);
+			instance = defMission5;
 		}
 
-		return a;
+		return instance;
 	}
 
 	/// <summary>
@@ -183,181 +183,181 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// gaps must stay unused or match the reader, since any number the reader does not know ends up
 	/// in extension data. Every numeric field is written even when zero.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.DefPlayerBasic a, ProtoBuf.ProtoWriter b)
+	private static void Write(ProtoDefine.GameProtocol.DefPlayerBasic instance, ProtoBuf.ProtoWriter dest)
 	{
 		// Subtypes are refused with an exception because their extra members would not be
 		// serialized.
-		if (((object)a).GetType() != typeof(ProtoDefine.GameProtocol.DefPlayerBasic))
+		if (instance.GetType() != typeof(ProtoDefine.GameProtocol.DefPlayerBasic))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefPlayerBasic), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefPlayerBasic), instance.GetType());
 		}
 
 		// A null nickname writes no field 1 at all; on read the field is then absent and nickname
 		// keeps whatever the target object already held.
-		string text = a.nickname;
+		string text = instance.nickname;
 		if (text == null)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(text, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(text, dest);
 		}
 
-		int val = a.exp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val, b);
+		int val = instance.exp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 
 		// heroUid is written as an unsigned 64-bit varint, so the reader must use ReadUInt64 for
 		// field 3, not a signed read.
-		ulong val2 = a.heroUid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteUInt64(val2, b);
+		ulong val2 = instance.heroUid;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteUInt64(val2, dest);
 
-		int val3 = a.heroSlotMax;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val3, b);
+		int val3 = instance.heroSlotMax;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 
-		int val4 = a.runeSlotMax;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val4, b);
+		int val4 = instance.runeSlotMax;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 
-		long val5 = a.exploreRefreshTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val5, b);
+		long val5 = instance.exploreRefreshTime;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val5, dest);
 
-		int val6 = a.randomShopUnlock;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val6, b);
+		int val6 = instance.randomShopUnlock;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 
-		long val7 = a.randomShopRefreshTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val7, b);
+		long val7 = instance.randomShopRefreshTime;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val7, dest);
 
-		int val8 = a.specialPoint;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val8, b);
+		int val8 = instance.specialPoint;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
 
-		int val9 = a.expRemain;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val9, b);
+		int val9 = instance.expRemain;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
 
-		int val10 = a.accessorySlotMax;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val10, b);
+		int val10 = instance.accessorySlotMax;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
 
-		int val11 = a.stamina;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val11, b);
+		int val11 = instance.stamina;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
 
-		long val12 = a.staminaRefresh;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val12, b);
+		long val12 = instance.staminaRefresh;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val12, dest);
 
-		int val13 = a.arenaTicket;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val13, b);
+		int val13 = instance.arenaTicket;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
 
-		long val14 = a.arenaTicketRefresh;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val14, b);
+		long val14 = instance.arenaTicketRefresh;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val14, dest);
 
-		int val15 = a.teamArenaTicket;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val15, b);
+		int val15 = instance.teamArenaTicket;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
 
-		long val16 = a.teamArenaTicketRefresh;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val16, b);
+		long val16 = instance.teamArenaTicketRefresh;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val16, dest);
 
-		int val17 = a.teamArenaTicketBuyCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val17, b);
+		int val17 = instance.teamArenaTicketBuyCount;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
 
-		long val18 = a.teamArenaTicketBuyReset;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val18, b);
+		long val18 = instance.teamArenaTicketBuyReset;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val18, dest);
 
-		int val19 = a.endlessTowerTicket;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val19, b);
+		int val19 = instance.endlessTowerTicket;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val19, dest);
 
-		long val20 = a.endlessTowerTicketRefresh;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val20, b);
+		long val20 = instance.endlessTowerTicketRefresh;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val20, dest);
 
-		int val21 = a.vipLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val21, b);
+		int val21 = instance.vipLevel;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val21, dest);
 
-		long val22 = a.vipExpireDate;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val22, b);
+		long val22 = instance.vipExpireDate;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val22, dest);
 
-		long val23 = a.vipRewardDate;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val23, b);
+		long val23 = instance.vipRewardDate;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val23, dest);
 
-		int val24 = a.paymentTotal;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val24, b);
+		int val24 = instance.paymentTotal;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val24, dest);
 
-		int val25 = a.paymentRecent;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val25, b);
+		int val25 = instance.paymentRecent;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val25, dest);
 
-		int val26 = a.paymentMonth;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val26, b);
+		int val26 = instance.paymentMonth;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val26, dest);
 
-		int val27 = a.mileage;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val27, b);
+		int val27 = instance.mileage;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val27, dest);
 
-		int val28 = a.mileageReward;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val28, b);
+		int val28 = instance.mileageReward;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val28, dest);
 
-		long val29 = a.freeRouletteTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val29, b);
+		long val29 = instance.freeRouletteTime;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val29, dest);
 
-		bool val30 = a.attendSeasonReward;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteBoolean(val30, b);
+		bool val30 = instance.attendSeasonReward;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(val30, dest);
 
-		int val31 = a.pvmTicket;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val31, b);
+		int val31 = instance.pvmTicket;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val31, dest);
 
-		long val32 = a.pvmTicketRefresh;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val32, b);
+		long val32 = instance.pvmTicketRefresh;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val32, dest);
 
-		int val33 = a.pvwTicket;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val33, b);
+		int val33 = instance.pvwTicket;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val33, dest);
 
-		long val34 = a.pvwTicketRefresh;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val34, b);
+		long val34 = instance.pvwTicketRefresh;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val34, dest);
 
-		int val35 = a.pvwTicketBuyCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val35, b);
+		int val35 = instance.pvwTicketBuyCount;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val35, dest);
 
-		long val36 = a.pvwTicketBuyReset;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val36, b);
+		long val36 = instance.pvwTicketBuyReset;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val36, dest);
 
 		// Unlike every other scalar here, this flag is omitted when false, so a reader sees no
 		// field 58 and keeps its default. A reader must therefore treat an absent field 58 as
 		// false.
-		bool val37 = a.pvwSeasonReg;
+		bool val37 = instance.pvwSeasonReg;
 		if (val37)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(val37, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(58, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(val37, dest);
 		}
 		else
 		{
@@ -365,7 +365,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
 		// Written last so that preserved unknown fields follow the known ones; removing this call
 		// loses any data this model does not describe.
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -373,28 +373,28 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 	/// first field. Fields not sent keep their existing values, so reusing an instance can mix old
 	/// and new data.
 	/// </summary>
-	private static ProtoDefine.GameProtocol.DefPlayerBasic Read(ProtoDefine.GameProtocol.DefPlayerBasic a, ProtoBuf.ProtoReader b)
+	private static ProtoDefine.GameProtocol.DefPlayerBasic Read(ProtoDefine.GameProtocol.DefPlayerBasic instance, ProtoBuf.ProtoReader source)
 	{
-		for (int fieldNumber; (fieldNumber = b.ReadFieldHeader()) > 0;)
+		for (int fieldNumber; (fieldNumber = source.ReadFieldHeader()) > 0;)
 		{
 			if (fieldNumber != 1)
 			{
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic, b);
-					a = defPlayerBasic;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic, source);
+					instance = defPlayerBasic;
 				}
 
-				string str = b.ReadString();
+				string str = source.ReadString();
 				// A null result leaves the existing nickname untouched instead of overwriting it
 				// with null.
 				if (str != null)
 				{
-					a.nickname = str;
+					instance.nickname = str;
 				}
 
 				continue;
@@ -408,15 +408,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic2 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic2, b);
-					a = defPlayerBasic2;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic2, source);
+					instance = defPlayerBasic2;
 				}
 
-				val = b.ReadInt32();
-				a.exp = val;
+				val = source.ReadInt32();
+				instance.exp = val;
 				continue;
 			}
 
@@ -426,15 +426,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic3 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic3, b);
-					a = defPlayerBasic3;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic3, source);
+					instance = defPlayerBasic3;
 				}
 
-				val2 = b.ReadUInt64();
-				a.heroUid = val2;
+				val2 = source.ReadUInt64();
+				instance.heroUid = val2;
 				continue;
 			}
 
@@ -443,15 +443,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic4 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic4, b);
-					a = defPlayerBasic4;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic4, source);
+					instance = defPlayerBasic4;
 				}
 
-				val = b.ReadInt32();
-				a.heroSlotMax = val;
+				val = source.ReadInt32();
+				instance.heroSlotMax = val;
 				continue;
 			}
 
@@ -460,15 +460,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic5 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic5, b);
-					a = defPlayerBasic5;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic5, source);
+					instance = defPlayerBasic5;
 				}
 
-				val = b.ReadInt32();
-				a.runeSlotMax = val;
+				val = source.ReadInt32();
+				instance.runeSlotMax = val;
 				continue;
 			}
 
@@ -478,15 +478,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic6 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic6, b);
-					a = defPlayerBasic6;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic6, source);
+					instance = defPlayerBasic6;
 				}
 
-				val3 = b.ReadInt64();
-				a.exploreRefreshTime = val3;
+				val3 = source.ReadInt64();
+				instance.exploreRefreshTime = val3;
 				continue;
 			}
 
@@ -495,15 +495,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic7 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic7, b);
-					a = defPlayerBasic7;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic7, source);
+					instance = defPlayerBasic7;
 				}
 
-				val = b.ReadInt32();
-				a.randomShopUnlock = val;
+				val = source.ReadInt32();
+				instance.randomShopUnlock = val;
 				continue;
 			}
 
@@ -512,15 +512,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic8 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic8, b);
-					a = defPlayerBasic8;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic8, source);
+					instance = defPlayerBasic8;
 				}
 
-				val3 = b.ReadInt64();
-				a.randomShopRefreshTime = val3;
+				val3 = source.ReadInt64();
+				instance.randomShopRefreshTime = val3;
 				continue;
 			}
 
@@ -529,15 +529,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic9 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic9, b);
-					a = defPlayerBasic9;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic9, source);
+					instance = defPlayerBasic9;
 				}
 
-				val = b.ReadInt32();
-				a.specialPoint = val;
+				val = source.ReadInt32();
+				instance.specialPoint = val;
 				continue;
 			}
 
@@ -546,15 +546,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic10 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic10, b);
-					a = defPlayerBasic10;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic10, source);
+					instance = defPlayerBasic10;
 				}
 
-				val = b.ReadInt32();
-				a.expRemain = val;
+				val = source.ReadInt32();
+				instance.expRemain = val;
 				continue;
 			}
 
@@ -563,15 +563,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic11 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic11, b);
-					a = defPlayerBasic11;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic11, source);
+					instance = defPlayerBasic11;
 				}
 
-				val = b.ReadInt32();
-				a.accessorySlotMax = val;
+				val = source.ReadInt32();
+				instance.accessorySlotMax = val;
 				continue;
 			}
 
@@ -580,15 +580,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic12 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic12, b);
-					a = defPlayerBasic12;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic12, source);
+					instance = defPlayerBasic12;
 				}
 
-				val = b.ReadInt32();
-				a.stamina = val;
+				val = source.ReadInt32();
+				instance.stamina = val;
 				continue;
 			}
 
@@ -597,15 +597,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic13 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic13, b);
-					a = defPlayerBasic13;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic13, source);
+					instance = defPlayerBasic13;
 				}
 
-				val3 = b.ReadInt64();
-				a.staminaRefresh = val3;
+				val3 = source.ReadInt64();
+				instance.staminaRefresh = val3;
 				continue;
 			}
 
@@ -614,15 +614,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic14 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic14, b);
-					a = defPlayerBasic14;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic14, source);
+					instance = defPlayerBasic14;
 				}
 
-				val = b.ReadInt32();
-				a.arenaTicket = val;
+				val = source.ReadInt32();
+				instance.arenaTicket = val;
 				continue;
 			}
 
@@ -631,15 +631,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic15 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic15, b);
-					a = defPlayerBasic15;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic15, source);
+					instance = defPlayerBasic15;
 				}
 
-				val3 = b.ReadInt64();
-				a.arenaTicketRefresh = val3;
+				val3 = source.ReadInt64();
+				instance.arenaTicketRefresh = val3;
 				continue;
 			}
 
@@ -648,15 +648,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic16 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic16, b);
-					a = defPlayerBasic16;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic16, source);
+					instance = defPlayerBasic16;
 				}
 
-				val = b.ReadInt32();
-				a.teamArenaTicket = val;
+				val = source.ReadInt32();
+				instance.teamArenaTicket = val;
 				continue;
 			}
 
@@ -665,15 +665,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic17 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic17, b);
-					a = defPlayerBasic17;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic17, source);
+					instance = defPlayerBasic17;
 				}
 
-				val3 = b.ReadInt64();
-				a.teamArenaTicketRefresh = val3;
+				val3 = source.ReadInt64();
+				instance.teamArenaTicketRefresh = val3;
 				continue;
 			}
 
@@ -682,15 +682,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic18 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic18, b);
-					a = defPlayerBasic18;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic18, source);
+					instance = defPlayerBasic18;
 				}
 
-				val = b.ReadInt32();
-				a.teamArenaTicketBuyCount = val;
+				val = source.ReadInt32();
+				instance.teamArenaTicketBuyCount = val;
 				continue;
 			}
 
@@ -699,15 +699,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic19 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic19, b);
-					a = defPlayerBasic19;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic19, source);
+					instance = defPlayerBasic19;
 				}
 
-				val3 = b.ReadInt64();
-				a.teamArenaTicketBuyReset = val3;
+				val3 = source.ReadInt64();
+				instance.teamArenaTicketBuyReset = val3;
 				continue;
 			}
 
@@ -716,15 +716,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic20 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic20, b);
-					a = defPlayerBasic20;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic20, source);
+					instance = defPlayerBasic20;
 				}
 
-				val = b.ReadInt32();
-				a.endlessTowerTicket = val;
+				val = source.ReadInt32();
+				instance.endlessTowerTicket = val;
 				continue;
 			}
 
@@ -733,15 +733,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic21 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic21, b);
-					a = defPlayerBasic21;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic21, source);
+					instance = defPlayerBasic21;
 				}
 
-				val3 = b.ReadInt64();
-				a.endlessTowerTicketRefresh = val3;
+				val3 = source.ReadInt64();
+				instance.endlessTowerTicketRefresh = val3;
 				continue;
 			}
 
@@ -750,15 +750,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic22 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic22, b);
-					a = defPlayerBasic22;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic22, source);
+					instance = defPlayerBasic22;
 				}
 
-				val = b.ReadInt32();
-				a.vipLevel = val;
+				val = source.ReadInt32();
+				instance.vipLevel = val;
 				continue;
 			}
 
@@ -767,15 +767,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic23 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic23, b);
-					a = defPlayerBasic23;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic23, source);
+					instance = defPlayerBasic23;
 				}
 
-				val3 = b.ReadInt64();
-				a.vipExpireDate = val3;
+				val3 = source.ReadInt64();
+				instance.vipExpireDate = val3;
 				continue;
 			}
 
@@ -784,15 +784,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic24 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic24, b);
-					a = defPlayerBasic24;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic24, source);
+					instance = defPlayerBasic24;
 				}
 
-				val3 = b.ReadInt64();
-				a.vipRewardDate = val3;
+				val3 = source.ReadInt64();
+				instance.vipRewardDate = val3;
 				continue;
 			}
 
@@ -801,15 +801,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic25 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic25, b);
-					a = defPlayerBasic25;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic25, source);
+					instance = defPlayerBasic25;
 				}
 
-				val = b.ReadInt32();
-				a.paymentTotal = val;
+				val = source.ReadInt32();
+				instance.paymentTotal = val;
 				continue;
 			}
 
@@ -818,15 +818,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic26 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic26, b);
-					a = defPlayerBasic26;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic26, source);
+					instance = defPlayerBasic26;
 				}
 
-				val = b.ReadInt32();
-				a.paymentRecent = val;
+				val = source.ReadInt32();
+				instance.paymentRecent = val;
 				continue;
 			}
 
@@ -835,15 +835,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic27 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic27, b);
-					a = defPlayerBasic27;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic27, source);
+					instance = defPlayerBasic27;
 				}
 
-				val = b.ReadInt32();
-				a.paymentMonth = val;
+				val = source.ReadInt32();
+				instance.paymentMonth = val;
 				continue;
 			}
 
@@ -852,15 +852,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic28 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic28, b);
-					a = defPlayerBasic28;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic28, source);
+					instance = defPlayerBasic28;
 				}
 
-				val = b.ReadInt32();
-				a.mileage = val;
+				val = source.ReadInt32();
+				instance.mileage = val;
 				continue;
 			}
 
@@ -869,15 +869,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic29 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic29, b);
-					a = defPlayerBasic29;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic29, source);
+					instance = defPlayerBasic29;
 				}
 
-				val = b.ReadInt32();
-				a.mileageReward = val;
+				val = source.ReadInt32();
+				instance.mileageReward = val;
 				continue;
 			}
 
@@ -886,15 +886,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic30 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic30, b);
-					a = defPlayerBasic30;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic30, source);
+					instance = defPlayerBasic30;
 				}
 
-				val3 = b.ReadInt64();
-				a.freeRouletteTime = val3;
+				val3 = source.ReadInt64();
+				instance.freeRouletteTime = val3;
 				continue;
 			}
 
@@ -904,15 +904,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic31 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic31, b);
-					a = defPlayerBasic31;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic31, source);
+					instance = defPlayerBasic31;
 				}
 
-				val4 = b.ReadBoolean();
-				a.attendSeasonReward = val4;
+				val4 = source.ReadBoolean();
+				instance.attendSeasonReward = val4;
 				continue;
 			}
 
@@ -921,15 +921,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic32 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic32, b);
-					a = defPlayerBasic32;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic32, source);
+					instance = defPlayerBasic32;
 				}
 
-				val = b.ReadInt32();
-				a.pvmTicket = val;
+				val = source.ReadInt32();
+				instance.pvmTicket = val;
 				continue;
 			}
 
@@ -938,15 +938,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic33 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic33, b);
-					a = defPlayerBasic33;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic33, source);
+					instance = defPlayerBasic33;
 				}
 
-				val3 = b.ReadInt64();
-				a.pvmTicketRefresh = val3;
+				val3 = source.ReadInt64();
+				instance.pvmTicketRefresh = val3;
 				continue;
 			}
 
@@ -955,15 +955,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic34 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic34, b);
-					a = defPlayerBasic34;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic34, source);
+					instance = defPlayerBasic34;
 				}
 
-				val = b.ReadInt32();
-				a.pvwTicket = val;
+				val = source.ReadInt32();
+				instance.pvwTicket = val;
 				continue;
 			}
 
@@ -972,15 +972,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic35 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic35, b);
-					a = defPlayerBasic35;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic35, source);
+					instance = defPlayerBasic35;
 				}
 
-				val3 = b.ReadInt64();
-				a.pvwTicketRefresh = val3;
+				val3 = source.ReadInt64();
+				instance.pvwTicketRefresh = val3;
 				continue;
 			}
 
@@ -989,15 +989,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic36 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic36, b);
-					a = defPlayerBasic36;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic36, source);
+					instance = defPlayerBasic36;
 				}
 
-				val = b.ReadInt32();
-				a.pvwTicketBuyCount = val;
+				val = source.ReadInt32();
+				instance.pvwTicketBuyCount = val;
 				continue;
 			}
 
@@ -1006,15 +1006,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic37 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic37, b);
-					a = defPlayerBasic37;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic37, source);
+					instance = defPlayerBasic37;
 				}
 
-				val3 = b.ReadInt64();
-				a.pvwTicketBuyReset = val3;
+				val3 = source.ReadInt64();
+				instance.pvwTicketBuyReset = val3;
 				continue;
 			}
 
@@ -1023,105 +1023,103 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic38 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic38, b);
-					a = defPlayerBasic38;
+					ProtoBuf.ProtoReader.NoteObject(defPlayerBasic38, source);
+					instance = defPlayerBasic38;
 				}
 
-				val4 = b.ReadBoolean();
-				a.pvwSeasonReg = val4;
+				val4 = source.ReadBoolean();
+				instance.pvwSeasonReg = val4;
 				continue;
 			}
 
 			// Also creates the object when the first field seen is unknown, so the extension data
 			// has somewhere to live.
-			if (a == null)
+			if (instance == null)
 			{
 				ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic39 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-				ProtoBuf.ProtoReader.NoteObject(defPlayerBasic39, b);
-				a = defPlayerBasic39;
+				ProtoBuf.ProtoReader.NoteObject(defPlayerBasic39, source);
+				instance = defPlayerBasic39;
 			}
 
 			// Any field number not matched above, such as 12 to 19 or 33 to 39 here, is kept as
 			// extension data rather than dropped, so it can be written out again by Write.
-			b.AppendExtensionData(a);
+			source.AppendExtensionData(instance);
 		}
 
 		// An empty message yields a default-constructed object rather than null.
-		if (a == null)
+		if (instance == null)
 		{
 			ProtoDefine.GameProtocol.DefPlayerBasic defPlayerBasic40 = new ProtoDefine.GameProtocol.DefPlayerBasic();
-			ProtoBuf.ProtoReader.NoteObject(defPlayerBasic40, b);
-			a = defPlayerBasic40;
+			ProtoBuf.ProtoReader.NoteObject(defPlayerBasic40, source);
+			instance = defPlayerBasic40;
 		}
 
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes a DefPlayerExpedition: four scalars, the two repeated lists, then preserved unknown
 	/// fields. The subtype check below rejects anything but the exact type.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.DefPlayerExpedition a, ProtoBuf.ProtoWriter b)
+	private static void Write(ProtoDefine.GameProtocol.DefPlayerExpedition instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(ProtoDefine.GameProtocol.DefPlayerExpedition))
+		if ((object)instance.GetType() != (object)typeof(ProtoDefine.GameProtocol.DefPlayerExpedition))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefPlayerExpedition), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefPlayerExpedition), instance.GetType());
 		}
 
-		long val = a.reset;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(val, b);
+		long val = instance.reset;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 
-		int val2 = a.playState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val2, b);
+		int val2 = instance.playState;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 
-		int val3 = a.weatherId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val3, b);
+		int val3 = instance.weatherId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 
-		int val4 = a.mapId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(val4, b);
+		int val4 = instance.mapId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 
 		// A null list writes nothing, the same as an empty list, so a reader cannot tell the two
 		// apart. Each element gets its own field header (unpacked), so three supply ids become
 		// three separate field 5 entries.
-		List<int> supplyIds = a.supplyIds;
+		List<int> supplyIds = instance.supplyIds;
 		if (supplyIds == null)
 		{
 		}
 		else
 		{
-			List<int> list = supplyIds;
-			foreach (int val5 in list)
+			foreach (int val5 in supplyIds)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(val5, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 			}
 		}
 
 		// Same rule as supplyIds: null and empty both produce no field 6, and every id is written
 		// as its own unpacked field 6 entry.
-		List<ulong> heroUids = a.heroUids;
+		List<ulong> heroUids = instance.heroUids;
 		if (heroUids == null)
 		{
 		}
 		else
 		{
-			List<ulong> list2 = heroUids;
-			foreach (ulong val6 in list2)
+			foreach (ulong val6 in heroUids)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt64(val6, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteUInt64(val6, dest);
 			}
 		}
 
 		// Unknown fields captured during Read are written back here, after all known fields, so a
 		// message from a newer sender survives a read-write round trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }
