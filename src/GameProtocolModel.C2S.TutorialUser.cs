@@ -115,13 +115,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                 {
                     // Field 3 has no packed branch, because length-delimited strings are never
                     // packed. A field-3 header always introduces one string.
-                    var tmp1 = default(string);
-                    var tmp2 = source.FieldNumber;
+                    var item = default(string);
+                    var fieldNumber = source.FieldNumber;
                     do
                     {
-                        tmp1 = source.ReadString();
-                        str1.Add(tmp1);
-                    } while (source.TryReadFieldHeader(tmp2));
+                        item = source.ReadString();
+                        str1.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 continue;
             // An unrecognised field number is stored as extension data instead of being skipped.
