@@ -90,7 +90,7 @@
                             ProtoReader.NoteObject(sell, reader);
                             obj = sell;
                         }
-                        reader.AppendExtensionData((IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -185,7 +185,7 @@
                         ProtoReader.NoteObject(sells, reader);
                         obj = sells;
                     }
-                    reader.AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                 }
             }
         }
@@ -239,7 +239,7 @@
                         ProtoReader.NoteObject(expand2, reader);
                         obj = expand2;
                     }
-                    reader.AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                 }
             }
         }
@@ -371,7 +371,7 @@
                                     ProtoReader.NoteObject(buy, reader);
                                     obj = buy;
                                 }
-                                reader.AppendExtensionData((IExtensible) obj);
+                                reader.AppendExtensionData(obj);
                                 break;
                         }
                         break;
@@ -409,7 +409,7 @@
                         ProtoReader.NoteObject(mix, reader);
                         obj = mix;
                     }
-                    reader.AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
                 if (obj == null)
@@ -481,7 +481,7 @@
                             ProtoReader.NoteObject(dungeon, reader);
                             obj = dungeon;
                         }
-                        reader.AppendExtensionData((IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -513,7 +513,7 @@
                         ProtoReader.NoteObject(stamina, reader);
                         obj = stamina;
                     }
-                    reader.AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
                 if (obj == null)
@@ -596,7 +596,7 @@
                         ProtoReader.NoteObject(cal, reader);
                         obj = cal;
                     }
-                    reader.AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                 }
             }
         }
