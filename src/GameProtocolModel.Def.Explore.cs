@@ -3,8 +3,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A subclass would have fields this method never writes,
         // so it is rejected instead of being serialized partially. The same check opens every
         // Write here.
-        if ((object) ((object) obj).GetType() != (object) typeof(ProtoDefine.GameProtocol.DefEventShopBuyInfo)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefEventShopBuyInfo), ((object) obj).GetType());
+        if ((object) obj.GetType() != (object) typeof(ProtoDefine.GameProtocol.DefEventShopBuyInfo)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefEventShopBuyInfo), obj.GetType());
         }
 
         int num = obj.productId;
@@ -28,7 +28,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // Unknown fields captured during an earlier Read are written back last. This lets a
         // message pass through this code without losing fields added by a newer peer. They follow
         // the known fields, so field order on the wire is not strictly ascending.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DefEventShopBuyInfo Read(ProtoDefine.GameProtocol.DefEventShopBuyInfo obj, 
@@ -98,8 +98,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(ProtoDefine.GameProtocol.DefExpeditionState obj, ProtoBuf.ProtoWriter writer) {
-        if ((object) ((object) obj).GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExpeditionState)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExpeditionState), ((object) obj).GetType());
+        if ((object) obj.GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExpeditionState)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExpeditionState), obj.GetType());
         }
 
         int num = obj.supplyCooltime;
@@ -153,7 +153,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DefExpeditionState Read(ProtoDefine.GameProtocol.DefExpeditionState obj, 
@@ -262,8 +262,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(ProtoDefine.GameProtocol.DefExplore obj, ProtoBuf.ProtoWriter writer) {
-        if ((object) ((object) obj).GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExplore)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExplore), ((object) obj).GetType());
+        if ((object) obj.GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExplore)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExplore), obj.GetType());
         }
 
         int num = obj.exploreId;
@@ -311,7 +311,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         int num6 = obj.rewardValue;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DefExplore Read(ProtoDefine.GameProtocol.DefExplore obj, ProtoBuf.ProtoReader reader) {
@@ -446,8 +446,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(ProtoDefine.GameProtocol.DefExploreAll obj, ProtoBuf.ProtoWriter writer) {
-        if ((object) ((object) obj).GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExploreAll)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExploreAll), ((object) obj).GetType());
+        if ((object) obj.GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExploreAll)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExploreAll), obj.GetType());
         }
 
         int num = obj.exploreId;
@@ -467,7 +467,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         bool flag1 = obj.isGiveUp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DefExploreAll Read(ProtoDefine.GameProtocol.DefExploreAll obj, ProtoBuf.ProtoReader reader) {
@@ -535,8 +535,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(ProtoDefine.GameProtocol.DefExploreAllReward obj, ProtoBuf.ProtoWriter writer) {
-        if ((object) ((object) obj).GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExploreAllReward)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExploreAllReward), ((object) obj).GetType());
+        if ((object) obj.GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExploreAllReward)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExploreAllReward), obj.GetType());
         }
 
         int num = obj.exploreId;
@@ -605,7 +605,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 
         // The extension data goes after field 10. Any unknown field numbers captured on read
         // therefore appear at the end of the output.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ProtoDefine.GameProtocol.DefExploreAllReward Read(ProtoDefine.GameProtocol.DefExploreAllReward obj, ProtoBuf.ProtoReader reader) {
@@ -746,8 +746,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoDefine.GameProtocol.DefExploreStart obj, ProtoBuf.ProtoWriter writer) {
-        if ((object) ((object) obj).GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExploreStart)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExploreStart), ((object) obj).GetType());
+        if ((object) obj.GetType() != (object) typeof(ProtoDefine.GameProtocol.DefExploreStart)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.DefExploreStart), obj.GetType());
         }
 
         int num = obj.exploreId;
@@ -778,6 +778,6 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
         // startTime comes after the uid list because it is field 4. The writer keeps ascending
         // field order.
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
