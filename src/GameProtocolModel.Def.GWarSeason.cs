@@ -210,7 +210,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			var val = obj.config;
 			// When config is null the whole sub-message is left out; on read the existing config
 			// is then kept.
-			if((object)val != null) {
+			if(val != null) {
 				// message
 				ProtoWriter.WriteFieldHeader(30, WireType.String, dest);
 				// The sub-message is length-prefixed; StartSubItem and EndSubItem must pair up,
@@ -336,7 +336,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 				ProtoReader.EndSubItem(token, source);
 				// The nested Read never returns null, so in practice config is always set once
 				// field 30 appears.
-				if((object)newVal != null) obj.config = newVal;
+				if(newVal != null) obj.config = newVal;
 				break;
 			}
 			case 40: { // lastSeasonGwarPoint
