@@ -61,11 +61,10 @@ public sealed partial class GameProtocolModel : TypeModel
                                 int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    List<DefHeroCommunityComment> list = newComments;
                                     SubItemToken token = ProtoReader.StartSubItem(source);
                                     DefHeroCommunityComment value = Read((DefHeroCommunityComment)null, source);
                                     ProtoReader.EndSubItem(token, source);
-                                    list.Add(value);
+                                    newComments.Add(value);
                                 }
                                 while (source.TryReadFieldHeader(fieldNumber));
                             }
@@ -205,13 +204,12 @@ public sealed partial class GameProtocolModel : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<DefHeroDungeon> list = eventHeroDungeon;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Passing null makes the element reader create the object itself, so
                             // no element instance is shared between entries.
                             DefHeroDungeon value = Read((DefHeroDungeon)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(value);
+                            eventHeroDungeon.Add(value);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -231,11 +229,10 @@ public sealed partial class GameProtocolModel : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<DefHeroDungeon> list = friendHeroDungeon;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         DefHeroDungeon value = Read((DefHeroDungeon)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(value);
+                        friendHeroDungeon.Add(value);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                 }
@@ -776,11 +773,10 @@ public sealed partial class GameProtocolModel : TypeModel
                                             int fieldNumber = source.FieldNumber;
                                             do
                                             {
-                                                List<DefReward> list = rewards;
                                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                                 DefReward value = Read((DefReward)null, source);
                                                 ProtoReader.EndSubItem(token, source);
-                                                list.Add(value);
+                                                rewards.Add(value);
                                             }
                                             while (source.TryReadFieldHeader(fieldNumber));
                                         }
