@@ -161,9 +161,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	{
 		// Only the exact type is serialized. A subclass would silently lose its extra members, so
 		// it is rejected with an exception.
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_TeamPVPRankingList))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_TeamPVPRankingList))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TeamPVPRankingList), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TeamPVPRankingList), obj.GetType());
 		}
 		int season = obj.season;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -229,13 +229,12 @@ public sealed partial class GameProtocolModel : TypeModel
 						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							List<ProtoDefine.GameProtocol.DefPVPRank> list2 = list;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							// Passing null makes the nested Read create a new DefPVPRank for each
 							// entry.
 							ProtoDefine.GameProtocol.DefPVPRank item = Read((ProtoDefine.GameProtocol.DefPVPRank)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							list2.Add(item);
+							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
 					}
@@ -274,9 +273,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static void Write(ProtoDefine.GameProtocol.S2C_TeamPVPReward obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_TeamPVPReward))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_TeamPVPReward))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TeamPVPReward), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TeamPVPReward), obj.GetType());
 		}
 		int season = obj.season;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -340,11 +339,10 @@ public sealed partial class GameProtocolModel : TypeModel
 							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								List<ProtoDefine.GameProtocol.DefReward> list2 = list;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, reader);
 								ProtoReader.EndSubItem(token, reader);
-								list2.Add(item);
+								list.Add(item);
 							}
 							while (reader.TryReadFieldHeader(fieldNumber));
 						}
@@ -393,9 +391,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static void Write(ProtoDefine.GameProtocol.S2C_TestFormat obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_TestFormat))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_TestFormat))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TestFormat), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TestFormat), obj.GetType());
 		}
 		int int1 = obj.int1;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -524,9 +522,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static void Write(ProtoDefine.GameProtocol.S2C_TutorialUpdate obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdate))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdate), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdate), obj.GetType());
 		}
 		int tutorialId = obj.tutorialId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -582,11 +580,10 @@ public sealed partial class GameProtocolModel : TypeModel
 						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							List<ProtoDefine.GameProtocol.DefReward> list2 = list;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							list2.Add(item);
+							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
 					}
@@ -625,9 +622,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static void Write(ProtoDefine.GameProtocol.S2C_TutorialUpdates obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdates))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdates))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdates), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_TutorialUpdates), obj.GetType());
 		}
 		List<int> tutorialIds = obj.tutorialIds;
 		if (tutorialIds != null)
@@ -707,9 +704,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static void Write(ProtoDefine.GameProtocol.S2C_UseItem obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_UseItem))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_UseItem))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_UseItem), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_UseItem), obj.GetType());
 		}
 		List<ProtoDefine.GameProtocol.DefReward> reward = obj.reward;
 		if (reward != null)
@@ -803,11 +800,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<ProtoDefine.GameProtocol.DefReward> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -826,9 +822,9 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// </summary>
 	private static void Write(ProtoDefine.GameProtocol.S2C_UserArenaTicketRefresh obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ProtoDefine.GameProtocol.S2C_UserArenaTicketRefresh))
+		if (obj.GetType() != typeof(ProtoDefine.GameProtocol.S2C_UserArenaTicketRefresh))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_UserArenaTicketRefresh), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_UserArenaTicketRefresh), obj.GetType());
 		}
 		int arenaTicket = obj.arenaTicket;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
