@@ -47,15 +47,15 @@
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildCreate))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildCreate), obj.GetType());
             // When info is null, field 1 is not written at all.
-            var __key2 = obj.info;
-            if (__key2 != null)
+            var info = obj.info;
+            if (info != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 // The nested Write must run between StartSubItem and EndSubItem. That way the
                 // length prefix covers exactly the nested bytes, and moving the call outside
                 // breaks the framing.
-                var tok = global::ProtoBuf.ProtoWriter.StartSubItem(__key2, writer);
-                Write(__key2, writer);
+                var tok = global::ProtoBuf.ProtoWriter.StartSubItem(info, writer);
+                Write(info, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -71,14 +71,13 @@
                         // The existing info is passed in so that a repeated field 1 merges into
                         // the same object rather than replacing it, as protobuf does for embedded
                         // messages.
-                        var __x = obj.info;
+                        var existingInfo = obj.info;
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var __y = Read(__x, reader);
+                        var info = Read(existingInfo, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        var __z = __y;
                         // The result is assigned only when non-null, so a failed nested read
                         // cannot clear info.
-                        if (__z != null) obj.info = __z;
+                        if (info != null) obj.info = info;
                         break;
                     default:
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.C2S_GuildCreate(), reader);
@@ -93,10 +92,10 @@
         private static void Write(global::ProtoDefine.GameProtocol.C2S_GuildDelete obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildDelete))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildDelete), obj.GetType());
-            bool __key2 = obj.isCancel;
+            bool isCancel = obj.isCancel;
             // This is written even when false, which is unlike the DefaultValue on the property.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(__key2, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isCancel, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ProtoDefine.GameProtocol.C2S_GuildDelete Read(global::ProtoDefine.GameProtocol.C2S_GuildDelete obj, global::ProtoBuf.ProtoReader reader)
@@ -141,19 +140,19 @@
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildInfoSearch))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildInfoSearch), obj.GetType());
             // Fields go out in ascending number order. Read switches on the number, so it accepts
             // any order.
-            int __key2 = obj.type;
+            int type = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Negative values are sign-extended to a ten-byte varint, which is not zigzag.
-            global::ProtoBuf.ProtoWriter.WriteInt32(__key2, writer);
-            ulong __key3 = obj.guildUid;
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+            ulong guildUid = obj.guildUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(__key3, writer);
-            var __key4 = obj.guildName;
+            global::ProtoBuf.ProtoWriter.WriteUInt64(guildUid, writer);
+            var guildName = obj.guildName;
             // A null name is left out, while an empty string is still written with length 0.
-            if (__key4 != null)
+            if (guildName != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(__key4, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(guildName, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -173,8 +172,8 @@
                         break;
                     case 3:
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.C2S_GuildInfoSearch(), reader);
-                        var __x = reader.ReadString();
-                        if (__x != null) obj.guildName = __x;
+                        var guildName = reader.ReadString();
+                        if (guildName != null) obj.guildName = guildName;
                         break;
                     default:
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.C2S_GuildInfoSearch(), reader);
@@ -190,12 +189,12 @@
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinAnswer))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinAnswer), obj.GetType());
             // For example, accountUid 300 with isAccept true writes 08 AC 02 10 01.
-            ulong __key2 = obj.accountUid;
+            ulong accountUid = obj.accountUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
-            bool __key3 = obj.isAccept;
+            global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
+            bool isAccept = obj.isAccept;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(__key3, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isAccept, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ProtoDefine.GameProtocol.C2S_GuildJoinAnswer Read(global::ProtoDefine.GameProtocol.C2S_GuildJoinAnswer obj, global::ProtoBuf.ProtoReader reader)
@@ -225,9 +224,9 @@
         private static void Write(global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel), obj.GetType());
-            ulong __key2 = obj.guildUid;
+            ulong guildUid = obj.guildUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(guildUid, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel Read(global::ProtoDefine.GameProtocol.C2S_GuildJoinCancel obj, global::ProtoBuf.ProtoReader reader)
@@ -287,15 +286,14 @@
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinRejectAll))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinRejectAll), obj.GetType());
             // Each id goes out as its own field 1 varint, not packed. For example, ids 1, 2, 3
             // encode as 08 01 08 02 08 03, which is six bytes.
-            var __key2 = obj.accountUids;
-            if (__key2 != null)
+            var accountUids = obj.accountUids;
+            if (accountUids != null)
             {
-                System.Collections.Generic.List<ulong> __key3 = __key2;
                 {
-                    foreach (var __key4 in __key3)
+                    foreach (var accountUid in accountUids)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                        global::ProtoBuf.ProtoWriter.WriteUInt64(__key4, writer);
+                        global::ProtoBuf.ProtoWriter.WriteUInt64(accountUid, writer);
                     }
                 }
             }
@@ -311,8 +309,8 @@
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.C2S_GuildJoinRejectAll(), reader);
                         // Values are appended to the existing list. Reading into an instance that
                         // already has ids adds to them, and duplicates are kept.
-                        var __x = obj.accountUids;
-                        if (__x == null) __x = new System.Collections.Generic.List<ulong>();
+                        var accountUids = obj.accountUids;
+                        if (accountUids == null) accountUids = new System.Collections.Generic.List<ulong>();
                         // Both encodings are accepted. Varint wire type means one value per
                         // header, as Write sends it. String wire type is the packed form, where 0A
                         // 03 01 02 03 carries the same three ids in five bytes.
@@ -323,7 +321,7 @@
                             // is read before the check. TryReadFieldHeader takes the next header
                             // only when it matches this field number, and otherwise leaves it for
                             // the outer loop.
-                            do __x.Add(reader.ReadUInt64());
+                            do accountUids.Add(reader.ReadUInt64());
                             while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
@@ -331,7 +329,7 @@
                             // The packed block is length-delimited. HasSubValue turns false at its
                             // end, and EndSubItem then checks that the block was fully used.
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __x.Add(reader.ReadUInt64());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) accountUids.Add(reader.ReadUInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         }
                         break;
@@ -348,9 +346,9 @@
         private static void Write(global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest), obj.GetType());
-            ulong __key2 = obj.guildUid;
+            ulong guildUid = obj.guildUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(guildUid, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest Read(global::ProtoDefine.GameProtocol.C2S_GuildJoinRequest obj, global::ProtoBuf.ProtoReader reader)
@@ -376,9 +374,9 @@
         private static void Write(global::ProtoDefine.GameProtocol.C2S_GuildLogDelete obj, global::ProtoBuf.ProtoWriter writer)
         {
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildLogDelete))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildLogDelete), obj.GetType());
-            ulong __key2 = obj.logUid;
+            ulong logUid = obj.logUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(__key2, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(logUid, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ProtoDefine.GameProtocol.C2S_GuildLogDelete Read(global::ProtoDefine.GameProtocol.C2S_GuildLogDelete obj, global::ProtoBuf.ProtoReader reader)
@@ -406,21 +404,21 @@
             if (!ReferenceEquals(obj.GetType(), typeof(global::ProtoDefine.GameProtocol.C2S_GuildLogList))) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_GuildLogList), obj.GetType());
             // All five fields are written every time, so a zero pageCount or lastLogUid is still
             // sent.
-            int __key2 = obj.type;
+            int type = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__key2, writer);
-            bool __key3 = obj.isFirst;
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+            bool isFirst = obj.isFirst;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(__key3, writer);
-            bool __key4 = obj.isUpper;
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isFirst, writer);
+            bool isUpper = obj.isUpper;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(__key4, writer);
-            int __key5 = obj.pageCount;
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isUpper, writer);
+            int pageCount = obj.pageCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__key5, writer);
-            ulong __key6 = obj.lastLogUid;
+            global::ProtoBuf.ProtoWriter.WriteInt32(pageCount, writer);
+            ulong lastLogUid = obj.lastLogUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(__key6, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(lastLogUid, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ProtoDefine.GameProtocol.C2S_GuildLogList Read(global::ProtoDefine.GameProtocol.C2S_GuildLogList obj, global::ProtoBuf.ProtoReader reader)
