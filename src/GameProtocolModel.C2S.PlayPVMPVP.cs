@@ -19,134 +19,134 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             while ((field = reader.ReadFieldHeader()) > 0)
                 switch (field)
                 {
-                    case (int)(1):
+                    case 1:
                         // The object is created at the first field rather than up front.
                         // NoteObject registers it with the reader before any nested read can run,
                         // so reference tracking sees this object first. The same guard is repeated
                         // in every case because any field number may come first.
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x1 = reader.ReadInt32();
-                        instance.mapType = x1;
+                        int mapType = reader.ReadInt32();
+                        instance.mapType = mapType;
                         continue;
-                    case (int)(2):
-                        if ((object)instance == null)
+                    case 2:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x2 = reader.ReadInt32();
-                        instance.mapGroupId = x2;
+                        int mapGroupId = reader.ReadInt32();
+                        instance.mapGroupId = mapGroupId;
                         continue;
-                    case (int)(3):
-                        if ((object)instance == null)
+                    case 3:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x3 = reader.ReadInt32();
-                        instance.mapIdx = x3;
+                        int mapIdx = reader.ReadInt32();
+                        instance.mapIdx = mapIdx;
                         continue;
-                    case (int)(4):
-                        if ((object)instance == null)
+                    case 4:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x4 = reader.ReadInt32();
-                        instance.heroTeamSlot = x4;
+                        int heroTeamSlot = reader.ReadInt32();
+                        instance.heroTeamSlot = heroTeamSlot;
                         continue;
-                    case (int)(5):
-                        if ((object)instance == null)
+                    case 5:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x5 = reader.ReadInt32();
-                        instance.playResult = x5;
+                        int playResult = reader.ReadInt32();
+                        instance.playResult = playResult;
                         continue;
-                    case (int)(6):
-                        if ((object)instance == null)
+                    case 6:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x6 = reader.ReadInt32();
-                        instance.lifeHero = x6;
+                        int lifeHero = reader.ReadInt32();
+                        instance.lifeHero = lifeHero;
                         continue;
-                    case (int)(7):
-                        if ((object)instance == null)
+                    case 7:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x7 = reader.ReadInt32();
-                        instance.clearStage = x7;
+                        int clearStage = reader.ReadInt32();
+                        instance.clearStage = clearStage;
                         continue;
-                    case (int)(8):
-                        if ((object)instance == null)
+                    case 8:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x8 = reader.ReadInt32();
-                        instance.specialPoint = x8;
+                        int specialPoint = reader.ReadInt32();
+                        instance.specialPoint = specialPoint;
                         continue;
-                    case (int)(10):
-                        if ((object)instance == null)
+                    case 10:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        int x10 = reader.ReadInt32();
-                        instance.playTime = x10;
+                        int playTime = reader.ReadInt32();
+                        instance.playTime = playTime;
                         continue;
-                    case (int)(11):
-                        if ((object)instance == null)
+                    case 11:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        bool x11 = reader.ReadBoolean();
-                        instance.useFriend = x11;
+                        bool useFriend = reader.ReadBoolean();
+                        instance.useFriend = useFriend;
                         continue;
-                    case (int)(12):
-                        if ((object)instance == null)
+                    case 12:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        long x12 = reader.ReadInt64();
-                        instance.useFriendTimestamp = x12;
+                        long useFriendTimestamp = reader.ReadInt64();
+                        instance.useFriendTimestamp = useFriendTimestamp;
                         continue;
-                    case (int)(20):
-                        if ((object)instance == null)
+                    case 20:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> x20 = instance.battleStatActor;
-                        if (x20 == null)
+                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
+                        if (battleStatActor == null)
                         {
-                            x20 = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
+                            battleStatActor = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
                         }
 
                         // The field number is kept so the do/while below can consume a run of
                         // consecutive repeated entries in one pass. Entries separated by other
                         // fields re-enter this case later and are appended again.
-                        int fieldNumber20 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             // Every StartSubItem must be paired with EndSubItem on the same token.
                             // EndSubItem checks that the nested read consumed exactly the declared
                             // length, and it throws on a mismatch. Skipping it would desynchronise
                             // every field after this one.
-                            var tokenlocalx = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read with a null instance, so each entry on the wire
                             // becomes a new DefBattleStatActor rather than merging into an
                             // existing one.
-                            ProtoDefine.GameProtocol.DefBattleStatActor item20 = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tokenlocalx, reader);
-                            x20.Add(item20);
-                        } while (reader.TryReadFieldHeader(fieldNumber20));
+                            ProtoDefine.GameProtocol.DefBattleStatActor item = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            battleStatActor.Add(item);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         
                         continue;
                     // Field numbers with no case here are kept as extension data on the instance
                     // rather than dropped. A later Write appends them back, so fields unknown to
                     // this model survive a read-write round trip.
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
                         }
@@ -158,7 +158,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 
             // Reached when the message has no fields at all. Creating and noting the object here
             // keeps the promise that Read never returns null.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayFinish(), reader);
             }
@@ -179,47 +179,47 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             if((object)(instance).GetType() != typeof(ProtoDefine.GameProtocol.C2S_PlayPVMFinish)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayPVMFinish), (instance).GetType());
 
 
-            int x2 = instance.playResult;
+            int playResult = instance.playResult;
             // int32 values go out as plain varints, so a negative playResult, lifeHero or playTime
             // takes 10 bytes on the wire rather than 1 to 5.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(playResult, writer);
 
-            int x3 = instance.lifeHero;
+            int lifeHero = instance.lifeHero;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lifeHero, writer);
 
-            int x4 = instance.playTime;
+            int playTime = instance.playTime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(playTime, writer);
 
-            ProtoDefine.GameProtocol.DefPVPStats x5 = instance.playStats;
+            ProtoDefine.GameProtocol.DefPVPStats playStats = instance.playStats;
             // A null playStats writes nothing, and the reader then leaves playStats as it was.
             // Null and "absent" are therefore the same on the wire.
-            if (x5 != null)
+            if (playStats != null)
             {
                 // WireType.String marks a length-prefixed block, which is how nested messages are
                 // framed. Here the header byte is 42, which is field 5 shifted left 3 with wire
                 // type 2. StartSubItem reserves the length that EndSubItem fills in once the
                 // nested bytes are known.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(x5, writer);
-                GameProtocolModel.Write(x5, writer);
+                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(playStats, writer);
+                GameProtocolModel.Write(playStats, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
             }
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
             if (instance.battleStatActor != null)
             {
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> list10 = instance.battleStatActor;
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
                 // Each element is written as its own field-10 entry with header byte 82, which is
                 // 10 shifted left 3 with wire type 2. The entries are not packed, so the element
                 // order on the wire is the list order.
-                foreach (ProtoDefine.GameProtocol.DefBattleStatActor item10 in list10)
+                foreach (ProtoDefine.GameProtocol.DefBattleStatActor item in battleStatActor)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                    var _token = global::ProtoBuf.ProtoWriter.StartSubItem(item10, writer);
-                    GameProtocolModel.Write(item10, writer);
+                    var _token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    GameProtocolModel.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
                 }
             }
@@ -240,74 +240,74 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             while ((field = reader.ReadFieldHeader()) > 0)
                 switch (field)
                 {
-                    case (int)(2):
-                        if ((object)instance == null)
+                    case 2:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
                         }
-                        int x2 = reader.ReadInt32();
-                        instance.playResult = x2;
+                        int playResult = reader.ReadInt32();
+                        instance.playResult = playResult;
                         continue;
-                    case (int)(3):
-                        if ((object)instance == null)
+                    case 3:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
                         }
-                        int x3 = reader.ReadInt32();
-                        instance.lifeHero = x3;
+                        int lifeHero = reader.ReadInt32();
+                        instance.lifeHero = lifeHero;
                         continue;
-                    case (int)(4):
-                        if ((object)instance == null)
+                    case 4:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
                         }
-                        int x4 = reader.ReadInt32();
-                        instance.playTime = x4;
+                        int playTime = reader.ReadInt32();
+                        instance.playTime = playTime;
                         continue;
-                    case (int)(5):
-                        if ((object)instance == null)
+                    case 5:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
                         }
                         // The current playStats is passed in, so a repeated field 5 merges into
                         // the existing object rather than replacing it. This follows the protobuf
                         // rule for nested messages.
-                        ProtoDefine.GameProtocol.DefPVPStats x5 = instance.playStats;
-                        var tokenlocal5x = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        ProtoDefine.GameProtocol.DefPVPStats x5_999 = GameProtocolModel.Read(x5, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tokenlocal5x, reader);
+                        ProtoDefine.GameProtocol.DefPVPStats existingPlayStats = instance.playStats;
+                        var playStatsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoDefine.GameProtocol.DefPVPStats playStats = GameProtocolModel.Read(existingPlayStats, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(playStatsToken, reader);
                         // The existing reference is only replaced when the nested read produced an
                         // object, so a previous value is never cleared to null here.
-                        if ((object)x5_999 != null)
+                        if (playStats != null)
                         {
-                            instance.playStats = x5_999;
+                            instance.playStats = playStats;
                         }
                         continue;
-                    case (int)(10):
-                        if ((object)instance == null)
+                    case 10:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
                         }
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> x10 = instance.battleStatActor;
-                        if (x10 == null)
+                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
+                        if (battleStatActor == null)
                         {
-                            x10 = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
+                            battleStatActor = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
                         }
 
                         // Consecutive field-10 entries are consumed together here. See the
                         // matching loop in C2S_PlayFinish.
-                        int fieldNumber10 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tokenlocalx = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            ProtoDefine.GameProtocol.DefBattleStatActor item10 = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tokenlocalx, reader);
-                            x10.Add(item10);
-                        } while (reader.TryReadFieldHeader(fieldNumber10));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            ProtoDefine.GameProtocol.DefBattleStatActor item = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            battleStatActor.Add(item);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
 
                         continue;
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
                         }
@@ -316,7 +316,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 }
 
 
-            if ((object)instance == null)
+            if (instance == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMFinish(), reader);
             }
@@ -335,33 +335,33 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             if((object)((object)instance).GetType() != typeof(ProtoDefine.GameProtocol.C2S_PlayPVMStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayPVMStart), ((object)instance).GetType());
 
 
-            bool x2 = instance.isGem;
+            bool isGem = instance.isGem;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x2, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isGem, writer);
 
-            int x3 = instance.matchType;
+            int matchType = instance.matchType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(matchType, writer);
 
             // The uids are written as unsigned varints. A value with its top bit set takes the
             // maximum of 10 bytes. For example, ulong.MaxValue needs 64 bits at 7 bits per byte,
             // which is 10 bytes.
-            ulong x4 = instance.matchEnemyUid;
+            ulong matchEnemyUid = instance.matchEnemyUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(x4, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(matchEnemyUid, writer);
 
-            ulong x5 = instance.matchListUid;
+            ulong matchListUid = instance.matchListUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(x5, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(matchListUid, writer);
 
-            ProtoDefine.GameProtocol.DefHeroLeaderSkill x10 = instance.leaderSkill;
+            ProtoDefine.GameProtocol.DefHeroLeaderSkill leaderSkill = instance.leaderSkill;
             // A null leaderSkill is omitted, and the reader then keeps whatever leaderSkill the
             // target instance already had.
-            if (x10 != null)
+            if (leaderSkill != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(x10, writer);
-                GameProtocolModel.Write(x10, writer);
+                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(leaderSkill, writer);
+                GameProtocolModel.Write(leaderSkill, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -378,57 +378,57 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             while ((field = reader.ReadFieldHeader()) > 0)
                 switch (field)
                 {
-                    case (int)(2):
-                        if ((object)instance == null)
+                    case 2:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
                         }
-                        bool x2 = reader.ReadBoolean();
-                        instance.isGem = x2;
+                        bool isGem = reader.ReadBoolean();
+                        instance.isGem = isGem;
                         continue;
-                    case (int)(3):
-                        if ((object)instance == null)
+                    case 3:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
                         }
-                        int x3 = reader.ReadInt32();
-                        instance.matchType = x3;
+                        int matchType = reader.ReadInt32();
+                        instance.matchType = matchType;
                         continue;
-                    case (int)(4):
-                        if ((object)instance == null)
+                    case 4:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
                         }
-                        ulong x4 = reader.ReadUInt64();
-                        instance.matchEnemyUid = x4;
+                        ulong matchEnemyUid = reader.ReadUInt64();
+                        instance.matchEnemyUid = matchEnemyUid;
                         continue;
-                    case (int)(5):
-                        if ((object)instance == null)
+                    case 5:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
                         }
-                        ulong x5 = reader.ReadUInt64();
-                        instance.matchListUid = x5;
+                        ulong matchListUid = reader.ReadUInt64();
+                        instance.matchListUid = matchListUid;
                         continue;
-                    case (int)(10):
-                        if ((object)instance == null)
+                    case 10:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
                         }
                         // The existing leaderSkill is passed in so that repeated field-10 blocks
                         // merge into one object.
-                        ProtoDefine.GameProtocol.DefHeroLeaderSkill x10 = instance.leaderSkill;
-                        var tokenlocal10x = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        ProtoDefine.GameProtocol.DefHeroLeaderSkill x10_999 = GameProtocolModel.Read(x10, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tokenlocal10x, reader);
-                        if ((object)x10_999 != null)
+                        ProtoDefine.GameProtocol.DefHeroLeaderSkill existingLeaderSkill = instance.leaderSkill;
+                        var leaderSkillToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoDefine.GameProtocol.DefHeroLeaderSkill leaderSkill = GameProtocolModel.Read(existingLeaderSkill, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(leaderSkillToken, reader);
+                        if (leaderSkill != null)
                         {
-                            instance.leaderSkill = x10_999;
+                            instance.leaderSkill = leaderSkill;
                         }
                         continue;
 
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
                         }
@@ -437,7 +437,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 }
 
 
-            if ((object)instance == null)
+            if (instance == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVMStart(), reader);
             }
@@ -455,34 +455,34 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             if((object)(instance).GetType() != typeof(ProtoDefine.GameProtocol.C2S_PlayPVPFinish)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayPVPFinish), (instance).GetType());
 
 
-            int x2 = instance.playResult;
+            int playResult = instance.playResult;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(playResult, writer);
 
-            int x3 = instance.lifeHero;
+            int lifeHero = instance.lifeHero;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lifeHero, writer);
 
-            int x4 = instance.playTime;
+            int playTime = instance.playTime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(playTime, writer);
 
-            ProtoDefine.GameProtocol.DefPVPStats x5 = instance.playStats;
-            if (x5 != null)
+            ProtoDefine.GameProtocol.DefPVPStats playStats = instance.playStats;
+            if (playStats != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(x5, writer);
-                GameProtocolModel.Write(x5, writer);
+                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(playStats, writer);
+                GameProtocolModel.Write(playStats, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
             }
             if (instance.battleStatActor != null)
             {
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> list10 = instance.battleStatActor;
-                foreach (ProtoDefine.GameProtocol.DefBattleStatActor item10 in list10)
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
+                foreach (ProtoDefine.GameProtocol.DefBattleStatActor item in battleStatActor)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                    var _token = global::ProtoBuf.ProtoWriter.StartSubItem(item10, writer);
-                    GameProtocolModel.Write(item10, writer);
+                    var _token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    GameProtocolModel.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
                 }
             }
@@ -500,69 +500,69 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             while ((field = reader.ReadFieldHeader()) > 0)
                 switch (field)
                 {
-                    case (int)(2):
-                        if ((object)instance == null)
+                    case 2:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
                         }
-                        int x2 = reader.ReadInt32();
-                        instance.playResult = x2;
+                        int playResult = reader.ReadInt32();
+                        instance.playResult = playResult;
                         continue;
-                    case (int)(3):
-                        if ((object)instance == null)
+                    case 3:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
                         }
-                        int x3 = reader.ReadInt32();
-                        instance.lifeHero = x3;
+                        int lifeHero = reader.ReadInt32();
+                        instance.lifeHero = lifeHero;
                         continue;
-                    case (int)(4):
-                        if ((object)instance == null)
+                    case 4:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
                         }
-                        int x4 = reader.ReadInt32();
-                        instance.playTime = x4;
+                        int playTime = reader.ReadInt32();
+                        instance.playTime = playTime;
                         continue;
-                    case (int)(5):
-                        if ((object)instance == null)
+                    case 5:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
                         }
                         // Merges into the existing playStats. A null result leaves the property
                         // untouched.
-                        ProtoDefine.GameProtocol.DefPVPStats x5 = instance.playStats;
-                        var tokenlocal5x = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        ProtoDefine.GameProtocol.DefPVPStats x5_999 = GameProtocolModel.Read(x5, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tokenlocal5x, reader);
-                        if ((object)x5_999 != null)
+                        ProtoDefine.GameProtocol.DefPVPStats existingPlayStats = instance.playStats;
+                        var playStatsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoDefine.GameProtocol.DefPVPStats playStats = GameProtocolModel.Read(existingPlayStats, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(playStatsToken, reader);
+                        if (playStats != null)
                         {
-                            instance.playStats = x5_999;
+                            instance.playStats = playStats;
                         }
                         continue;
-                    case (int)(10):
-                        if ((object)instance == null)
+                    case 10:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
                         }
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> x10 = instance.battleStatActor;
-                        if (x10 == null)
+                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
+                        if (battleStatActor == null)
                         {
-                            x10 = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
+                            battleStatActor = new System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor>();
                         }
 
-                        int fieldNumber10 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            var tokenlocalx = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            ProtoDefine.GameProtocol.DefBattleStatActor item10 = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tokenlocalx, reader);
-                            x10.Add(item10);
-                        } while (reader.TryReadFieldHeader(fieldNumber10));
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            ProtoDefine.GameProtocol.DefBattleStatActor item = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefBattleStatActor)null, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            battleStatActor.Add(item);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
 
                         continue;
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
                         }
@@ -571,7 +571,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 }
 
 
-            if ((object)instance == null)
+            if (instance == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPFinish(), reader);
             }
@@ -590,28 +590,28 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             if((object)((object)instance).GetType() != typeof(ProtoDefine.GameProtocol.C2S_PlayPVPStart)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayPVPStart), ((object)instance).GetType());
 
 
-            bool x2 = instance.isGem;
+            bool isGem = instance.isGem;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x2, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isGem, writer);
 
-            int x3 = instance.matchType;
+            int matchType = instance.matchType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(matchType, writer);
 
-            ulong x4 = instance.matchEnemyUid;
+            ulong matchEnemyUid = instance.matchEnemyUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(x4, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(matchEnemyUid, writer);
 
-            ulong x5 = instance.matchListUid;
+            ulong matchListUid = instance.matchListUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(x5, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(matchListUid, writer);
 
-            ProtoDefine.GameProtocol.DefHeroLeaderSkill x10 = instance.leaderSkill;
-            if (x10 != null)
+            ProtoDefine.GameProtocol.DefHeroLeaderSkill leaderSkill = instance.leaderSkill;
+            if (leaderSkill != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(x10, writer);
-                GameProtocolModel.Write(x10, writer);
+                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(leaderSkill, writer);
+                GameProtocolModel.Write(leaderSkill, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -628,55 +628,55 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             while ((field = reader.ReadFieldHeader()) > 0)
                 switch (field)
                 {
-                    case (int)(2):
-                        if ((object)instance == null)
+                    case 2:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
                         }
-                        bool x2 = reader.ReadBoolean();
-                        instance.isGem = x2;
+                        bool isGem = reader.ReadBoolean();
+                        instance.isGem = isGem;
                         continue;
-                    case (int)(3):
-                        if ((object)instance == null)
+                    case 3:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
                         }
-                        int x3 = reader.ReadInt32();
-                        instance.matchType = x3;
+                        int matchType = reader.ReadInt32();
+                        instance.matchType = matchType;
                         continue;
-                    case (int)(4):
-                        if ((object)instance == null)
+                    case 4:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
                         }
-                        ulong x4 = reader.ReadUInt64();
-                        instance.matchEnemyUid = x4;
+                        ulong matchEnemyUid = reader.ReadUInt64();
+                        instance.matchEnemyUid = matchEnemyUid;
                         continue;
-                    case (int)(5):
-                        if ((object)instance == null)
+                    case 5:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
                         }
-                        ulong x5 = reader.ReadUInt64();
-                        instance.matchListUid = x5;
+                        ulong matchListUid = reader.ReadUInt64();
+                        instance.matchListUid = matchListUid;
                         continue;
-                    case (int)(10):
-                        if ((object)instance == null)
+                    case 10:
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
                         }
-                        ProtoDefine.GameProtocol.DefHeroLeaderSkill x10 = instance.leaderSkill;
-                        var tokenlocal10x = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        ProtoDefine.GameProtocol.DefHeroLeaderSkill x10_999 = GameProtocolModel.Read(x10, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tokenlocal10x, reader);
-                        if ((object)x10_999 != null)
+                        ProtoDefine.GameProtocol.DefHeroLeaderSkill existingLeaderSkill = instance.leaderSkill;
+                        var leaderSkillToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoDefine.GameProtocol.DefHeroLeaderSkill leaderSkill = GameProtocolModel.Read(existingLeaderSkill, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(leaderSkillToken, reader);
+                        if (leaderSkill != null)
                         {
-                            instance.leaderSkill = x10_999;
+                            instance.leaderSkill = leaderSkill;
                         }
                         continue;
 
                     default:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
                         }
@@ -685,7 +685,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 }
 
 
-            if ((object)instance == null)
+            if (instance == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new ProtoDefine.GameProtocol.C2S_PlayPVPStart(), reader);
             }
@@ -704,34 +704,34 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             if((object)(instance).GetType() != typeof(ProtoDefine.GameProtocol.C2S_PlayPVWFinish)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.C2S_PlayPVWFinish), (instance).GetType());
 
 
-            int x2 = instance.playResult;
+            int playResult = instance.playResult;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(playResult, writer);
 
             // Header byte 48, which is field 6 shifted left 3 with Varint 0. It is still written
             // when playTime is zero.
-            int x6 = instance.playTime;
+            int playTime = instance.playTime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(x6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(playTime, writer);
 
-            ProtoDefine.GameProtocol.DefPVPStats x7 = instance.playStats;
-            if (x7 != null)
+            ProtoDefine.GameProtocol.DefPVPStats playStats = instance.playStats;
+            if (playStats != null)
             {
                 // Header byte 58, which is field 7 shifted left 3 with wire type 2, for a
                 // length-prefixed block.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(x7, writer);
-                GameProtocolModel.Write(x7, writer);
+                var _token = global::ProtoBuf.ProtoWriter.StartSubItem(playStats, writer);
+                GameProtocolModel.Write(playStats, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
             }
             if (instance.battleStatActor != null)
             {
-                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> list10 = instance.battleStatActor;
-                foreach (ProtoDefine.GameProtocol.DefBattleStatActor item10 in list10)
+                System.Collections.Generic.List<ProtoDefine.GameProtocol.DefBattleStatActor> battleStatActor = instance.battleStatActor;
+                foreach (ProtoDefine.GameProtocol.DefBattleStatActor item in battleStatActor)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                    var _token = global::ProtoBuf.ProtoWriter.StartSubItem(item10, writer);
-                    GameProtocolModel.Write(item10, writer);
+                    var _token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    GameProtocolModel.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(_token, writer);
                 }
             }
