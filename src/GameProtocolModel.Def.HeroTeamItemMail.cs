@@ -59,8 +59,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroSkillMacro(), source);
-                bool newValue_1 = source.ReadBoolean();
-                instance.useMacro = newValue_1;
+                bool useMacro = source.ReadBoolean();
+                instance.useMacro = useMacro;
             }
             else
             {
@@ -81,22 +81,22 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is written. A subclass instance throws here, because its extra
         // members would otherwise be silently lost.
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefHeroState)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefHeroState), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefHeroState)obj).heroUid;
+        var heroUid = obj.heroUid;
         // Each scalar is written on every call, even when it is zero, so an all-zero DefHeroState
         // still costs three headers and three bytes. Fields are written in ascending number order.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt64(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefHeroState)obj).health;
+        global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
+        var health = obj.health;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // A negative Int32 such as a health of -1 is written as a ten-byte varint, because it is
         // sign-extended to 64 bits.
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        var val3 = ((global::ProtoDefine.GameProtocol.DefHeroState)obj).skillCooltime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(health, writer);
+        var skillCooltime = obj.skillCooltime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(skillCooltime, writer);
         // Unknown fields that were kept from a read are appended after the known ones. Changing
         // which fields are known changes what lands here.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefHeroState)obj), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -112,22 +112,22 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroState(), source);
-                ulong newValue_1 = source.ReadUInt64();
-                instance.heroUid = newValue_1;
+                ulong heroUid = source.ReadUInt64();
+                instance.heroUid = heroUid;
             }
             else if (num == 2)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroState(), source);
-                int newValue_2 = source.ReadInt32();
-                instance.health = newValue_2;
+                int health = source.ReadInt32();
+                instance.health = health;
             }
             else if (num == 3)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroState(), source);
-                int newValue_3 = source.ReadInt32();
-                instance.skillCooltime = newValue_3;
+                int skillCooltime = source.ReadInt32();
+                instance.skillCooltime = skillCooltime;
             }
             else
             {
@@ -148,13 +148,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefHeroStats obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefHeroStats)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefHeroStats), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefHeroStats)obj).heroUid;
+        var heroUid = obj.heroUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt64(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefHeroStats)obj).damage;
+        global::ProtoBuf.ProtoWriter.WriteUInt64(heroUid, writer);
+        var damage = obj.damage;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefHeroStats)obj), writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(damage, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -169,15 +169,15 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroStats(), source);
-                ulong newValue_1 = source.ReadUInt64();
-                instance.heroUid = newValue_1;
+                ulong heroUid = source.ReadUInt64();
+                instance.heroUid = heroUid;
             }
             else if (num == 2)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroStats(), source);
-                int newValue_2 = source.ReadInt32();
-                instance.damage = newValue_2;
+                int damage = source.ReadInt32();
+                instance.damage = damage;
             }
             else
             {
@@ -198,23 +198,21 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefHeroTeam obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefHeroTeam)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefHeroTeam), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefHeroTeam)obj).slot;
+        var slot = obj.slot;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefHeroTeam)obj).heroUids;
+        global::ProtoBuf.ProtoWriter.WriteInt32(slot, writer);
+        var heroUids = obj.heroUids;
         // A null list and an empty list both write nothing for field 2. A reader therefore cannot
         // tell them apart.
-        if (val2 != null)
+        if (heroUids != null)
         {
-            // This cast requires heroUids to be exactly a List<ulong> at run time.
-            var arr = ((global::System.Collections.Generic.List<ulong>)val2);
-            for (int i = 0; i < arr.Count; i++)
+            for (int i = 0; i < heroUids.Count; i++)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(arr[i], writer);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(heroUids[i], writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefHeroTeam)obj), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -229,8 +227,8 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefHeroTeam(), source);
-                int newValue_1 = source.ReadInt32();
-                instance.slot = newValue_1;
+                int slot = source.ReadInt32();
+                instance.slot = slot;
             }
             else if (num == 2)
             {
@@ -279,13 +277,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefItem obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefItem)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefItem), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefItem)obj).itemId;
+        var itemId = obj.itemId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefItem)obj).count;
+        global::ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
+        var count = obj.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefItem)obj), writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -300,15 +298,15 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItem(), source);
-                int newValue_1 = source.ReadInt32();
-                instance.itemId = newValue_1;
+                int itemId = source.ReadInt32();
+                instance.itemId = itemId;
             }
             else if (num == 2)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItem(), source);
-                int newValue_2 = source.ReadInt32();
-                instance.count = newValue_2;
+                int count = source.ReadInt32();
+                instance.count = count;
             }
             else
             {
@@ -329,35 +327,34 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefItemDuration obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefItemDuration)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefItemDuration), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefItemDuration)obj).itemDurationType;
+        var itemDurationType = obj.itemDurationType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefItemDuration)obj).itemId;
+        global::ProtoBuf.ProtoWriter.WriteInt32(itemDurationType, writer);
+        var itemId = obj.itemId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        var val3 = ((global::ProtoDefine.GameProtocol.DefItemDuration)obj).endDate;
+        global::ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
+        var endDate = obj.endDate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         // endDate and rewardDate go out as signed 64-bit varints. A value needing 64 bits takes
         // ten bytes.
-        global::ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
-        var val4 = ((global::ProtoDefine.GameProtocol.DefItemDuration)obj).rewardDate;
+        global::ProtoBuf.ProtoWriter.WriteInt64(endDate, writer);
+        var rewardDate = obj.rewardDate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
-        var val5 = ((global::ProtoDefine.GameProtocol.DefItemDuration)obj).rewardParam;
+        global::ProtoBuf.ProtoWriter.WriteInt64(rewardDate, writer);
+        var rewardParam = obj.rewardParam;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
-        var val6 = ((global::ProtoDefine.GameProtocol.DefItemDuration)obj).rewardComplete;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardParam, writer);
+        var rewardComplete = obj.rewardComplete;
         // A null rewardComplete writes no field 6 at all, the same as an empty list.
-        if (val6 != null)
+        if (rewardComplete != null)
         {
-            var arr = ((global::System.Collections.Generic.List<int>)val6);
-            for (int i = 0; i < arr.Count; i++)
+            for (int i = 0; i < rewardComplete.Count; i++)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(arr[i], writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(rewardComplete[i], writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefItemDuration)obj), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -373,36 +370,36 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItemDuration(), source);
-                int newValue_1 = source.ReadInt32();
-                instance.itemDurationType = newValue_1;
+                int itemDurationType = source.ReadInt32();
+                instance.itemDurationType = itemDurationType;
             }
             else if (num == 2)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItemDuration(), source);
-                int newValue_2 = source.ReadInt32();
-                instance.itemId = newValue_2;
+                int itemId = source.ReadInt32();
+                instance.itemId = itemId;
             }
             else if (num == 3)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItemDuration(), source);
-                long newValue_3 = source.ReadInt64();
-                instance.endDate = newValue_3;
+                long endDate = source.ReadInt64();
+                instance.endDate = endDate;
             }
             else if (num == 4)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItemDuration(), source);
-                long newValue_4 = source.ReadInt64();
-                instance.rewardDate = newValue_4;
+                long rewardDate = source.ReadInt64();
+                instance.rewardDate = rewardDate;
             }
             else if (num == 5)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefItemDuration(), source);
-                int newValue_5 = source.ReadInt32();
-                instance.rewardParam = newValue_5;
+                int rewardParam = source.ReadInt32();
+                instance.rewardParam = rewardParam;
             }
             else if (num == 6)
             {
@@ -452,42 +449,42 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefMail obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefMail)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefMail), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefMail)obj).mailUid;
+        var mailUid = obj.mailUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt64(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefMail)obj).mailType;
+        global::ProtoBuf.ProtoWriter.WriteUInt64(mailUid, writer);
+        var mailType = obj.mailType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        var val3 = ((global::ProtoDefine.GameProtocol.DefMail)obj).eventId;
+        global::ProtoBuf.ProtoWriter.WriteInt32(mailType, writer);
+        var eventId = obj.eventId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
-        var val4 = ((global::ProtoDefine.GameProtocol.DefMail)obj).rewardType;
+        global::ProtoBuf.ProtoWriter.WriteInt32(eventId, writer);
+        var rewardType = obj.rewardType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
-        var val5 = ((global::ProtoDefine.GameProtocol.DefMail)obj).rewardValue;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardType, writer);
+        var rewardValue = obj.rewardValue;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
-        var val6 = ((global::ProtoDefine.GameProtocol.DefMail)obj).rewardCount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardValue, writer);
+        var rewardCount = obj.rewardCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
-        var val7 = ((global::ProtoDefine.GameProtocol.DefMail)obj).expireDate;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardCount, writer);
+        var expireDate = obj.expireDate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val7, writer);
-        var val8 = ((global::ProtoDefine.GameProtocol.DefMail)obj).senderUid;
+        global::ProtoBuf.ProtoWriter.WriteInt64(expireDate, writer);
+        var senderUid = obj.senderUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt64(val8, writer);
-        var val9 = ((global::ProtoDefine.GameProtocol.DefMail)obj).param;
+        global::ProtoBuf.ProtoWriter.WriteUInt64(senderUid, writer);
+        var param = obj.param;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
-        var val10 = ((global::ProtoDefine.GameProtocol.DefMail)obj).contents;
+        global::ProtoBuf.ProtoWriter.WriteInt32(param, writer);
+        var contents = obj.contents;
         // Contents is written with the String wire type. The value is length-prefixed UTF-8, so a
         // null value has no encoding and is skipped.
-        if (val10 != null)
+        if (contents != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val10, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(contents, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefMail)obj), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -503,73 +500,73 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                ulong newValue_1 = source.ReadUInt64();
-                instance.mailUid = newValue_1;
+                ulong mailUid = source.ReadUInt64();
+                instance.mailUid = mailUid;
             }
             else if (num == 2)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                int newValue_2 = source.ReadInt32();
-                instance.mailType = newValue_2;
+                int mailType = source.ReadInt32();
+                instance.mailType = mailType;
             }
             else if (num == 3)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                int newValue_3 = source.ReadInt32();
-                instance.eventId = newValue_3;
+                int eventId = source.ReadInt32();
+                instance.eventId = eventId;
             }
             else if (num == 4)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                int newValue_4 = source.ReadInt32();
-                instance.rewardType = newValue_4;
+                int rewardType = source.ReadInt32();
+                instance.rewardType = rewardType;
             }
             else if (num == 5)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                int newValue_5 = source.ReadInt32();
-                instance.rewardValue = newValue_5;
+                int rewardValue = source.ReadInt32();
+                instance.rewardValue = rewardValue;
             }
             else if (num == 6)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                int newValue_6 = source.ReadInt32();
-                instance.rewardCount = newValue_6;
+                int rewardCount = source.ReadInt32();
+                instance.rewardCount = rewardCount;
             }
             else if (num == 7)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                long newValue_7 = source.ReadInt64();
-                instance.expireDate = newValue_7;
+                long expireDate = source.ReadInt64();
+                instance.expireDate = expireDate;
             }
             else if (num == 8)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                ulong newValue_8 = source.ReadUInt64();
-                instance.senderUid = newValue_8;
+                ulong senderUid = source.ReadUInt64();
+                instance.senderUid = senderUid;
             }
             else if (num == 9)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                int newValue_9 = source.ReadInt32();
-                instance.param = newValue_9;
+                int param = source.ReadInt32();
+                instance.param = param;
             }
             else if (num == 10)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMail(), source);
-                string newValue_10 = source.ReadString();
+                string contents = source.ReadString();
                 // This guard leaves any existing contents in place when ReadString yields null.
-                if (newValue_10 != null)
-                    instance.contents = newValue_10;
+                if (contents != null)
+                    instance.contents = contents;
             }
             else
             {
@@ -589,19 +586,19 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefMailReward obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefMailReward)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefMailReward), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefMailReward)obj).mailUid;
+        var mailUid = obj.mailUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt64(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefMailReward)obj).rewardType;
+        global::ProtoBuf.ProtoWriter.WriteUInt64(mailUid, writer);
+        var rewardType = obj.rewardType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        var val3 = ((global::ProtoDefine.GameProtocol.DefMailReward)obj).rewardValue;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardType, writer);
+        var rewardValue = obj.rewardValue;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
-        var val4 = ((global::ProtoDefine.GameProtocol.DefMailReward)obj).rewardCount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardValue, writer);
+        var rewardCount = obj.rewardCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefMailReward)obj), writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(rewardCount, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -616,29 +613,29 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMailReward(), source);
-                ulong newValue_1 = source.ReadUInt64();
-                instance.mailUid = newValue_1;
+                ulong mailUid = source.ReadUInt64();
+                instance.mailUid = mailUid;
             }
             else if (num == 2)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMailReward(), source);
-                int newValue_2 = source.ReadInt32();
-                instance.rewardType = newValue_2;
+                int rewardType = source.ReadInt32();
+                instance.rewardType = rewardType;
             }
             else if (num == 3)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMailReward(), source);
-                int newValue_3 = source.ReadInt32();
-                instance.rewardValue = newValue_3;
+                int rewardValue = source.ReadInt32();
+                instance.rewardValue = rewardValue;
             }
             else if (num == 4)
             {
                 if (instance == null)
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ProtoDefine.GameProtocol.DefMailReward(), source);
-                int newValue_4 = source.ReadInt32();
-                instance.rewardCount = newValue_4;
+                int rewardCount = source.ReadInt32();
+                instance.rewardCount = rewardCount;
             }
             else
             {
@@ -658,12 +655,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ProtoDefine.GameProtocol.DefMap obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.DefMap)) ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.DefMap), obj.GetType());
-        var val1 = ((global::ProtoDefine.GameProtocol.DefMap)obj).mapId;
+        var mapId = obj.mapId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-        var val2 = ((global::ProtoDefine.GameProtocol.DefMap)obj).clearLevel;
+        global::ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
+        var clearLevel = obj.clearLevel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)((global::ProtoDefine.GameProtocol.DefMap)obj), writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(clearLevel, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 }
