@@ -58,16 +58,16 @@
 			// here, so the writer throws instead of writing a truncated message.
 			if((object)obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccountHiveSelect)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccountHiveSelect) , obj.GetType());
 			string val_usedVid;
-			val_usedVid = (string)obj.usedVid;
+			val_usedVid = obj.usedVid;
 			// Null and the empty string are both treated as the default and are not written at
 			// all. A reader therefore cannot tell "" from an unset field; after a round trip the
 			// property holds whatever the object's own initial value is.
 			if((val_usedVid != (default(string))) && (val_usedVid != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_usedVid, writer);}
 			string val_selectedVid;
-			val_selectedVid = (string)obj.selectedVid;
+			val_selectedVid = obj.selectedVid;
 			if((val_selectedVid != (default(string))) && (val_selectedVid != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_selectedVid, writer);}
 			int val_rewardGem;
-			val_rewardGem = (int)obj.rewardGem;
+			val_rewardGem = obj.rewardGem;
 			// Zero is never written, so a reward of 0 and a missing reward look the same on the
 			// wire. Negative values go out as a ten-byte varint because WriteInt32 sign-extends;
 			// for example -1 takes 10 bytes while 1 takes 1.
@@ -119,39 +119,39 @@
 		{
 			if((object)obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccountHiveSelectInfo) , obj.GetType());
 			string val_usedVid;
-			val_usedVid = (string)obj.usedVid;
+			val_usedVid = obj.usedVid;
 			// Field numbers 1 to 5 describe the used account and 11 to 15 the current one. The gap
 			// from 6 to 10 is unassigned here; a field arriving in that range is kept as extension
 			// data by Read.
 			if((val_usedVid != (default(string))) && (val_usedVid != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_usedVid, writer);}
 			string val_usedName;
-			val_usedName = (string)obj.usedName;
+			val_usedName = obj.usedName;
 			if((val_usedName != (default(string))) && (val_usedName != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_usedName, writer);}
 			int val_usedLevel;
-			val_usedLevel = (int)obj.usedLevel;
+			val_usedLevel = obj.usedLevel;
 			// Level, gold and cash are plain int32 varints with zero omitted, so a value of 0 is
 			// indistinguishable from an absent field after reading.
 			if(val_usedLevel != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_usedLevel, writer);}
 			int val_usedGold;
-			val_usedGold = (int)obj.usedGold;
+			val_usedGold = obj.usedGold;
 			if(val_usedGold != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_usedGold, writer);}
 			int val_usedCash;
-			val_usedCash = (int)obj.usedCash;
+			val_usedCash = obj.usedCash;
 			if(val_usedCash != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_usedCash, writer);}
 			string val_currentVid;
-			val_currentVid = (string)obj.currentVid;
+			val_currentVid = obj.currentVid;
 			if((val_currentVid != (default(string))) && (val_currentVid != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_currentVid, writer);}
 			string val_currentName;
-			val_currentName = (string)obj.currentName;
+			val_currentName = obj.currentName;
 			if((val_currentName != (default(string))) && (val_currentName != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_currentName, writer);}
 			int val_currentLevel;
-			val_currentLevel = (int)obj.currentLevel;
+			val_currentLevel = obj.currentLevel;
 			if(val_currentLevel != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_currentLevel, writer);}
 			int val_currentGold;
-			val_currentGold = (int)obj.currentGold;
+			val_currentGold = obj.currentGold;
 			if(val_currentGold != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_currentGold, writer);}
 			int val_currentCash;
-			val_currentCash = (int)obj.currentCash;
+			val_currentCash = obj.currentCash;
 			if(val_currentCash != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_currentCash, writer);}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		
@@ -241,45 +241,45 @@
 		{
 			if((object)obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccountLogin)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccountLogin) , obj.GetType());
 			uint val_sessionkey;
-			val_sessionkey = (uint)obj.sessionkey;
+			val_sessionkey = obj.sessionkey;
 			// The session key is an unsigned 32-bit varint, so values above int.MaxValue encode in
 			// five bytes without sign extension; 0 is treated as absent and not sent.
 			if(val_sessionkey != (default(uint))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(val_sessionkey, writer);}
 			ulong val_sessionId;
-			val_sessionId = (ulong)obj.sessionId;
+			val_sessionId = obj.sessionId;
 			// The session id and account uid are unsigned 64-bit and use WriteUInt64 so the full
 			// range round-trips; reading them as signed would turn values of 2^63 or more
 			// negative.
 			if(val_sessionId != (default(ulong))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt64(val_sessionId, writer);}
 			ulong val_accountUid;
-			val_accountUid = (ulong)obj.accountUid;
+			val_accountUid = obj.accountUid;
 			if(val_accountUid != (default(ulong))) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt64(val_accountUid, writer);}
 			long val_serverTime;
-			val_serverTime = (long)obj.serverTime;
+			val_serverTime = obj.serverTime;
 			// The server time and block date are signed 64-bit. The stored unit and epoch are not
 			// set here; this code only moves the number. A value of 0 is omitted like any other
 			// default.
 			if(val_serverTime != (default(long))) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(val_serverTime, writer);}
 			int val_timezone;
-			val_timezone = (int)obj.timezone;
+			val_timezone = obj.timezone;
 			if(val_timezone != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_timezone, writer);}
 			int val_sessionTimeout;
-			val_sessionTimeout = (int)obj.sessionTimeout;
+			val_sessionTimeout = obj.sessionTimeout;
 			if(val_sessionTimeout != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_sessionTimeout, writer);}
 			long val_blockDate;
-			val_blockDate = (long)obj.blockDate;
+			val_blockDate = obj.blockDate;
 			if(val_blockDate != (default(long))) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(val_blockDate, writer);}
 			string val_blockDesc;
-			val_blockDesc = (string)obj.blockDesc;
+			val_blockDesc = obj.blockDesc;
 			if((val_blockDesc != (default(string))) && (val_blockDesc != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_blockDesc, writer);}
 			int val_blockType;
-			val_blockType = (int)obj.blockType;
+			val_blockType = obj.blockType;
 			if(val_blockType != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_blockType, writer);}
 			int val_accountRoleType;
-			val_accountRoleType = (int)obj.accountRoleType;
+			val_accountRoleType = obj.accountRoleType;
 			if(val_accountRoleType != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_accountRoleType, writer);}
 			string val_xigncodeSeed;
-			val_xigncodeSeed = (string)obj.xigncodeSeed;
+			val_xigncodeSeed = obj.xigncodeSeed;
 			// This field uses number 20, leaving 11 to 19 unassigned. Its case in Read must stay
 			// at 20 or the value falls into extension data instead.
 			if((val_xigncodeSeed != (default(string))) && (val_xigncodeSeed != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_xigncodeSeed, writer);}
@@ -377,7 +377,7 @@
 		{
 			if((object)obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccountLogout)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccountLogout) , obj.GetType());
 			int val_reason;
-			val_reason = (int)obj.reason;
+			val_reason = obj.reason;
 			// A reason of 0 is not written, so 0 doubles as "no reason given" for whoever reads
 			// this message.
 			if(val_reason != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_reason, writer);}
@@ -463,10 +463,10 @@
 		{
 			if((object)obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_AccountToken)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_AccountToken) , obj.GetType());
 			int val_type;
-			val_type = (int)obj.type;
+			val_type = obj.type;
 			if(val_type != (default(int))) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val_type, writer);}
 			string val_token;
-			val_token = (string)obj.token;
+			val_token = obj.token;
 			// The token is sent only when non-empty, so an empty token and a missing one read back
 			// the same.
 			if((val_token != (default(string))) && (val_token != (""))) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(val_token, writer);}
