@@ -316,14 +316,13 @@
                             // merges into the same object instead of replacing it. For example,
                             // two occurrences carrying different subfields leave both sets of
                             // subfields filled in.
-                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _objf = global::GameProtocolModel.Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo requestFriend = global::GameProtocolModel.Read(obj, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _obj = _objf;
                             // The property is assigned only when the nested read gives back an
                             // object, so an existing value is not overwritten with null.
-                            if (_obj != null)
+                            if (requestFriend != null)
                             {
-                                instance.requestFriend = _obj;
+                                instance.requestFriend = requestFriend;
                             }
                             break;
                         }
@@ -443,12 +442,11 @@
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Same merge rule as for requestFriend: the current requestInfo is
                             // updated in place, and a repeated field 1 adds to it.
-                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _objf = global::GameProtocolModel.Read(obj, source);
+                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo requestInfo = global::GameProtocolModel.Read(obj, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            global::ProtoDefine.GameProtocol.DefFriendRequestInfo _obj = _objf;
-                            if (_obj != null)
+                            if (requestInfo != null)
                             {
-                                instance.requestInfo = _obj;
+                                instance.requestInfo = requestInfo;
                             }
                             break;
                         }
@@ -501,15 +499,15 @@
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            List<ulong> list2 = instance.removeRequests;
-            if (list2 == null)
+            List<ulong> removeRequests = instance.removeRequests;
+            if (removeRequests == null)
             {
             }
             else
             {
                 // The ids are written unpacked: each one repeats the field 11 header. For example,
                 // three ids take three headers plus three varints.
-                foreach (ulong val in list2)
+                foreach (ulong val in removeRequests)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
@@ -690,13 +688,13 @@
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            List<ulong> list2 = instance.removeRequests;
-            if (list2 == null)
+            List<ulong> removeRequests = instance.removeRequests;
+            if (removeRequests == null)
             {
             }
             else
             {
-                foreach (ulong val in list2)
+                foreach (ulong val in removeRequests)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
@@ -823,11 +821,11 @@
             else
             {
                 // Each combat friend gets its own field 2 header and length prefix, in list order.
-                foreach (global::ProtoDefine.GameProtocol.DefFriendInfo info2 in list)
+                foreach (global::ProtoDefine.GameProtocol.DefFriendInfo item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info2, dest);
-                    global::GameProtocolModel.Write(info2, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    global::GameProtocolModel.Write(item, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
