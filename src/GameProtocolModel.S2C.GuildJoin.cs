@@ -34,14 +34,13 @@ public sealed partial class GameProtocolModel : TypeModel
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> members;
         if (((members = obj.members) != null))
         {
-            List<ProtoDefine.GameProtocol.DefGuildMember> memberList = members;
             int memberIndex = 0;
             // For an empty list, memberLast is -1 and nothing is written. A null list and an empty
             // list both put no field 3 on the wire.
-            int memberLast = (memberList.Count - 1);
+            int memberLast = (members.Count - 1);
             while (memberIndex <= memberLast)
             {
-                ProtoDefine.GameProtocol.DefGuildMember defGuildMember = memberList[memberIndex];
+                ProtoDefine.GameProtocol.DefGuildMember defGuildMember = members[memberIndex];
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(defGuildMember, dest);
                 GameProtocolModel.Write(defGuildMember, dest);
@@ -52,17 +51,16 @@ public sealed partial class GameProtocolModel : TypeModel
         System.Collections.Generic.List<ulong> removes;
         if (((removes = obj.removes) != null))
         {
-            List<ulong> removeList = removes;
             int removeIndex = 0;
-            int removeLast = (removeList.Count - 1);
+            int removeLast = (removes.Count - 1);
             while (removeIndex <= removeLast)
             {
-                ulong uLong = removeList[removeIndex];
+                ulong removedUid = removes[removeIndex];
                 // Each removed id gets its own header: field 4 as a varint, header byte 0x20. The
                 // values are not packed. For example, the value 300 follows as the two varint
                 // bytes 0xAC 0x02.
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteUInt64(uLong, dest);
+                ProtoWriter.WriteUInt64(removedUid, dest);
                 removeIndex++;
             }
         }
@@ -84,7 +82,6 @@ public sealed partial class GameProtocolModel : TypeModel
         {
             System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> memberList;
             SubItemToken token;
-            ProtoDefine.GameProtocol.DefGuild guild;
             if ((num == 2))
             {
                 // The null check is repeated in every branch. The instance is created only once
@@ -103,9 +100,8 @@ public sealed partial class GameProtocolModel : TypeModel
                 // Passing the current guild makes a repeated field 2 merge into it rather than
                 // replace it. The result is assigned only when it is non-null, so this branch
                 // never clears an existing guild.
-                ProtoDefine.GameProtocol.DefGuild defGuild = GameProtocolModel.Read(existingGuild, source);
+                ProtoDefine.GameProtocol.DefGuild guild = GameProtocolModel.Read(existingGuild, source);
                 ProtoReader.EndSubItem(token, source);
-                guild = defGuild;
                 if ((guild != null))
                 {
                     obj.guild = guild;
@@ -113,7 +109,6 @@ public sealed partial class GameProtocolModel : TypeModel
                 continue;
             }
             int fieldNumber;
-            ProtoDefine.GameProtocol.DefGuildMember item;
             if ((num == 3))
             {
                 if ((obj == null))
@@ -131,14 +126,12 @@ public sealed partial class GameProtocolModel : TypeModel
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> targetList = memberList;
                     token = ProtoReader.StartSubItem(source);
                     // Each member is read into a fresh instance because null is passed. The single
                     // guild field is different: it is merged into the value already held.
                     ProtoDefine.GameProtocol.DefGuildMember defGuildMember = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefGuildMember)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    item = defGuildMember;
-                    targetList.Add(item);
+                    memberList.Add(defGuildMember);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -229,12 +222,11 @@ public sealed partial class GameProtocolModel : TypeModel
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> members;
         if (((members = obj.members) != null))
         {
-            List<ProtoDefine.GameProtocol.DefGuildMember> memberList = members;
             int memberIndex = 0;
-            int memberLast = (memberList.Count - 1);
+            int memberLast = (members.Count - 1);
             while (memberIndex <= memberLast)
             {
-                ProtoDefine.GameProtocol.DefGuildMember defGuildMember = memberList[memberIndex];
+                ProtoDefine.GameProtocol.DefGuildMember defGuildMember = members[memberIndex];
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(defGuildMember, dest);
                 GameProtocolModel.Write(defGuildMember, dest);
@@ -254,10 +246,8 @@ public sealed partial class GameProtocolModel : TypeModel
         int num;
         while ((0 < (num = source.ReadFieldHeader())))
         {
-            ProtoDefine.GameProtocol.DefGuildMember item;
             int fieldNumber;
             SubItemToken token;
-            ProtoDefine.GameProtocol.DefGuild guild;
             if ((num == 1))
             {
                 if ((obj == null))
@@ -283,9 +273,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     // held.
                     ProtoDefine.GameProtocol.DefGuild existingGuild = obj.guild;
                     token = ProtoReader.StartSubItem(source);
-                    ProtoDefine.GameProtocol.DefGuild defGuild = GameProtocolModel.Read(existingGuild, source);
+                    ProtoDefine.GameProtocol.DefGuild guild = GameProtocolModel.Read(existingGuild, source);
                     ProtoReader.EndSubItem(token, source);
-                    guild = defGuild;
                     if ((guild != null))
                     {
                         obj.guild = guild;
@@ -309,12 +298,10 @@ public sealed partial class GameProtocolModel : TypeModel
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> targetList = memberList;
                         token = ProtoReader.StartSubItem(source);
                         ProtoDefine.GameProtocol.DefGuildMember defGuildMember = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefGuildMember)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        item = defGuildMember;
-                        targetList.Add(item);
+                        memberList.Add(defGuildMember);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -412,9 +399,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     }
                     ProtoDefine.GameProtocol.DefGuildMember existingMember = obj.member;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    ProtoDefine.GameProtocol.DefGuildMember defGuildMember = GameProtocolModel.Read(existingMember, source);
+                    ProtoDefine.GameProtocol.DefGuildMember member = GameProtocolModel.Read(existingMember, source);
                     ProtoReader.EndSubItem(token, source);
-                    ProtoDefine.GameProtocol.DefGuildMember member = defGuildMember;
                     if ((member != null))
                     {
                         obj.member = member;
@@ -548,9 +534,8 @@ public sealed partial class GameProtocolModel : TypeModel
                 }
                 ProtoDefine.GameProtocol.DefPlayerGuild existingInfo = obj.info;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                ProtoDefine.GameProtocol.DefPlayerGuild defPlayerGuild = GameProtocolModel.Read(existingInfo, source);
+                ProtoDefine.GameProtocol.DefPlayerGuild info = GameProtocolModel.Read(existingInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                ProtoDefine.GameProtocol.DefPlayerGuild info = defPlayerGuild;
                 if ((info != null))
                 {
                     obj.info = info;
@@ -587,12 +572,11 @@ public sealed partial class GameProtocolModel : TypeModel
         System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> members;
         if (((members = obj.members) != null))
         {
-            List<ProtoDefine.GameProtocol.DefGuildMember> memberList = members;
             int memberIndex = 0;
-            int memberLast = (memberList.Count - 1);
+            int memberLast = (members.Count - 1);
             while (memberIndex <= memberLast)
             {
-                ProtoDefine.GameProtocol.DefGuildMember defGuildMember = memberList[memberIndex];
+                ProtoDefine.GameProtocol.DefGuildMember defGuildMember = members[memberIndex];
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(defGuildMember, dest);
                 GameProtocolModel.Write(defGuildMember, dest);
@@ -603,14 +587,13 @@ public sealed partial class GameProtocolModel : TypeModel
         System.Collections.Generic.List<ulong> removes;
         if (((removes = obj.removes) != null))
         {
-            List<ulong> removeList = removes;
             int removeIndex = 0;
-            int removeLast = (removeList.Count - 1);
+            int removeLast = (removes.Count - 1);
             while (removeIndex <= removeLast)
             {
-                ulong uLong = removeList[removeIndex];
+                ulong removedUid = removes[removeIndex];
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteUInt64(uLong, dest);
+                ProtoWriter.WriteUInt64(removedUid, dest);
                 removeIndex++;
             }
         }
@@ -628,7 +611,6 @@ public sealed partial class GameProtocolModel : TypeModel
         {
             System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> memberList;
             SubItemToken token;
-            ProtoDefine.GameProtocol.DefGuildMember item;
             int fieldNumber;
             if ((num == 1))
             {
@@ -646,12 +628,10 @@ public sealed partial class GameProtocolModel : TypeModel
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<ProtoDefine.GameProtocol.DefGuildMember> targetList = memberList;
                     token = ProtoReader.StartSubItem(source);
                     ProtoDefine.GameProtocol.DefGuildMember defGuildMember = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefGuildMember)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    item = defGuildMember;
-                    targetList.Add(item);
+                    memberList.Add(defGuildMember);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -721,16 +701,15 @@ public sealed partial class GameProtocolModel : TypeModel
         System.Collections.Generic.List<ulong> accountUids;
         if (((accountUids = obj.accountUids) != null))
         {
-            List<ulong> uidList = accountUids;
             int uidIndex = 0;
-            int uidLast = (uidList.Count - 1);
+            int uidLast = (accountUids.Count - 1);
             while (uidIndex <= uidLast)
             {
-                ulong uLong = uidList[uidIndex];
+                ulong accountUid = accountUids[uidIndex];
                 // Each account uid is written as its own varint field 1, header byte 0x08, and
                 // never packed. Read accepts the packed form as well.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteUInt64(uLong, dest);
+                ProtoWriter.WriteUInt64(accountUid, dest);
                 uidIndex++;
             }
         }
