@@ -2,22 +2,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 {
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade)obj);
         // Only the exact message type is accepted. A derived instance is rejected here because its
         // extra members would have no field numbers in this layout and would be lost silently.
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade), obj.GetType());
         }
         {
-            ulong value = writeType.heroUid;
+            ulong value = obj.heroUid;
             // Scalar fields are always written, including zero, so an empty message never results
             // from this writer.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
         {
-            int value = writeType.awakeSlot;
+            int value = obj.awakeSlot;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // A negative int32 is sign-extended to a 10-byte varint, while small positive values
             // stay short. For example, 300 encodes as the two bytes 0xAC 0x02, but -1 takes ten
@@ -25,40 +24,40 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.awakeGrade;
+            int value = obj.awakeGrade;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.useGold;
+            int value = obj.useGold;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.materialId1;
+            int value = obj.materialId1;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.materialId2;
+            int value = obj.materialId2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.materialCount1;
+            int value = obj.materialCount1;
             // Field numbers jump from 6 to 10. These numbers are the wire contract with the server
             // and must match Read below, not the order of the members.
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.materialCount2;
+            int value = obj.materialCount2;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         // Fields that an earlier Read did not recognise are written back out here. That way, a
         // message decoded and re-encoded by this client keeps the fields it does not know.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade Read(ProtoDefine.GameProtocol.S2C_HeroAwakeSkillUpgrade obj, ProtoBuf.ProtoReader source)
     {
@@ -181,31 +180,30 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCombine obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCombine writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCombine)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCombine) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCombine) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCombine), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCombine), obj.GetType());
         }
         {
-            ulong value = writeType.heroUid;
+            ulong value = obj.heroUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
         {
-            int value = writeType.getExp;
+            int value = obj.getExp;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.useGold;
+            int value = obj.useGold;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         // A null list writes nothing, and so does an empty one. On the wire the two cannot be told
         // apart.
-        if ((writeType.useHeroUids != null))
+        if ((obj.useHeroUids != null))
         {
-            global::System.Collections.Generic.List<ulong> list = writeType.useHeroUids;
+            global::System.Collections.Generic.List<ulong> list = obj.useHeroUids;
             int i = 0;
             int count = list.Count;
             for (; (i < count); i = (i + 1))
@@ -218,29 +216,29 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            int value = writeType.awakeLevel;
+            int value = obj.awakeLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.awakePoint;
+            int value = obj.awakePoint;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            bool value = writeType.awakeReset;
+            bool value = obj.awakeReset;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             // A bool travels as a varint 0 or 1 in a single byte.
             ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
         }
         {
-            int value = writeType.leaderSkill;
+            int value = obj.leaderSkill;
             // Field number 10 follows 8. Numbers 2 and 9 are not used by this message and would
             // land in extension data on read.
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroCombine Read(ProtoDefine.GameProtocol.S2C_HeroCombine obj, ProtoBuf.ProtoReader source)
     {
@@ -385,27 +383,26 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport), obj.GetType());
         }
         {
-            ulong value = writeType.communityUid;
+            ulong value = obj.communityUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
         {
-            int value = writeType.reportCount;
+            int value = obj.reportCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         {
-            int value = writeType.sendReportCount;
+            int value = obj.sendReportCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport Read(ProtoDefine.GameProtocol.S2C_HeroCommunity_CrimeReport obj, ProtoBuf.ProtoReader source)
     {
@@ -465,16 +462,15 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo), obj.GetType());
         }
         // A null hero is omitted entirely, so the receiver keeps whatever hero it already had, or
         // null on a fresh decode.
-        if ((writeType.hero != null))
+        if ((obj.hero != null))
         {
-            global::ProtoDefine.GameProtocol.DefHeroDetail value = writeType.hero;
+            global::ProtoDefine.GameProtocol.DefHeroDetail value = obj.hero;
             // A nested message is length-delimited. StartSubItem and EndSubItem bracket the inner
             // Write so the length prefix can be filled in once the inner bytes are known.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -482,7 +478,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             Write(value, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo Read(ProtoDefine.GameProtocol.S2C_HeroCommunity_HeroInfo obj, ProtoBuf.ProtoReader source)
     {
@@ -504,12 +500,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ProtoDefine.GameProtocol.DefHeroDetail newVal = Read(oldVal, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::ProtoDefine.GameProtocol.DefHeroDetail tmpVal = newVal;
                     // A null result from the nested read leaves the current hero in place rather
                     // than clearing it.
-                    if ((tmpVal != null))
+                    if ((newVal != null))
                     {
-                        obj.hero = tmpVal;
+                        obj.hero = newVal;
                     }
                     continue;
                 default:
@@ -533,14 +528,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCommunity_List obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List), obj.GetType());
         }
-        if ((writeType.comments != null))
+        if ((obj.comments != null))
         {
-            global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment> list = writeType.comments;
+            global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment> list = obj.comments;
             int i = 0;
             int count = list.Count;
             // Every comment is written as its own length-delimited entry under field 1, in list
@@ -556,7 +550,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_List Read(ProtoDefine.GameProtocol.S2C_HeroCommunity_List obj, ProtoBuf.ProtoReader source)
     {
@@ -582,14 +576,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     int lastFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment> oldVal = comments;
                         global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each comment is read into a fresh instance (default), so entries never
                         // merge with each other, unlike the single nested hero field.
                         global::ProtoDefine.GameProtocol.DefHeroCommunityComment newVal = Read(default(global::ProtoDefine.GameProtocol.DefHeroCommunityComment), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         {
-                            oldVal.Add(newVal);
+                            comments.Add(newVal);
                         }
                     }
                     while ((source.TryReadFieldHeader(lastFieldNumber) == true));
@@ -615,24 +608,23 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand), obj.GetType());
         }
         {
-            ulong value = writeType.communityUid;
+            ulong value = obj.communityUid;
             // Community uids are unsigned 64-bit varints. Values at or above 2^63 take the full
             // ten bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
         {
-            int value = writeType.recommandCount;
+            int value = obj.recommandCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand Read(ProtoDefine.GameProtocol.S2C_HeroCommunity_Recommand obj, ProtoBuf.ProtoReader source)
     {
@@ -682,19 +674,18 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment), obj.GetType());
         }
         {
-            ulong value = writeType.communityUid;
+            ulong value = obj.communityUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // This message carries only the uid, so an encoded zero uid is still two bytes: the
             // header plus a single zero byte.
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
     private static global::ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment Read(ProtoDefine.GameProtocol.S2C_HeroCommunity_RemoveComment obj, ProtoBuf.ProtoReader source)
     {
@@ -734,34 +725,33 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
     }
     private static void Write(ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment obj, ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment writeType = ((global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment)obj);
-        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment) != writeType.GetType()))
+        if ((typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment) != obj.GetType()))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment), writeType.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_HeroCommunity_WriteComment), obj.GetType());
         }
         {
-            ulong value = writeType.communityUid;
+            ulong value = obj.communityUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(value, dest);
         }
         {
-            bool value = writeType.visibility;
+            bool value = obj.visibility;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
         }
         // A null comment text is left off the wire and decodes back as null. An empty string is
         // written as a zero-length field and decodes as an empty string.
-        if ((writeType.comments != null))
+        if ((obj.comments != null))
         {
-            string value = writeType.comments;
+            string value = obj.comments;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             // Strings are written as UTF-8 with a byte-length prefix, so the length counts bytes
             // and not characters.
             ProtoBuf.ProtoWriter.WriteString(value, dest);
         }
-        if ((writeType.newComments != null))
+        if ((obj.newComments != null))
         {
-            global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment> list = writeType.newComments;
+            global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroCommunityComment> list = obj.newComments;
             int i = 0;
             int count = list.Count;
             for (; (i < count); i = (i + 1))
@@ -777,6 +767,6 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(writeType)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
     }
 }
