@@ -17,7 +17,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             // caller-supplied instance is filled in place rather than replaced. NoteObject
             // registers the new instance with the reader before its fields are read, so later
             // references during the same read can resolve to it.
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward instance = new global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -31,7 +31,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // extension data rather than dropped.
         case 3:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward instance = new global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -49,13 +49,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             // bracketed by StartSubItem and EndSubItem.
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Passing null makes the nested Read create a fresh reward for each element instead
               // of reusing one.
               global::ProtoDefine.GameProtocol.DefReward obj = Read((global::ProtoDefine.GameProtocol.DefReward) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
@@ -63,7 +62,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // Unknown field numbers are stored as extension data on the message, so they survive a
         // read followed by a write even though this model has no member for them.
         default:
-          if (((object) message) == null)
+          if (message == null)
           {
             global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward instance = new global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -74,7 +73,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
       }
     // An empty payload never enters the loop, so this still returns a new, empty message rather
     // than null.
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward instance = new global::ProtoDefine.GameProtocol.S2C_LevelUpPackageReward();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -96,7 +95,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMail> mails = message.mails;
     if (mails != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefMail item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMail>) mails)
+      foreach (global::ProtoDefine.GameProtocol.DefMail item in mails)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -120,7 +119,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     {
       if (field == 1)
       {
-        if (((object) message) == null)
+        if (message == null)
         {
           global::ProtoDefine.GameProtocol.S2C_MailList instance = new global::ProtoDefine.GameProtocol.S2C_MailList();
           global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -132,17 +131,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         int fieldNumber = reader.FieldNumber;
         do
         {
-          global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMail> list = items;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           global::ProtoDefine.GameProtocol.DefMail obj = Read((global::ProtoDefine.GameProtocol.DefMail) null, reader);
           global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          list.Add(obj);
+          items.Add(obj);
         }
         while (reader.TryReadFieldHeader(fieldNumber));
       }
       else
       {
-        if (((object) message) == null)
+        if (message == null)
         {
           global::ProtoDefine.GameProtocol.S2C_MailList instance = new global::ProtoDefine.GameProtocol.S2C_MailList();
           global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -151,7 +149,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
       }
     }
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_MailList instance = new global::ProtoDefine.GameProtocol.S2C_MailList();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -179,7 +177,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = message.rewards;
     if (rewards != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefReward item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>) rewards)
+      foreach (global::ProtoDefine.GameProtocol.DefReward item in rewards)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -202,7 +200,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
       {
         case 1:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MailRecv instance = new global::ProtoDefine.GameProtocol.S2C_MailRecv();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -214,7 +212,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           }
         case 2:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MailRecv instance = new global::ProtoDefine.GameProtocol.S2C_MailRecv();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -226,7 +224,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           }
         case 3:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MailRecv instance = new global::ProtoDefine.GameProtocol.S2C_MailRecv();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -238,17 +236,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefReward obj = Read((global::ProtoDefine.GameProtocol.DefReward) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
-          if (((object) message) == null)
+          if (message == null)
           {
             global::ProtoDefine.GameProtocol.S2C_MailRecv instance = new global::ProtoDefine.GameProtocol.S2C_MailRecv();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -257,7 +254,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
           break;
       }
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_MailRecv instance = new global::ProtoDefine.GameProtocol.S2C_MailRecv();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -279,7 +276,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     {
       // Each uid gets its own header, so three uids produce three field 1 entries instead of one
       // packed block.
-      foreach (ulong uid in (global::System.Collections.Generic.List<ulong>) mailUids)
+      foreach (ulong uid in mailUids)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(uid, writer);
@@ -288,7 +285,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = message.rewards;
     if (rewards != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefReward item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>) rewards)
+      foreach (global::ProtoDefine.GameProtocol.DefReward item in rewards)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -311,7 +308,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
       {
         case 1:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MailRecvAll instance = new global::ProtoDefine.GameProtocol.S2C_MailRecvAll();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -326,7 +323,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                ((global::System.Collections.Generic.List<ulong>) items).Add(reader.ReadUInt64());
+                items.Add(reader.ReadUInt64());
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             else
@@ -336,14 +333,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
               // appends again.
               int fieldNumber = reader.FieldNumber;
               do
-                ((global::System.Collections.Generic.List<ulong>) items).Add(reader.ReadUInt64());
+                items.Add(reader.ReadUInt64());
               while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
           }
         case 2:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MailRecvAll instance = new global::ProtoDefine.GameProtocol.S2C_MailRecvAll();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -355,17 +352,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefReward obj = Read((global::ProtoDefine.GameProtocol.DefReward) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
-          if (((object) message) == null)
+          if (message == null)
           {
             global::ProtoDefine.GameProtocol.S2C_MailRecvAll instance = new global::ProtoDefine.GameProtocol.S2C_MailRecvAll();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -374,7 +370,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
           break;
       }
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_MailRecvAll instance = new global::ProtoDefine.GameProtocol.S2C_MailRecvAll();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -400,7 +396,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = message.rewards;
     if (rewards != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefReward item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>) rewards)
+      foreach (global::ProtoDefine.GameProtocol.DefReward item in rewards)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -423,7 +419,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
       {
         case 1:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionDailyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionDailyReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -435,7 +431,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           }
         case 2:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionDailyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionDailyReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -447,7 +443,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           }
         case 3:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionDailyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionDailyReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -459,17 +455,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefReward obj = Read((global::ProtoDefine.GameProtocol.DefReward) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
-          if (((object) message) == null)
+          if (message == null)
           {
             global::ProtoDefine.GameProtocol.S2C_MissionDailyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionDailyReward();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -478,7 +473,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
           break;
       }
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_MissionDailyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionDailyReward();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -498,7 +493,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefAchieve> achieve = message.achieve;
     if (achieve != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefAchieve item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefAchieve>) achieve)
+      foreach (global::ProtoDefine.GameProtocol.DefAchieve item in achieve)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -511,7 +506,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMission> missionDaily = message.missionDaily;
     if (missionDaily != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefMission item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMission>) missionDaily)
+      foreach (global::ProtoDefine.GameProtocol.DefMission item in missionDaily)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -522,7 +517,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMission> missionWeekly = message.missionWeekly;
     if (missionWeekly != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefMission item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMission>) missionWeekly)
+      foreach (global::ProtoDefine.GameProtocol.DefMission item in missionWeekly)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -545,7 +540,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
       {
         case 1:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionRefresh instance = new global::ProtoDefine.GameProtocol.S2C_MissionRefresh();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -557,18 +552,17 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefAchieve> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefAchieve obj = Read((global::ProtoDefine.GameProtocol.DefAchieve) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 2:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionRefresh instance = new global::ProtoDefine.GameProtocol.S2C_MissionRefresh();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -580,18 +574,17 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMission> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefMission obj = Read((global::ProtoDefine.GameProtocol.DefMission) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 3:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionRefresh instance = new global::ProtoDefine.GameProtocol.S2C_MissionRefresh();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -603,17 +596,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefMission> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefMission obj = Read((global::ProtoDefine.GameProtocol.DefMission) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
-          if (((object) message) == null)
+          if (message == null)
           {
             global::ProtoDefine.GameProtocol.S2C_MissionRefresh instance = new global::ProtoDefine.GameProtocol.S2C_MissionRefresh();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -622,7 +614,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
           break;
       }
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_MissionRefresh instance = new global::ProtoDefine.GameProtocol.S2C_MissionRefresh();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -647,7 +639,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = message.rewards;
     if (rewards != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefReward item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>) rewards)
+      foreach (global::ProtoDefine.GameProtocol.DefReward item in rewards)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
@@ -670,7 +662,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
       {
         case 1:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -682,7 +674,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           }
         case 2:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -694,7 +686,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           }
         case 3:
           {
-            if (((object) message) == null)
+            if (message == null)
             {
               global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -706,17 +698,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
             int fieldNumber = reader.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::ProtoDefine.GameProtocol.DefReward obj = Read((global::ProtoDefine.GameProtocol.DefReward) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(obj);
+              items.Add(obj);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
-          if (((object) message) == null)
+          if (message == null)
           {
             global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -725,7 +716,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
           break;
       }
-    if (((object) message) == null)
+    if (message == null)
     {
       global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward instance = new global::ProtoDefine.GameProtocol.S2C_MissionWeeklyReward();
       global::ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
@@ -748,7 +739,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
     global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDetail> heros = message.heros;
     if (heros != null)
     {
-      foreach (global::ProtoDefine.GameProtocol.DefHeroDetail item in (global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDetail>) heros)
+      foreach (global::ProtoDefine.GameProtocol.DefHeroDetail item in heros)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
