@@ -21,7 +21,7 @@ public sealed partial class GameProtocolModel : TypeModel
         // header read.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            long s1;
+            long reset;
 
             if (fieldNumber == 1)
             {
@@ -33,12 +33,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     // first field to arrive always gets a registered instance.
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt64();
-                value.reset = s1;
+                reset = source.ReadInt64();
+                value.reset = reset;
                 continue;
             }
 
-            int s2;
+            int number;
 
             if (fieldNumber == 2)
             {
@@ -47,8 +47,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpedition();
                     ProtoReader.NoteObject(value, source);
                 }
-                s2 = source.ReadInt32();
-                value.playState = s2;
+                number = source.ReadInt32();
+                value.playState = number;
                 continue;
             }
 
@@ -59,8 +59,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpedition();
                     ProtoReader.NoteObject(value, source);
                 }
-                s2 = source.ReadInt32();
-                value.weatherId = s2;
+                number = source.ReadInt32();
+                value.weatherId = number;
                 continue;
             }
 
@@ -71,8 +71,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpedition();
                     ProtoReader.NoteObject(value, source);
                 }
-                s2 = source.ReadInt32();
-                value.mapId = s2;
+                number = source.ReadInt32();
+                value.mapId = number;
                 continue;
             }
 
@@ -83,23 +83,23 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpedition();
                     ProtoReader.NoteObject(value, source);
                 }
-                List<int> s3 = value.supplyIds;
-                if (s3 == null)
-                    s3 = new List<int>();
+                List<int> supplyIds = value.supplyIds;
+                if (supplyIds == null)
+                    supplyIds = new List<int>();
                 // A repeated int32 may arrive unpacked, with one header per element, or packed as
                 // one length-delimited block. Both forms must be accepted because either encoding
                 // is valid for a repeated varint field.
                 if (source.WireType != WireType.String)
                 {
-                    int s4 = source.FieldNumber;
+                    int field = source.FieldNumber;
                     // The first element's header has already been consumed by ReadFieldHeader, so
                     // the element is read before checking for more. TryReadFieldHeader consumes
                     // the next header only if it carries the same field number. Otherwise it
                     // leaves that header for the outer loop.
                     do
                     {
-                        s3.Add(source.ReadInt32());
-                    } while (source.TryReadFieldHeader(s4));
+                        supplyIds.Add(source.ReadInt32());
+                    } while (source.TryReadFieldHeader(field));
                 }
                 else
                 {
@@ -109,7 +109,7 @@ public sealed partial class GameProtocolModel : TypeModel
                     var supplyToken = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
-                        s3.Add(source.ReadInt32());
+                        supplyIds.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(supplyToken, source);
                 }
@@ -123,25 +123,25 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpedition();
                     ProtoReader.NoteObject(value, source);
                 }
-                List<ulong> s5 = value.heroUids;
-                if (s5 == null)
-                    s5 = new List<ulong>();
+                List<ulong> heroUids = value.heroUids;
+                if (heroUids == null)
+                    heroUids = new List<ulong>();
                 // The same two encodings are accepted for the repeated uint64 field as for field
                 // 5.
                 if (source.WireType != WireType.String)
                 {
-                    int s6 = source.FieldNumber;
+                    int field = source.FieldNumber;
                     do
                     {
-                        s5.Add(source.ReadUInt64());
-                    } while (source.TryReadFieldHeader(s6));
+                        heroUids.Add(source.ReadUInt64());
+                    } while (source.TryReadFieldHeader(field));
                 }
                 else
                 {
                     var heroToken = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
-                        s5.Add(source.ReadUInt64());
+                        heroUids.Add(source.ReadUInt64());
                     }
                     ProtoReader.EndSubItem(heroToken, source);
                 }
@@ -175,7 +175,7 @@ public sealed partial class GameProtocolModel : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int s1;
+            int number;
 
             if (fieldNumber == 1)
             {
@@ -184,8 +184,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpeditionPlayTime();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.stageId = s1;
+                number = source.ReadInt32();
+                value.stageId = number;
                 continue;
             }
 
@@ -196,8 +196,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerExpeditionPlayTime();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.playTime = s1;
+                number = source.ReadInt32();
+                value.playTime = number;
                 continue;
             }
 
@@ -226,19 +226,19 @@ public sealed partial class GameProtocolModel : TypeModel
         // no subtype handling and would otherwise lose the subclass's data.
         if (value.GetType() != typeof(DefPlayerExpeditionPlayTime))
             TypeModel.ThrowUnexpectedSubtype(typeof(DefPlayerExpeditionPlayTime), value.GetType());
-        int s1;
+        int number;
 
-        s1 = value.stageId;
+        number = value.stageId;
         // A field header is the varint of (field number << 3) | wire type. For example, field 1 as
         // a varint is 1 << 3 | 0 = 8, which takes one byte.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative int32 is sign-extended to 64 bits on the wire. So -1 takes ten bytes, while 1
         // takes a single byte.
-        ProtoWriter.WriteInt32(s1, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s1 = value.playTime;
+        number = value.playTime;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s1, dest);
+        ProtoWriter.WriteInt32(number, dest);
         // Extension data captured on read is appended after the known fields, so unknown fields
         // round-trip unchanged.
         ProtoWriter.AppendExtensionData(value, dest);
@@ -252,7 +252,7 @@ public sealed partial class GameProtocolModel : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            ulong s1;
+            ulong uid;
 
             if (fieldNumber == 1)
             {
@@ -261,12 +261,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadUInt64();
-                value.guildUid = s1;
+                uid = source.ReadUInt64();
+                value.guildUid = uid;
                 continue;
             }
 
-            string s2;
+            string text;
 
             if (fieldNumber == 2)
             {
@@ -275,14 +275,14 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s2 = source.ReadString();
+                text = source.ReadString();
                 // A null result leaves the member at whatever value the instance already held.
-                if (s2 != null)
-                    value.guildName = s2;
+                if (text != null)
+                    value.guildName = text;
                 continue;
             }
 
-            int s3;
+            int number;
 
             if (fieldNumber == 3)
             {
@@ -291,8 +291,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt32();
-                value.guildGrade = s3;
+                number = source.ReadInt32();
+                value.guildGrade = number;
                 continue;
             }
 
@@ -303,12 +303,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadUInt64();
-                value.joinGuildUid = s1;
+                uid = source.ReadUInt64();
+                value.joinGuildUid = uid;
                 continue;
             }
 
-            bool s4;
+            bool flag;
 
             if (fieldNumber == 5)
             {
@@ -317,8 +317,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s4 = source.ReadBoolean();
-                value.isValidGuild = s4;
+                flag = source.ReadBoolean();
+                value.isValidGuild = flag;
                 continue;
             }
 
@@ -329,8 +329,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt32();
-                value.markbType = s3;
+                number = source.ReadInt32();
+                value.markbType = number;
                 continue;
             }
 
@@ -341,8 +341,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt32();
-                value.markbColor = s3;
+                number = source.ReadInt32();
+                value.markbColor = number;
                 continue;
             }
 
@@ -353,8 +353,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt32();
-                value.markType = s3;
+                number = source.ReadInt32();
+                value.markType = number;
                 continue;
             }
 
@@ -365,8 +365,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt32();
-                value.markColor = s3;
+                number = source.ReadInt32();
+                value.markColor = number;
                 continue;
             }
 
@@ -377,9 +377,9 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s2 = source.ReadString();
-                if (s2 != null)
-                    value.notice = s2;
+                text = source.ReadString();
+                if (text != null)
+                    value.notice = text;
                 continue;
             }
 
@@ -390,8 +390,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerGuild();
                     ProtoReader.NoteObject(value, source);
                 }
-                s4 = source.ReadBoolean();
-                value.isGwar = s4;
+                flag = source.ReadBoolean();
+                value.isGwar = flag;
                 continue;
             }
 
@@ -418,66 +418,66 @@ public sealed partial class GameProtocolModel : TypeModel
     {
         if (value.GetType() != typeof(DefPlayerGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(DefPlayerGuild), value.GetType());
-        ulong s1;
+        ulong uid;
 
-        s1 = value.guildUid;
+        uid = value.guildUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt64(s1, dest);
+        ProtoWriter.WriteUInt64(uid, dest);
 
-        string s2;
-        s2 = value.guildName;
+        string text;
+        text = value.guildName;
         // A null string is omitted entirely rather than written. A reader then leaves guildName at
         // the instance's default.
-        if (s2 != null)
+        if (text != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(s2, dest);
+            ProtoWriter.WriteString(text, dest);
         }
 
-        int s3;
-        s3 = value.guildGrade;
+        int number;
+        number = value.guildGrade;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s3, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s1 = value.joinGuildUid;
+        uid = value.joinGuildUid;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteUInt64(s1, dest);
+        ProtoWriter.WriteUInt64(uid, dest);
 
-        bool s4;
-        s4 = value.isValidGuild;
+        bool flag;
+        flag = value.isValidGuild;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s4, dest);
+        ProtoWriter.WriteBoolean(flag, dest);
 
-        s3 = value.markbType;
+        number = value.markbType;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s3, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s3 = value.markbColor;
+        number = value.markbColor;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s3, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s3 = value.markType;
+        number = value.markType;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s3, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s3 = value.markColor;
+        number = value.markColor;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s3, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s2 = value.notice;
+        text = value.notice;
         // As with guildName, a null notice produces no field 14.
-        if (s2 != null)
+        if (text != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-            ProtoWriter.WriteString(s2, dest);
+            ProtoWriter.WriteString(text, dest);
         }
 
-        s4 = value.isGwar;
+        flag = value.isGwar;
         // Field 20 as a varint gives a header of 20 << 3 = 160. That is 128 or more, so the header
         // alone takes two bytes.
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
         // A bool is written as a varint of 0 or 1.
-        ProtoWriter.WriteBoolean(s4, dest);
+        ProtoWriter.WriteBoolean(flag, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
@@ -489,7 +489,7 @@ public sealed partial class GameProtocolModel : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int s1;
+            int number;
 
             if (fieldNumber == 1)
             {
@@ -498,8 +498,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.play = s1;
+                number = source.ReadInt32();
+                value.play = number;
                 continue;
             }
 
@@ -510,8 +510,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.win = s1;
+                number = source.ReadInt32();
+                value.win = number;
                 continue;
             }
 
@@ -522,8 +522,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.record = s1;
+                number = source.ReadInt32();
+                value.record = number;
                 continue;
             }
 
@@ -534,8 +534,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.score = s1;
+                number = source.ReadInt32();
+                value.score = number;
                 continue;
             }
 
@@ -546,8 +546,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.scoreLast = s1;
+                number = source.ReadInt32();
+                value.scoreLast = number;
                 continue;
             }
 
@@ -558,8 +558,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.season = s1;
+                number = source.ReadInt32();
+                value.season = number;
                 continue;
             }
 
@@ -570,8 +570,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.seasonLast = s1;
+                number = source.ReadInt32();
+                value.seasonLast = number;
                 continue;
             }
 
@@ -582,8 +582,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.seasonReward = s1;
+                number = source.ReadInt32();
+                value.seasonReward = number;
                 continue;
             }
 
@@ -594,8 +594,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.grade = s1;
+                number = source.ReadInt32();
+                value.grade = number;
                 continue;
             }
 
@@ -606,8 +606,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.gradeLast = s1;
+                number = source.ReadInt32();
+                value.gradeLast = number;
                 continue;
             }
 
@@ -618,12 +618,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.rankLast = s1;
+                number = source.ReadInt32();
+                value.rankLast = number;
                 continue;
             }
 
-            bool s2;
+            bool isSeasonScoreReset;
 
             if (fieldNumber == 13)
             {
@@ -632,12 +632,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s2 = source.ReadBoolean();
-                value.isSeasonScoreReset = s2;
+                isSeasonScoreReset = source.ReadBoolean();
+                value.isSeasonScoreReset = isSeasonScoreReset;
                 continue;
             }
 
-            long s3;
+            long time;
 
             if (fieldNumber == 20)
             {
@@ -646,8 +646,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt64();
-                value.seasonCurrent = s3;
+                time = source.ReadInt64();
+                value.seasonCurrent = time;
                 continue;
             }
 
@@ -658,8 +658,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt64();
-                value.seasonReset = s3;
+                time = source.ReadInt64();
+                value.seasonReset = time;
                 continue;
             }
 
@@ -670,8 +670,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.seasonCycle = s1;
+                number = source.ReadInt32();
+                value.seasonCycle = number;
                 continue;
             }
 
@@ -682,8 +682,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.seasonDelay = s1;
+                number = source.ReadInt32();
+                value.seasonDelay = number;
                 continue;
             }
 
@@ -694,8 +694,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s3 = source.ReadInt64();
-                value.rankerReset = s3;
+                time = source.ReadInt64();
+                value.rankerReset = time;
                 continue;
             }
 
@@ -706,8 +706,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.rankerCycle = s1;
+                number = source.ReadInt32();
+                value.rankerCycle = number;
                 continue;
             }
 
@@ -718,8 +718,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.seasonBest = s1;
+                number = source.ReadInt32();
+                value.seasonBest = number;
                 continue;
             }
 
@@ -730,8 +730,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.scoreBest = s1;
+                number = source.ReadInt32();
+                value.scoreBest = number;
                 continue;
             }
 
@@ -742,8 +742,8 @@ public sealed partial class GameProtocolModel : TypeModel
                     value = new DefPlayerPVP();
                     ProtoReader.NoteObject(value, source);
                 }
-                s1 = source.ReadInt32();
-                value.gradeBest = s1;
+                number = source.ReadInt32();
+                value.gradeBest = number;
                 continue;
             }
 
@@ -772,110 +772,110 @@ public sealed partial class GameProtocolModel : TypeModel
         if (value.GetType() != typeof(DefPlayerPVP))
             TypeModel.ThrowUnexpectedSubtype(typeof(DefPlayerPVP), value.GetType());
 
-        int s6;
+        int number;
 
-        s6 = value.play;
+        number = value.play;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.win;
+        number = value.win;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.record;
+        number = value.record;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.score;
+        number = value.score;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.scoreLast;
+        number = value.scoreLast;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.season;
+        number = value.season;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.seasonLast;
+        number = value.seasonLast;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.seasonReward;
+        number = value.seasonReward;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.grade;
+        number = value.grade;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.gradeLast;
+        number = value.gradeLast;
         // Zero is skipped here, so a receiver cannot tell an explicit zero gradeLast from a
         // missing one.
-        if (s6 != 0)
+        if (number != 0)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(s6, dest);
+            ProtoWriter.WriteInt32(number, dest);
         }
 
-        s6 = value.rankLast;
+        number = value.rankLast;
         // Zero is skipped for rankLast, the same way as gradeLast.
-        if (s6 != 0)
+        if (number != 0)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(s6, dest);
+            ProtoWriter.WriteInt32(number, dest);
         }
 
-        bool s2;
-        s2 = value.isSeasonScoreReset;
+        bool isSeasonScoreReset;
+        isSeasonScoreReset = value.isSeasonScoreReset;
         // Only true is written. A false isSeasonScoreReset is conveyed by leaving field 13 out.
-        if (s2)
+        if (isSeasonScoreReset)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(s2, dest);
+            ProtoWriter.WriteBoolean(isSeasonScoreReset, dest);
         }
 
-        long s3;
-        s3 = value.seasonCurrent;
+        long seasonCurrent;
+        seasonCurrent = value.seasonCurrent;
         // The long fields use int64 varints. Negative values take ten bytes, and positive values
         // take one byte per seven bits.
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(s3, dest);
+        ProtoWriter.WriteInt64(seasonCurrent, dest);
 
-        long s7;
+        long time;
 
-        s7 = value.seasonReset;
+        time = value.seasonReset;
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(s7, dest);
+        ProtoWriter.WriteInt64(time, dest);
 
-        s6 = value.seasonCycle;
+        number = value.seasonCycle;
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.seasonDelay;
+        number = value.seasonDelay;
         ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s7 = value.rankerReset;
+        time = value.rankerReset;
         ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(s7, dest);
+        ProtoWriter.WriteInt64(time, dest);
 
-        s6 = value.rankerCycle;
+        number = value.rankerCycle;
         ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.seasonBest;
+        number = value.seasonBest;
         ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.scoreBest;
+        number = value.scoreBest;
         ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
 
-        s6 = value.gradeBest;
+        number = value.gradeBest;
         ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s6, dest);
+        ProtoWriter.WriteInt32(number, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
 
@@ -887,47 +887,47 @@ public sealed partial class GameProtocolModel : TypeModel
     {
         if (value.GetType() != typeof(DefPushOption))
             TypeModel.ThrowUnexpectedSubtype(typeof(DefPushOption), value.GetType());
-        bool s1;
+        bool enable;
 
-        s1 = value.pushEnable;
+        enable = value.pushEnable;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
 
-        s1 = value.preventPushEnable;
+        enable = value.preventPushEnable;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
 
-        int s2;
+        int preventTime;
 
         // Start and end times are written as plain int32 varints with no range check in this
         // method.
-        s2 = value.preventStartTime;
+        preventTime = value.preventStartTime;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s2, dest);
+        ProtoWriter.WriteInt32(preventTime, dest);
 
-        s2 = value.preventEndTime;
+        preventTime = value.preventEndTime;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(s2, dest);
+        ProtoWriter.WriteInt32(preventTime, dest);
 
-        s1 = value.heroDungeonPushEnable;
+        enable = value.heroDungeonPushEnable;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
 
-        s1 = value.pvpDefencePushEnable;
+        enable = value.pvpDefencePushEnable;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
 
-        s1 = value.explorePushEnable;
+        enable = value.explorePushEnable;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
 
-        s1 = value.freeHeroGachaEnable;
+        enable = value.freeHeroGachaEnable;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
 
-        s1 = value.noticePushEnable;
+        enable = value.noticePushEnable;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(s1, dest);
+        ProtoWriter.WriteBoolean(enable, dest);
         // Extension data is appended after field 9, matching the other writers.
         ProtoWriter.AppendExtensionData(value, dest);
     }
