@@ -178,94 +178,94 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// Writes an S2C_PlayPVWStart. An instance whose runtime type is a subclass throws, because
 	/// this model only describes the exact type.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVWStart a, ProtoBuf.ProtoWriter b)
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVWStart instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStart))
+		if (instance.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStart))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStart), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStart), instance.GetType());
 		}
 		// Fields 2 to 4 are always written, even when they are zero. The later scalars are written
 		// only when they are non-zero. For example, useTicket = 1 costs 2 bytes (header 0x10,
 		// value 0x01).
-		int field = a.useTicket;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field, b);
-		int field2 = a.useGem;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field2, b);
-		int field3 = a.randomSeed;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field3, b);
-		int num;
-		if ((num = a.season) != 0)
+		int useTicket = instance.useTicket;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useTicket, dest);
+		int useGem = instance.useGem;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
+		int randomSeed = instance.randomSeed;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(randomSeed, dest);
+		int season;
+		if ((season = instance.season) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(season, dest);
 		}
-		int num2;
-		if ((num2 = a.grade) != 0)
+		int grade;
+		if ((grade = instance.grade) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
 		}
-		int num3;
-		if ((num3 = a.rankRate) != 0)
+		int rankRate;
+		if ((rankRate = instance.rankRate) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
 		}
-		int num4;
-		if ((num4 = a.rank) != 0)
+		int rank;
+		if ((rank = instance.rank) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
 		}
-		int num5;
-		if ((num5 = a.score) != 0)
+		int score;
+		if ((score = instance.score) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(score, dest);
 		}
 		// Field 10 is length-delimited (WireType.String). StartSubItem and EndSubItem wrap the
 		// nested DefPVPPlayer with its length. A null enemy is left out of the stream entirely.
 		ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer;
-		if ((defPVPPlayer = a.enemy) != null)
+		if ((defPVPPlayer = instance.enemy) != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(defPVPPlayer, b);
-			Write(defPVPPlayer, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(defPVPPlayer, dest);
+			Write(defPVPPlayer, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		int num6;
-		if ((num6 = a.pvwTicket) != 0)
+		int pvwTicket;
+		if ((pvwTicket = instance.pvwTicket) != 0)
 		{
 			// Field numbers of 16 and above take a 2-byte header. Field 40 gives 40 << 3 = 320,
 			// which is encoded as 0xC0 0x02.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num6, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(pvwTicket, dest);
 		}
-		long num7;
-		if ((num7 = a.pvwTicketRefresh) != 0L)
+		long pvwTicketRefresh;
+		if ((pvwTicketRefresh = instance.pvwTicketRefresh) != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
 			// The longs here use a plain varint, not zigzag. A negative value therefore takes the
 			// full 10 bytes, and the same is true of a negative int32.
-			ProtoBuf.ProtoWriter.WriteInt64(num7, b);
+			ProtoBuf.ProtoWriter.WriteInt64(pvwTicketRefresh, dest);
 		}
-		int num8;
-		if ((num8 = a.pvwTicketBuyCount) != 0)
+		int pvwTicketBuyCount;
+		if ((pvwTicketBuyCount = instance.pvwTicketBuyCount) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num8, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(pvwTicketBuyCount, dest);
 		}
-		long num9;
-		if ((num9 = a.pvwTicketBuyReset) != 0L)
+		long pvwTicketBuyReset;
+		if ((pvwTicketBuyReset = instance.pvwTicketBuyReset) != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(num9, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(pvwTicketBuyReset, dest);
 		}
 		// Unknown fields captured on read are written last, after all the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -388,12 +388,11 @@ public sealed partial class GameProtocolModel : TypeModel
 				var token = ProtoBuf.ProtoReader.StartSubItem(source);
 				ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer = Read(enemy, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer2 = defPVPPlayer;
 				// The enemy is assigned only when the nested read returns an object, so an
 				// existing enemy is never cleared here.
-				if (defPVPPlayer2 != null)
+				if (defPVPPlayer != null)
 				{
-					instance.enemy = defPVPPlayer2;
+					instance.enemy = defPVPPlayer;
 				}
 				break;
 			}
@@ -456,13 +455,13 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// S2C_PlayPVWStartMatch has no known fields. After the subtype check, only the extension data
 	/// is written, so an instance without any extension data writes zero bytes.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch a, ProtoBuf.ProtoWriter b)
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch))
+		if (instance.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWStartMatch), instance.GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -495,111 +494,110 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// 20 to 22, together with 40 and 41, are left out when they are zero. Fields 11 and 17 are
 	/// left out when they are null.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.S2C_PlayStart a, ProtoBuf.ProtoWriter b)
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayStart instance, ProtoBuf.ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayStart))
+		if (instance.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayStart))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayStart), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayStart), instance.GetType());
 		}
-		int field = a.mapType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field, b);
-		int field2 = a.mapGroupId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field2, b);
-		int field3 = a.mapIdx;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field3, b);
-		int field4 = a.heroTeamSlot;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field4, b);
-		int field5 = a.isGem;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field5, b);
-		int num;
-		if ((num = a.clearCount) != 0)
+		int mapType = instance.mapType;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(mapType, dest);
+		int mapGroupId = instance.mapGroupId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(mapGroupId, dest);
+		int mapIdx = instance.mapIdx;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(mapIdx, dest);
+		int heroTeamSlot = instance.heroTeamSlot;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(heroTeamSlot, dest);
+		int isGem = instance.isGem;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(isGem, dest);
+		int clearCount;
+		if ((clearCount = instance.clearCount) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(clearCount, dest);
 		}
-		long num2;
-		if ((num2 = a.clearReset) != 0L)
+		long clearReset;
+		if ((clearReset = instance.clearReset) != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(clearReset, dest);
 		}
-		int field6 = a.randomSeed;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field6, b);
-		int field7 = a.useStamina;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field7, b);
-		int field8 = a.useGem;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(field8, b);
+		int randomSeed = instance.randomSeed;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(randomSeed, dest);
+		int useStamina = instance.useStamina;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useStamina, dest);
+		int useGem = instance.useGem;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
 		// Each drop is written under its own field-11 header, as separate length-delimited entries
 		// rather than one packed block. A null list and an empty list both write nothing, so a
 		// reader cannot tell them apart.
 		List<ProtoDefine.GameProtocol.DefDrop> rewards;
-		if ((rewards = a.rewards) != null)
+		if ((rewards = instance.rewards) != null)
 		{
-			List<ProtoDefine.GameProtocol.DefDrop> list = rewards;
-			foreach (ProtoDefine.GameProtocol.DefDrop item in list)
+			foreach (ProtoDefine.GameProtocol.DefDrop item in rewards)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-				Write(item, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoDefine.GameProtocol.DefHeroDetail defHeroDetail;
 		// The friend hero is written as nested field 17 only when it is present.
-		if ((defHeroDetail = a.friendHero) != null)
+		if ((defHeroDetail = instance.friendHero) != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(defHeroDetail, b);
-			Write(defHeroDetail, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(defHeroDetail, dest);
+			Write(defHeroDetail, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		ulong num3;
+		ulong heroDungeonFriendUid;
 		// The unsigned 64-bit id is written as a raw varint. The zero check skips the field, so an
 		// id of 0 reads back as the default.
-		if ((num3 = a.heroDungeonFriendUid) != 0L)
+		if ((heroDungeonFriendUid = instance.heroDungeonFriendUid) != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteUInt64(num3, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteUInt64(heroDungeonFriendUid, dest);
 		}
-		int num4;
-		if ((num4 = a.useEndlessTowerTicket) != 0)
+		int useEndlessTowerTicket;
+		if ((useEndlessTowerTicket = instance.useEndlessTowerTicket) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(useEndlessTowerTicket, dest);
 		}
-		int num5;
-		if ((num5 = a.endlessTowerTicketCount) != 0)
+		int endlessTowerTicketCount;
+		if ((endlessTowerTicketCount = instance.endlessTowerTicketCount) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(endlessTowerTicketCount, dest);
 		}
-		long num6;
-		if ((num6 = a.endlessTowerTicketRefresh) != 0L)
+		long endlessTowerTicketRefresh;
+		if ((endlessTowerTicketRefresh = instance.endlessTowerTicketRefresh) != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(num6, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(endlessTowerTicketRefresh, dest);
 		}
-		int num7;
-		if ((num7 = a.stamina) != 0)
+		int stamina;
+		if ((stamina = instance.stamina) != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(num7, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(stamina, dest);
 		}
-		long num8;
-		if ((num8 = a.staminaRefresh) != 0L)
+		long staminaRefresh;
+		if ((staminaRefresh = instance.staminaRefresh) != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt64(num8, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(staminaRefresh, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -770,11 +768,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				var token = ProtoBuf.ProtoReader.StartSubItem(source);
 				ProtoDefine.GameProtocol.DefHeroDetail defHeroDetail = Read(friendHero, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				ProtoDefine.GameProtocol.DefHeroDetail defHeroDetail2 = defHeroDetail;
 				// A null result leaves the existing friendHero untouched.
-				if (defHeroDetail2 != null)
+				if (defHeroDetail != null)
 				{
-					instance.friendHero = defHeroDetail2;
+					instance.friendHero = defHeroDetail;
 				}
 				break;
 			}
