@@ -14,23 +14,23 @@ public sealed partial class GameProtocolModel : TypeModel {
 	{
 		// Scalar fields are always written, even when zero or false, so the reply is never shorter
 		// than its fixed fields.
-		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).heroUid;
+		ulong val = obj.heroUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).heroId;
+		int val = obj.heroId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).useGold;
+		int val = obj.useGold;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// A null list writes nothing, and so does an empty one; a reader cannot tell them apart.
-	if (((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).useHeroUids!=null) {
-		List<ulong>.Enumerator enumerator = ((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).useHeroUids.GetEnumerator();
+	if (obj.useHeroUids!=null) {
+		List<ulong>.Enumerator enumerator = obj.useHeroUids.GetEnumerator();
 		try {
 		while (enumerator.MoveNext()) {
 				ulong val = enumerator.Current;
@@ -46,27 +46,27 @@ public sealed partial class GameProtocolModel : TypeModel {
 		
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakeLevel;
+		int val = obj.awakeLevel;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakePoint;
+		int val = obj.awakePoint;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		bool val = (bool)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakeReset;
+		bool val = obj.awakeReset;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).leaderSkill;
+		int val = obj.leaderSkill;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
-	if (((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).dailyRewards!=null) {
-		List<ProtoDefine.GameProtocol.DefHeroDailyReward>.Enumerator enumerator = ((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).dailyRewards.GetEnumerator();
+	if (obj.dailyRewards!=null) {
+		List<ProtoDefine.GameProtocol.DefHeroDailyReward>.Enumerator enumerator = obj.dailyRewards.GetEnumerator();
 		try {
 		while (enumerator.MoveNext()) {
 				ProtoDefine.GameProtocol.DefHeroDailyReward val = enumerator.Current;
@@ -85,7 +85,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 	}
 	// Unknown fields captured on read are written back after the known ones, so the message
 	// round-trips fields this build does not know.
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroPromote)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -105,7 +105,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// A later duplicate of a scalar field overwrites the earlier value.
 		ulong val = reader.ReadUInt64();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).heroUid = (ulong) val;
+		obj.heroUid = val;
 	}
 		break;
 	case 2 : {
@@ -114,7 +114,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).heroId = (int) val;
+		obj.heroId = val;
 	}
 		break;
 	case 3 : {
@@ -123,7 +123,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).useGold = (int) val;
+		obj.useGold = val;
 	}
 		break;
 	case 4 : {
@@ -133,7 +133,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// A list read here is never assigned back to useHeroUids, so when the field is null the
 		// values collected below are dropped; only an existing list keeps them.
-		List<ulong> list = ((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).useHeroUids;
+		List<ulong> list = obj.useHeroUids;
 		if (list == null) {
 			list = new List<ulong>();
 		}
@@ -165,7 +165,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakeLevel = (int) val;
+		obj.awakeLevel = val;
 	}
 		break;
 	case 6 : {
@@ -174,7 +174,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakePoint = (int) val;
+		obj.awakePoint = val;
 	}
 		break;
 	case 7 : {
@@ -183,7 +183,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		bool val = reader.ReadBoolean();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).awakeReset = (bool) val;
+		obj.awakeReset = val;
 	}
 		break;
 	case 8 : {
@@ -192,7 +192,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).leaderSkill = (int) val;
+		obj.leaderSkill = val;
 	}
 		break;
 	case 10 : {
@@ -202,7 +202,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// As with the varint list, a freshly created list is not stored back on the object, so
 		// entries survive only when dailyRewards was already non-null.
-		List<ProtoDefine.GameProtocol.DefHeroDailyReward> list = ((ProtoDefine.GameProtocol.S2C_HeroPromote)obj).dailyRewards;
+		List<ProtoDefine.GameProtocol.DefHeroDailyReward> list = obj.dailyRewards;
 		if (list == null) {
 			list = new List<ProtoDefine.GameProtocol.DefHeroDailyReward>();
 		}
@@ -247,13 +247,13 @@ public sealed partial class GameProtocolModel : TypeModel {
     
 	{
 		// GainGold is written even when zero.
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroSell)obj).GainGold;
+		int val = obj.GainGold;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// Removed hero ids go out unpacked under field 2; null or empty writes nothing.
-	if (((ProtoDefine.GameProtocol.S2C_HeroSell)obj).removeHeros!=null) {
-		List<ulong>.Enumerator enumerator = ((ProtoDefine.GameProtocol.S2C_HeroSell)obj).removeHeros.GetEnumerator();
+	if (obj.removeHeros!=null) {
+		List<ulong>.Enumerator enumerator = obj.removeHeros.GetEnumerator();
 		try {
 		while (enumerator.MoveNext()) {
 				ulong val = enumerator.Current;
@@ -266,7 +266,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		
 	}
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroSell)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -280,7 +280,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroSell)obj).GainGold = (int) val;
+		obj.GainGold = val;
 	}
 		break;
 	case 2 : {
@@ -290,7 +290,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// The list is only kept when removeHeros was non-null on entry, because a newly created
 		// list is never assigned to the object.
-		List<ulong> list = ((ProtoDefine.GameProtocol.S2C_HeroSell)obj).removeHeros;
+		List<ulong> list = obj.removeHeros;
 		if (list == null) {
 			list = new List<ulong>();
 		}
@@ -337,16 +337,16 @@ public sealed partial class GameProtocolModel : TypeModel {
     }
     
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj).heroSlotMax;
+		int val = obj.heroSlotMax;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj).useGem;
+		int val = obj.useGem;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -360,7 +360,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj).heroSlotMax = (int) val;
+		obj.heroSlotMax = val;
 	}
 		break;
 	case 2 : {
@@ -369,7 +369,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroSlotExpand)obj).useGem = (int) val;
+		obj.useGem = val;
 	}
 		break;
   		default:
@@ -397,13 +397,13 @@ public sealed partial class GameProtocolModel : TypeModel {
     }
     
 	// A null team writes no field 1 at all; on read the team then stays as it was.
-	if (((ProtoDefine.GameProtocol.S2C_HeroTeam)obj).team!=null) {
+	if (obj.team!=null) {
 		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-		SubItemToken token = ProtoWriter.StartSubItem(((ProtoDefine.GameProtocol.S2C_HeroTeam)obj).team, writer);
-	Write(((ProtoDefine.GameProtocol.S2C_HeroTeam)obj).team, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(obj.team, writer);
+	Write(obj.team, writer);
 	ProtoWriter.EndSubItem(token, writer);
 	}
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroTeam)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -416,7 +416,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			obj = new ProtoDefine.GameProtocol.S2C_HeroTeam();
 			ProtoReader.NoteObject(obj, reader);
 		}
-		ProtoDefine.GameProtocol.DefHeroTeam val = ((ProtoDefine.GameProtocol.S2C_HeroTeam)obj).team;
+		ProtoDefine.GameProtocol.DefHeroTeam val = obj.team;
 		// The nested read is bounded by the sub-item length, so it cannot run into the outer
 		// message's fields.
 		SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -424,7 +424,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		ProtoReader.EndSubItem(token, reader);
 		// An existing team is passed in so a repeated field 1 merges into it; the property is only
 		// replaced when the nested read returns an object.
-		if (val!=null) ((ProtoDefine.GameProtocol.S2C_HeroTeam)obj).team = (ProtoDefine.GameProtocol.DefHeroTeam) val;
+		if (val!=null) obj.team = val;
 	}
 		break;
   		default:
@@ -452,11 +452,11 @@ public sealed partial class GameProtocolModel : TypeModel {
     }
     
 	{
-		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroTeamRemove)obj).heroUid;
+		ulong val = obj.heroUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroTeamRemove)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -470,7 +470,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		ulong val = reader.ReadUInt64();
-		((ProtoDefine.GameProtocol.S2C_HeroTeamRemove)obj).heroUid = (ulong) val;
+		obj.heroUid = val;
 	}
 		break;
   		default:
@@ -498,36 +498,36 @@ public sealed partial class GameProtocolModel : TypeModel {
     }
     
 	{
-		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).heroUid;
+		ulong val = obj.heroUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).transCount;
+		int val = obj.transCount;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useGold;
+		int val = obj.useGold;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		ulong val = (ulong)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useHeroUid;
+		ulong val = obj.useHeroUid;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteUInt64(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useItemId;
+		int val = obj.useItemId;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useItemCount;
+		int val = obj.useItemCount;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_HeroTrans)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -541,7 +541,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		ulong val = reader.ReadUInt64();
-		((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).heroUid = (ulong) val;
+		obj.heroUid = val;
 	}
 		break;
 	case 2 : {
@@ -550,7 +550,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).transCount = (int) val;
+		obj.transCount = val;
 	}
 		break;
 	case 3 : {
@@ -559,7 +559,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useGold = (int) val;
+		obj.useGold = val;
 	}
 		break;
 	case 4 : {
@@ -568,7 +568,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		ulong val = reader.ReadUInt64();
-		((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useHeroUid = (ulong) val;
+		obj.useHeroUid = val;
 	}
 		break;
 	case 5 : {
@@ -577,7 +577,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useItemId = (int) val;
+		obj.useItemId = val;
 	}
 		break;
 	case 6 : {
@@ -586,7 +586,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_HeroTrans)obj).useItemCount = (int) val;
+		obj.useItemCount = val;
 	}
 		break;
   		default:
@@ -614,19 +614,19 @@ public sealed partial class GameProtocolModel : TypeModel {
     }
     
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).transmuteId;
+		int val = obj.transmuteId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useGold;
+		int val = obj.useGold;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// Rewards go under field 3 between fields 2 and 4; field order on the wire follows this code,
 	// and readers accept any order.
-	if (((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).reward!=null) {
-		List<ProtoDefine.GameProtocol.DefReward>.Enumerator enumerator = ((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).reward.GetEnumerator();
+	if (obj.reward!=null) {
+		List<ProtoDefine.GameProtocol.DefReward>.Enumerator enumerator = obj.reward.GetEnumerator();
 		try {
 		while (enumerator.MoveNext()) {
 				ProtoDefine.GameProtocol.DefReward val = enumerator.Current;
@@ -642,16 +642,16 @@ public sealed partial class GameProtocolModel : TypeModel {
 		
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useItemId;
+		int val = obj.useItemId;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useItemCount;
+		int val = obj.useItemCount;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
@@ -665,7 +665,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).transmuteId = (int) val;
+		obj.transmuteId = val;
 	}
 		break;
 	case 2 : {
@@ -674,7 +674,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useGold = (int) val;
+		obj.useGold = val;
 	}
 		break;
 	case 3 : {
@@ -684,7 +684,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 		}
 		// A newly created reward list is not assigned to the object, so the rewards read here are
 		// kept only when reward was already non-null.
-		List<ProtoDefine.GameProtocol.DefReward> list = ((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).reward;
+		List<ProtoDefine.GameProtocol.DefReward> list = obj.reward;
 		if (list == null) {
 			list = new List<ProtoDefine.GameProtocol.DefReward>();
 		}
@@ -705,7 +705,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useItemId = (int) val;
+		obj.useItemId = val;
 	}
 		break;
 	case 5 : {
@@ -714,7 +714,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 			ProtoReader.NoteObject(obj, reader);
 		}
 		int val = reader.ReadInt32();
-		((ProtoDefine.GameProtocol.S2C_ItemTransmute)obj).useItemCount = (int) val;
+		obj.useItemCount = val;
 	}
 		break;
   		default:
@@ -742,14 +742,14 @@ public sealed partial class GameProtocolModel : TypeModel {
     }
     
 	{
-		int val = (int)((ProtoDefine.GameProtocol.S2C_LevelUpPackageReward)obj).rewardId;
+		int val = obj.rewardId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val, writer);
 	}
 	// Field 2 is never written here; rewards use field 3, and readers of this message must use the
 	// same numbers.
-	if (((ProtoDefine.GameProtocol.S2C_LevelUpPackageReward)obj).rewards!=null) {
-		List<ProtoDefine.GameProtocol.DefReward>.Enumerator enumerator = ((ProtoDefine.GameProtocol.S2C_LevelUpPackageReward)obj).rewards.GetEnumerator();
+	if (obj.rewards!=null) {
+		List<ProtoDefine.GameProtocol.DefReward>.Enumerator enumerator = obj.rewards.GetEnumerator();
 		try {
 		while (enumerator.MoveNext()) {
 				ProtoDefine.GameProtocol.DefReward val = enumerator.Current;
@@ -767,7 +767,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 	}
 	// Extension data is appended last so known fields keep their order ahead of any retained
 	// unknown ones.
-	ProtoWriter.AppendExtensionData(((ProtoDefine.GameProtocol.S2C_LevelUpPackageReward)obj), writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 
