@@ -18,7 +18,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1:
-				if ((object)instance == null) {
+				if (instance == null) {
 					// NoteObject registers the new instance with the reader as soon as it exists,
 					// before any field is assigned. The same lazy-create step repeats in every
 					// branch because any field may arrive first.
@@ -27,19 +27,18 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				instance.accountUid = reader.ReadUInt64();
 				continue;
 			case 2:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
 				}
-				List<global::ProtoDefine.GameProtocol.DefHeroDetail> list2 = instance.heros;
-				if (list2 == null) {
-					list2 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDetail>();
+				List<global::ProtoDefine.GameProtocol.DefHeroDetail> list = instance.heros;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefHeroDetail>();
 				}
 				// The field number is captured so TryReadFieldHeader can take further entries of
 				// this same field in one pass. It stops at the first header with a different
 				// number and leaves that header for the outer loop.
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<global::ProtoDefine.GameProtocol.DefHeroDetail> list = list2;
 					// Each hero is a length-prefixed sub-message. StartSubItem and EndSubItem must
 					// stay paired so the reader returns to the outer message at the right byte.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -52,13 +51,13 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			case 11:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
 				}
 				instance.serverIdx = reader.ReadInt32();
 				continue;
 			}
-			if ((object)instance == null) {
+			if (instance == null) {
 				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
 			}
 			// Fields with unknown numbers are stored as extension data on the instance, so they
@@ -66,7 +65,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		// This handles a message with no fields at all, so callers always get a non-null object.
-		if ((object)instance == null) {
+		if (instance == null) {
 			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerHero()), reader);
 		}
 		return instance;
@@ -82,12 +81,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeam)) {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeam), ((object)instance).GetType());
 		}
-		ulong num = instance.accountUid;
+		ulong accountUid = instance.accountUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteUInt64(num, writer);
-		int num2 = instance.isPVP;
+		ProtoWriter.WriteUInt64(accountUid, writer);
+		int isPVP = instance.isPVP;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
+		ProtoWriter.WriteInt32(isPVP, writer);
 		string text = instance.nickname;
 		// A null nickname writes no field at all. An empty string still writes field 3 with zero
 		// length.
@@ -95,37 +94,35 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
-		int num3 = instance.profileHeroId;
+		int profileHeroId = instance.profileHeroId;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-		int num4 = instance.level;
+		global::ProtoBuf.ProtoWriter.WriteInt32(profileHeroId, writer);
+		int level = instance.level;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		List<ulong> list = instance.teams;
 		if (list != null) {
-			global::System.Collections.Generic.List<ulong> list2 = list;
 			// Each team id is written unpacked, with its own field-6 header. The reader accepts
 			// both this form and the packed form.
-			foreach (ulong item in list2) {
+			foreach (ulong item in list) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(item, writer);
 			}
 		}
-		List<global::ProtoDefine.GameProtocol.DefHeroDetail> list3 = instance.heros;
-		if (list3 != null) {
-			List<ProtoDefine.GameProtocol.DefHeroDetail> list4 = list3;
-			foreach (ProtoDefine.GameProtocol.DefHeroDetail item2 in list4) {
+		List<global::ProtoDefine.GameProtocol.DefHeroDetail> heros = instance.heros;
+		if (heros != null) {
+			foreach (ProtoDefine.GameProtocol.DefHeroDetail hero in heros) {
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				// StartSubItem reserves the length prefix for the nested hero. EndSubItem fills it
 				// in, so the two calls must bracket exactly one Write.
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(hero, writer);
+				Write(hero, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num5 = instance.serverIdx;
+		int serverIdx = instance.serverIdx;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(serverIdx, writer);
 		// Unknown fields kept from an earlier read are written last, after all known fields.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 	}
@@ -139,20 +136,20 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				instance.accountUid = reader.ReadUInt64();
 				continue;
 			case 2:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				instance.isPVP = reader.ReadInt32();
 				continue;
 			case 3:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				string text = reader.ReadString();
@@ -164,48 +161,48 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				continue;
 			}
 			case 4:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				instance.profileHeroId = reader.ReadInt32();
 				continue;
 			case 5:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				instance.level = reader.ReadInt32();
 				continue;
 			case 6:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
-				List<ulong> list3 = instance.teams;
-				if (list3 == null) {
-					list3 = new List<ulong>();
+				List<ulong> list = instance.teams;
+				if (list == null) {
+					list = new List<ulong>();
 				}
 				// A repeated varint field may arrive unpacked, as one header per value, or packed,
 				// as a single length-delimited block. The String wire type marks the packed form.
 				if (reader.WireType != WireType.String) {
-					int fieldNumber2 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do {
-						list3.Add(reader.ReadUInt64());
+						list.Add(reader.ReadUInt64());
 					}
-					while (reader.TryReadFieldHeader(fieldNumber2));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				// In the packed form, values are read until the block's length is used up.
 				// HasSubValue reports when that length is exhausted.
 				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
-					list3.Add(reader.ReadUInt64());
+					list.Add(reader.ReadUInt64());
 				}
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				break;
 			}
 			case 7:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				List<ProtoDefine.GameProtocol.DefHeroDetail> list = instance.heros;
@@ -214,30 +211,29 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<ProtoDefine.GameProtocol.DefHeroDetail> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					ProtoDefine.GameProtocol.DefHeroDetail value = Read((ProtoDefine.GameProtocol.DefHeroDetail)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(value);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 11:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				instance.serverIdx = reader.ReadInt32();
 				continue;
 			default:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 				}
 				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 				continue;
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeam()), reader);
 		}
 		return instance;
@@ -251,26 +247,24 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay)) {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay), ((object)instance).GetType());
 		}
-		ulong num = instance.accountUid;
+		ulong accountUid = instance.accountUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteUInt64(num, writer);
+		ProtoWriter.WriteUInt64(accountUid, writer);
 		global::System.Collections.Generic.List<int> list = instance.teamSlots;
 		if (list != null) {
-			global::System.Collections.Generic.List<int> list2 = list;
-			foreach (int item in list2) {
+			foreach (int item in list) {
 				// Negative slot values written with WriteInt32 take ten bytes on the wire, because
 				// int32 varints are sign-extended to 64 bits.
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
-		List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list3 = instance.enemys;
-		if (list3 != null) {
-			List<ProtoDefine.GameProtocol.DefPVPPlayer> list4 = list3;
-			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item2 in list4) {
+		List<global::ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
+		if (enemys != null) {
+			foreach (ProtoDefine.GameProtocol.DefPVPPlayer enemy in enemys) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(enemy, writer);
+				Write(enemy, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -286,14 +280,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
 				}
 				instance.accountUid = reader.ReadUInt64();
 				continue;
 			case 2:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
 				}
 				List<int> list = instance.teamSlots;
@@ -317,33 +311,32 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			}
 			case 3:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
 				}
-				List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list2 = instance.enemys;
-				if (list2 == null) {
-					list2 = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefPVPPlayer>();
+				List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list = instance.enemys;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefPVPPlayer>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do {
-					List<global::ProtoDefine.GameProtocol.DefPVPPlayer> list3 = list2;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::ProtoDefine.GameProtocol.DefPVPPlayer value = Read((global::ProtoDefine.GameProtocol.DefPVPPlayer)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list3.Add(value);
+					list.Add(value);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			default:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
 				}
 				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 				continue;
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_OtherPlayerTeamPlay()), reader);
 		}
 		return instance;
@@ -356,9 +349,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_PlayContinue)) {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayContinue), ((object)instance).GetType());
 		}
-		int num = instance.useGem;
+		int useGem = instance.useGem;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(useGem, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 	}
 
@@ -370,18 +363,18 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (num != 1) {
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayContinue()), reader);
 				}
 				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 				continue;
 			}
-			if ((object)instance == null) {
+			if (instance == null) {
 				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayContinue()), reader);
 			}
 			instance.useGem = reader.ReadInt32();
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayContinue()), reader);
 		}
 		return instance;
@@ -395,28 +388,27 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue)) {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue), ((object)instance).GetType());
 		}
-		int num = instance.supplyId;
+		int supplyId = instance.supplyId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = instance.weatherId;
+		ProtoWriter.WriteInt32(supplyId, writer);
+		int weatherId = instance.weatherId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = instance.mapId;
+		ProtoWriter.WriteInt32(weatherId, writer);
+		int mapId = instance.mapId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = instance.stageId;
+		ProtoWriter.WriteInt32(mapId, writer);
+		int stageId = instance.stageId;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
-		int num5 = instance.continueCount;
+		ProtoWriter.WriteInt32(stageId, writer);
+		int continueCount = instance.continueCount;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		int num6 = instance.playState;
+		ProtoWriter.WriteInt32(continueCount, writer);
+		int playState = instance.playState;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
+		ProtoWriter.WriteInt32(playState, writer);
 		List<ulong> list = instance.heroUids;
 		if (list != null) {
-			global::System.Collections.Generic.List<ulong> list2 = list;
-			foreach (ulong item in list2) {
+			foreach (ulong item in list) {
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(item, writer);
 			}
@@ -430,13 +422,12 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 			Write(playStateData, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		List<ProtoDefine.GameProtocol.DefPVPPlayer> list3 = instance.enemys;
-		if (list3 != null) {
-			List<ProtoDefine.GameProtocol.DefPVPPlayer> list4 = list3;
-			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item2 in list4) {
+		List<ProtoDefine.GameProtocol.DefPVPPlayer> enemys = instance.enemys;
+		if (enemys != null) {
+			foreach (ProtoDefine.GameProtocol.DefPVPPlayer enemy in enemys) {
 				ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(enemy, writer);
+				Write(enemy, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -448,68 +439,68 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				instance.supplyId = reader.ReadInt32();
 				continue;
 			case 2:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				instance.weatherId = reader.ReadInt32();
 				continue;
 			case 3:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				instance.mapId = reader.ReadInt32();
 				continue;
 			case 4:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				instance.stageId = reader.ReadInt32();
 				continue;
 			case 5:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				instance.continueCount = reader.ReadInt32();
 				continue;
 			case 6:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				instance.playState = reader.ReadInt32();
 				continue;
 			case 7:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
-				List<ulong> list3 = instance.heroUids;
-				if (list3 == null) {
-					list3 = new List<ulong>();
+				List<ulong> list = instance.heroUids;
+				if (list == null) {
+					list = new List<ulong>();
 				}
 				if (reader.WireType != WireType.String) {
-					int fieldNumber2 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do {
-						list3.Add(reader.ReadUInt64());
+						list.Add(reader.ReadUInt64());
 					}
-					while (reader.TryReadFieldHeader(fieldNumber2));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
-					list3.Add(reader.ReadUInt64());
+					list.Add(reader.ReadUInt64());
 				}
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				break;
 			}
 			case 8:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				// The existing playStateData is passed to the nested Read, so a second field-8
@@ -518,17 +509,16 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				ProtoDefine.GameProtocol.DefExpeditionState value = Read(playStateData, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				ProtoDefine.GameProtocol.DefExpeditionState defExpeditionState = value;
 				// Assigns the result only when it is non-null, so an existing state is kept if the
 				// nested read returns nothing.
-				if ((object)defExpeditionState != null) {
-					instance.playStateData = defExpeditionState;
+				if (value != null) {
+					instance.playStateData = value;
 				}
 				break;
 			}
 			case 9:
 			{
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				List<ProtoDefine.GameProtocol.DefPVPPlayer> list = instance.enemys;
@@ -537,26 +527,25 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<ProtoDefine.GameProtocol.DefPVPPlayer> list2 = list;
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each enemy entry is read into a fresh DefPVPPlayer, because the nested Read
 					// is given null.
-					ProtoDefine.GameProtocol.DefPVPPlayer value2 = Read((ProtoDefine.GameProtocol.DefPVPPlayer)null, reader);
+					ProtoDefine.GameProtocol.DefPVPPlayer value = Read((ProtoDefine.GameProtocol.DefPVPPlayer)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(value2);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			default:
-				if ((object)instance == null) {
+				if (instance == null) {
 					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 				}
 				reader.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 				continue;
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new ProtoDefine.GameProtocol.S2C_PlayExpeditionContinue()), reader);
 		}
 		return instance;
@@ -570,19 +559,18 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
 		if ((object)((object)instance).GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart)) {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_PlayExpeditionGameStart), ((object)instance).GetType());
 		}
-		int num = instance.supplyId;
+		int supplyId = instance.supplyId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = instance.weatherId;
+		ProtoWriter.WriteInt32(supplyId, writer);
+		int weatherId = instance.weatherId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = instance.mapId;
+		ProtoWriter.WriteInt32(weatherId, writer);
+		int mapId = instance.mapId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
+		ProtoWriter.WriteInt32(mapId, writer);
 		List<ProtoDefine.GameProtocol.DefPVPPlayer> list = instance.enemys;
 		if (list != null) {
-			List<ProtoDefine.GameProtocol.DefPVPPlayer> list2 = list;
-			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item in list2) {
+			foreach (ProtoDefine.GameProtocol.DefPVPPlayer item in list) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
