@@ -104,8 +104,7 @@ public sealed partial class GameProtocolModel : TypeModel
             var val = instance.materialAccessoryUid;
             // A null or empty list writes nothing for field 5.
             if (val != null) {
-                System.Collections.Generic.List<global::System.UInt64> list = val;
-                foreach (ulong item in list){
+                foreach (ulong item in val){
                     // Each element gets its own header (unpacked form). The header for field 5 as
                     // a varint is (5 << 3) | 0 = 40, and Read accepts this form.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);// write field header
@@ -171,12 +170,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     // varints, or unpacked, as one varint per field header. Both forms are
                     // accepted, so the sender may use either.
                     if (source.WireType == ProtoBuf.WireType.String){
-                        var source_of_val = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue turns false once the block's declared length is used up, so
                         // a zero-length block adds nothing.
                         while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))
                             val.Add(source.ReadUInt64());
-                        ProtoBuf.ProtoReader.EndSubItem(source_of_val, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // This break leaves the switch. The packed block is done once EndSubItem
                         // has checked that the reader stopped exactly at the block's end.
                         break;
@@ -201,12 +200,12 @@ public sealed partial class GameProtocolModel : TypeModel
                     // it field by field instead of replacing it, as protobuf does for repeated
                     // embedded messages.
                     var old = instance.accessory;
-                    var remoteToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    var tmp = Read(old, source);
-                    ProtoBuf.ProtoReader.EndSubItem(remoteToken, source);
+                    var accessoryToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var accessory = Read(old, source);
+                    ProtoBuf.ProtoReader.EndSubItem(accessoryToken, source);
                     // The property is only overwritten when the nested Read returned an object.
                     // Otherwise the old value is kept.
-                    if (tmp != null) instance.accessory = tmp;
+                    if (accessory != null) instance.accessory = accessory;
                     break;
                 default://Extensible
                     if(instance == null){
@@ -441,11 +440,11 @@ public sealed partial class GameProtocolModel : TypeModel
                     // The accessory already held is passed in, so a repeated field 1 merges into
                     // it instead of replacing it.
                     var old = instance.accessory;
-                    var remoteToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                    var tmp = Read(old, source);
-                    ProtoBuf.ProtoReader.EndSubItem(remoteToken, source);
+                    var accessoryToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var accessory = Read(old, source);
+                    ProtoBuf.ProtoReader.EndSubItem(accessoryToken, source);
                     // The property is only overwritten when the nested Read returned an object.
-                    if (tmp != null) instance.accessory = tmp;
+                    if (accessory != null) instance.accessory = accessory;
                     break;
                 case 2://equipHeroUid
                     if(instance == null){
@@ -575,8 +574,7 @@ public sealed partial class GameProtocolModel : TypeModel
             // A null or empty list writes nothing. Otherwise each uid gets its own header byte (1
             // << 3) | 0 = 0x08.
             if (val != null) {
-                System.Collections.Generic.List<global::System.UInt64> list = val;
-                foreach (ulong item in list){
+                foreach (ulong item in val){
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);// write field header
                     ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
                 }
@@ -607,10 +605,10 @@ public sealed partial class GameProtocolModel : TypeModel
                     // occurrences of field 1 add up in order.
                     var val = instance.accessoryUids ?? new System.Collections.Generic.List<global::System.UInt64>();
                     if (source.WireType == ProtoBuf.WireType.String){
-                        var source_of_val = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue (ProtoBuf.WireType.Variant, source))
                             val.Add(source.ReadUInt64());
-                        ProtoBuf.ProtoReader.EndSubItem(source_of_val, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         break;
                     }
                     else {
@@ -730,7 +728,7 @@ public sealed partial class GameProtocolModel : TypeModel
             var val = instance.timezone;
             // timezone 0 produces no bytes at all, so it cannot be told apart from an absent field
             // on the wire.
-            if(val!= (int) 0){
+            if(val!= 0){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);// write field header
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
@@ -739,7 +737,7 @@ public sealed partial class GameProtocolModel : TypeModel
             var val = instance.sessionTimeout;
             // sessionTimeout 0 is likewise omitted. Any nonzero value, negative ones included, is
             // written.
-            if(val!= (int) 0){
+            if(val!= 0){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);// write field header
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
