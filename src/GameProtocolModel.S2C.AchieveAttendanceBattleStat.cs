@@ -78,13 +78,12 @@ using ProtoDefine.GameProtocol;
                         // that is not adjacent re-enters this case.
                         do
                         {
-                            List<global::ProtoDefine.GameProtocol.DefReward> target=list;
                             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each reward is read into a new instance by passing null, so no state
                             // carries over from the previous element.
                             global::ProtoDefine.GameProtocol.DefReward reward=Read((global::ProtoDefine.GameProtocol.DefReward)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(reward);
+                            list.Add(reward);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -354,11 +353,10 @@ using ProtoDefine.GameProtocol;
                         fieldNumber=reader.FieldNumber;
                         do
                         {
-                            List<global::ProtoDefine.GameProtocol.DefReward> target=list;
                             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::ProtoDefine.GameProtocol.DefReward reward=Read((global::ProtoDefine.GameProtocol.DefReward)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(reward);
+                            list.Add(reward);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -434,11 +432,10 @@ using ProtoDefine.GameProtocol;
                         fieldNumber=reader.FieldNumber;
                         do
                         {
-                            List<global::ProtoDefine.GameProtocol.DefBattleStatFormation> target=list;
                             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::ProtoDefine.GameProtocol.DefBattleStatFormation formation=Read((global::ProtoDefine.GameProtocol.DefBattleStatFormation)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(formation);
+                            list.Add(formation);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -514,11 +511,10 @@ using ProtoDefine.GameProtocol;
                         fieldNumber=reader.FieldNumber;
                         do
                         {
-                            List<global::ProtoDefine.GameProtocol.DefBattleStatHeroRank> target=list;
                             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::ProtoDefine.GameProtocol.DefBattleStatHeroRank rank=Read((global::ProtoDefine.GameProtocol.DefBattleStatHeroRank)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(rank);
+                            list.Add(rank);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
