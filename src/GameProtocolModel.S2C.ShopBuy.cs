@@ -147,11 +147,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				// DefReward therefore cannot read into the next field.
 				do
 				{
-					List<ProtoDefine.GameProtocol.DefReward> targetList = rewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, source);
 					ProtoReader.EndSubItem(token, source);
-					targetList.Add(item);
+					rewardList.Add(item);
 				}
 				while (source.TryReadFieldHeader(rewardField));
 				break;
@@ -174,11 +173,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				int mailRewardField = source.FieldNumber;
 				do
 				{
-					List<ProtoDefine.GameProtocol.DefMailReward> targetMailList = mailRewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					ProtoDefine.GameProtocol.DefMailReward mailItem = Read((ProtoDefine.GameProtocol.DefMailReward)null, source);
 					ProtoReader.EndSubItem(token, source);
-					targetMailList.Add(mailItem);
+					mailRewardList.Add(mailItem);
 				}
 				while (source.TryReadFieldHeader(mailRewardField));
 				break;
@@ -346,8 +344,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		// apart.
 		if (rewards != null)
 		{
-			List<ProtoDefine.GameProtocol.DefReward> rewardList = rewards;
-			foreach (ProtoDefine.GameProtocol.DefReward item in rewardList)
+			foreach (ProtoDefine.GameProtocol.DefReward item in rewards)
 			{
 				// WireType.String marks a length-prefixed payload, here a nested message and not
 				// text.
@@ -453,11 +450,10 @@ public sealed partial class GameProtocolModel : TypeModel
 				int rewardField = source.FieldNumber;
 				do
 				{
-					List<ProtoDefine.GameProtocol.DefReward> targetList = rewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					ProtoDefine.GameProtocol.DefReward item = Read((ProtoDefine.GameProtocol.DefReward)null, source);
 					ProtoReader.EndSubItem(token, source);
-					targetList.Add(item);
+					rewardList.Add(item);
 				}
 				while (source.TryReadFieldHeader(rewardField));
 				break;
@@ -656,8 +652,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
 		if (rewards != null)
 		{
-			List<ProtoDefine.GameProtocol.DefReward> rewardList = rewards;
-			foreach (ProtoDefine.GameProtocol.DefReward item in rewardList)
+			foreach (ProtoDefine.GameProtocol.DefReward item in rewards)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
@@ -668,8 +663,7 @@ public sealed partial class GameProtocolModel : TypeModel
 		List<ProtoDefine.GameProtocol.DefMailReward> mailRewards = instance.mailRewards;
 		if (mailRewards != null)
 		{
-			List<ProtoDefine.GameProtocol.DefMailReward> mailRewardList = mailRewards;
-			foreach (ProtoDefine.GameProtocol.DefMailReward mailItem in mailRewardList)
+			foreach (ProtoDefine.GameProtocol.DefMailReward mailItem in mailRewards)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(mailItem, dest);
