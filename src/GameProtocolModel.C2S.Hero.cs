@@ -906,14 +906,14 @@ public sealed partial class GameProtocolModel : TypeModel
         List<ProtoDefine.GameProtocol.DefHeroSkillMacro> macros = obj.macros;
         if (macros != null)
         {
-            List<ProtoDefine.GameProtocol.DefHeroSkillMacro>.Enumerator enumerator2 = macros.GetEnumerator();
+            List<ProtoDefine.GameProtocol.DefHeroSkillMacro>.Enumerator enumerator = macros.GetEnumerator();
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    ProtoDefine.GameProtocol.DefHeroSkillMacro current2 = enumerator2.Current;
+                    ProtoDefine.GameProtocol.DefHeroSkillMacro macro = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
-                    GameProtocolModel.Write(current2, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(macro, writer);
+                    GameProtocolModel.Write(macro, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
