@@ -7,7 +7,7 @@ public sealed partial class GameProtocolModel : TypeModel
 {
 	#region Read/Write routines
 
-	private static DefGWarGuild Read(DefGWarGuild _, ProtoReader source)
+	private static DefGWarGuild Read(DefGWarGuild instance, ProtoReader source)
 	{
 		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of this message. If a field number repeats, the
@@ -16,82 +16,82 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			// The message is created only once a field header has been read, so a caller-supplied
 			// instance is filled in place and a null one is created on demand.
-			if (_ == null)
+			if (instance == null)
 			{
-				_ = new DefGWarGuild();
+				instance = new DefGWarGuild();
 				// The new instance is registered with the reader before any field is stored, so
 				// references to it found later in the stream resolve to this same object.
-				ProtoReader.NoteObject(_, source);
+				ProtoReader.NoteObject(instance, source);
 			}
 			switch (fieldNumber)
 			{
 				case 1:
-					_.guildUid = source.ReadUInt64();
+					instance.guildUid = source.ReadUInt64();
 					continue;
 				case 2:
 					// A null string leaves the existing name untouched, so reading into a
 					// pre-filled instance does not blank it.
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string guildName = source.ReadString();
+					if (guildName != null)
 					{
-						_.guildName = text3;
+						instance.guildName = guildName;
 					}
 					continue;
 				case 3:
-					_.markbType = source.ReadInt32();
+					instance.markbType = source.ReadInt32();
 					continue;
 				case 4:
-					_.markbColor = source.ReadInt32();
+					instance.markbColor = source.ReadInt32();
 					continue;
 				case 5:
-					_.markType = source.ReadInt32();
+					instance.markType = source.ReadInt32();
 					continue;
 				case 6:
-					_.markColor = source.ReadInt32();
+					instance.markColor = source.ReadInt32();
 					continue;
 				case 7:
-					_.masterAccountUid = source.ReadUInt64();
+					instance.masterAccountUid = source.ReadUInt64();
 					continue;
 				case 8:
-					string text8 = source.ReadString();
-					if (text8 != null)
+					string masterNickname = source.ReadString();
+					if (masterNickname != null)
 					{
-						_.masterNickname = text8;
+						instance.masterNickname = masterNickname;
 					}
 					continue;
 				case 9:
-					_.masterLevel = source.ReadInt32();
+					instance.masterLevel = source.ReadInt32();
 					continue;
 				case 30:
-					_.gwarGrade = source.ReadInt32();
+					instance.gwarGrade = source.ReadInt32();
 					continue;
 				case 31:
-					_.gwarScore = source.ReadInt32();
+					instance.gwarScore = source.ReadInt32();
 					continue;
 				case 32:
-					_.gwarEntry = source.ReadInt32();
+					instance.gwarEntry = source.ReadInt32();
 					continue;
 				case 33:
-					_.gwarRank = source.ReadInt32();
+					instance.gwarRank = source.ReadInt32();
 					continue;
 			}
 			// Field numbers not listed above are not dropped: their raw bytes are kept on the
 			// object as extension data, so a newer peer's fields survive a read and rewrite.
-			source.AppendExtensionData(_);
+			source.AppendExtensionData(instance);
 		}
 		// With an empty payload the loop never runs, so a fresh default instance is made here;
 		// callers never get null back, even for zero bytes of input.
-		if (_ == null)
+		if (instance == null)
 		{
-			_ = new DefGWarGuild();
-			ProtoReader.NoteObject(_, source);
+			instance = new DefGWarGuild();
+			ProtoReader.NoteObject(instance, source);
 		}
-		return _;
+		return instance;
 	}
 
-	private static void Write(DefGWarMatch _, ProtoWriter dest)
+	private static void Write(DefGWarMatch instance, ProtoWriter dest)
 	{
-		Type type = _.GetType();
+		Type type = instance.GetType();
 		// Only the exact type is accepted; a derived type would have fields this fixed layout
 		// cannot write, so it throws instead of silently losing data.
 		if (type != typeof(DefGWarMatch))
@@ -100,313 +100,313 @@ public sealed partial class GameProtocolModel : TypeModel
 		}
 		// Every field is written unconditionally, zeros included, so an all-default match still
 		// costs a header and a one-byte varint per field.
-		ulong content = _.guildUid;
+		ulong guildUid = instance.guildUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(content, dest);
-		ulong content2 = _.dGuildUid;
+		ProtoWriter.WriteUInt64(guildUid, dest);
+		ulong dGuildUid = instance.dGuildUid;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(content2, dest);
-		ulong content3 = _.matchUid;
+		ProtoWriter.WriteUInt64(dGuildUid, dest);
+		ulong matchUid = instance.matchUid;
 		// Field numbers here must stay identical to the cases in the matching Read; the gaps (3 to
 		// 9, 19, 28 and 29, 33 to 39) are unused numbers, and reusing one would make old data
 		// decode into the wrong member.
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(content3, dest);
-		int content4 = _.season;
+		ProtoWriter.WriteUInt64(matchUid, dest);
+		int season = instance.season;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		// Int32 uses plain varint encoding: a negative value such as -1 is sign-extended and takes
 		// 10 bytes, while 1 takes one byte.
-		ProtoWriter.WriteInt32(content4, dest);
-		int content5 = _.round;
+		ProtoWriter.WriteInt32(season, dest);
+		int round = instance.round;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content5, dest);
-		long content6 = _.startTime;
+		ProtoWriter.WriteInt32(round, dest);
+		long startTime = instance.startTime;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		// Times go out as 64-bit varints; the reader must use ReadInt64 for the same field, or
 		// large values would not fit.
-		ProtoWriter.WriteInt64(content6, dest);
-		long content7 = _.endTime;
+		ProtoWriter.WriteInt64(startTime, dest);
+		long endTime = instance.endTime;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(content7, dest);
-		int content8 = _.entry;
+		ProtoWriter.WriteInt64(endTime, dest);
+		int entry = instance.entry;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content8, dest);
-		int content9 = _.dEntry;
+		ProtoWriter.WriteInt32(entry, dest);
+		int dEntry = instance.dEntry;
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content9, dest);
-		int content10 = _.wildcard;
+		ProtoWriter.WriteInt32(dEntry, dest);
+		int wildcard = instance.wildcard;
 		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content10, dest);
-		int content11 = _.wildcardMax;
+		ProtoWriter.WriteInt32(wildcard, dest);
+		int wildcardMax = instance.wildcardMax;
 		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content11, dest);
-		int content12 = _.playResult;
+		ProtoWriter.WriteInt32(wildcardMax, dest);
+		int playResult = instance.playResult;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content12, dest);
-		int content13 = _.play;
+		ProtoWriter.WriteInt32(playResult, dest);
+		int play = instance.play;
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content13, dest);
-		int content14 = _.win;
+		ProtoWriter.WriteInt32(play, dest);
+		int win = instance.win;
 		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content14, dest);
-		int content15 = _.dWin;
+		ProtoWriter.WriteInt32(win, dest);
+		int dWin = instance.dWin;
 		ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content15, dest);
-		int content16 = _.score;
+		ProtoWriter.WriteInt32(dWin, dest);
+		int score = instance.score;
 		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content16, dest);
-		int content17 = _.dScore;
+		ProtoWriter.WriteInt32(score, dest);
+		int dScore = instance.dScore;
 		ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content17, dest);
-		int content18 = _.point;
+		ProtoWriter.WriteInt32(dScore, dest);
+		int point = instance.point;
 		ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content18, dest);
-		int content19 = _.dPoint;
+		ProtoWriter.WriteInt32(point, dest);
+		int dPoint = instance.dPoint;
 		ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content19, dest);
-		int content20 = _.damage;
+		ProtoWriter.WriteInt32(dPoint, dest);
+		int damage = instance.damage;
 		ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content20, dest);
-		int content21 = _.damageMax;
+		ProtoWriter.WriteInt32(damage, dest);
+		int damageMax = instance.damageMax;
 		ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content21, dest);
-		int content22 = _.damageWin;
+		ProtoWriter.WriteInt32(damageMax, dest);
+		int damageWin = instance.damageWin;
 		ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content22, dest);
-		int content23 = _.gwarScore;
+		ProtoWriter.WriteInt32(damageWin, dest);
+		int gwarScore = instance.gwarScore;
 		ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content23, dest);
-		int content24 = _.gwarGrade;
+		ProtoWriter.WriteInt32(gwarScore, dest);
+		int gwarGrade = instance.gwarGrade;
 		ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content24, dest);
-		int content25 = _.dGwarScore;
+		ProtoWriter.WriteInt32(gwarGrade, dest);
+		int dGwarScore = instance.dGwarScore;
 		ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content25, dest);
-		int content26 = _.dGwarGrade;
+		ProtoWriter.WriteInt32(dGwarScore, dest);
+		int dGwarGrade = instance.dGwarGrade;
 		ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content26, dest);
+		ProtoWriter.WriteInt32(dGwarGrade, dest);
 		// Kept unknown fields are written after all known fields; that order is valid because
 		// readers match fields by number, not position.
-		ProtoWriter.AppendExtensionData(_, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static DefGWarMatch Read(DefGWarMatch _, ProtoReader source)
+	private static DefGWarMatch Read(DefGWarMatch instance, ProtoReader source)
 	{
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (_ == null)
+			if (instance == null)
 			{
-				_ = new DefGWarMatch();
-				ProtoReader.NoteObject(_, source);
+				instance = new DefGWarMatch();
+				ProtoReader.NoteObject(instance, source);
 			}
 			switch (fieldNumber)
 			{
 				case 1:
-					_.guildUid = source.ReadUInt64();
+					instance.guildUid = source.ReadUInt64();
 					continue;
 				case 2:
-					_.dGuildUid = source.ReadUInt64();
+					instance.dGuildUid = source.ReadUInt64();
 					continue;
 				case 10:
-					_.matchUid = source.ReadUInt64();
+					instance.matchUid = source.ReadUInt64();
 					continue;
 				case 11:
-					_.season = source.ReadInt32();
+					instance.season = source.ReadInt32();
 					continue;
 				case 12:
-					_.round = source.ReadInt32();
+					instance.round = source.ReadInt32();
 					continue;
 				case 13:
-					_.startTime = source.ReadInt64();
+					instance.startTime = source.ReadInt64();
 					continue;
 				case 14:
-					_.endTime = source.ReadInt64();
+					instance.endTime = source.ReadInt64();
 					continue;
 				case 15:
-					_.entry = source.ReadInt32();
+					instance.entry = source.ReadInt32();
 					continue;
 				case 16:
-					_.dEntry = source.ReadInt32();
+					instance.dEntry = source.ReadInt32();
 					continue;
 				case 17:
-					_.wildcard = source.ReadInt32();
+					instance.wildcard = source.ReadInt32();
 					continue;
 				case 18:
-					_.wildcardMax = source.ReadInt32();
+					instance.wildcardMax = source.ReadInt32();
 					continue;
 				case 20:
-					_.playResult = source.ReadInt32();
+					instance.playResult = source.ReadInt32();
 					continue;
 				case 21:
-					_.play = source.ReadInt32();
+					instance.play = source.ReadInt32();
 					continue;
 				case 22:
-					_.win = source.ReadInt32();
+					instance.win = source.ReadInt32();
 					continue;
 				case 23:
-					_.dWin = source.ReadInt32();
+					instance.dWin = source.ReadInt32();
 					continue;
 				case 24:
-					_.score = source.ReadInt32();
+					instance.score = source.ReadInt32();
 					continue;
 				case 25:
-					_.dScore = source.ReadInt32();
+					instance.dScore = source.ReadInt32();
 					continue;
 				case 26:
-					_.point = source.ReadInt32();
+					instance.point = source.ReadInt32();
 					continue;
 				case 27:
-					_.dPoint = source.ReadInt32();
+					instance.dPoint = source.ReadInt32();
 					continue;
 				case 30:
-					_.damage = source.ReadInt32();
+					instance.damage = source.ReadInt32();
 					continue;
 				case 31:
-					_.damageMax = source.ReadInt32();
+					instance.damageMax = source.ReadInt32();
 					continue;
 				case 32:
-					_.damageWin = source.ReadInt32();
+					instance.damageWin = source.ReadInt32();
 					continue;
 				case 40:
-					_.gwarScore = source.ReadInt32();
+					instance.gwarScore = source.ReadInt32();
 					continue;
 				case 41:
-					_.gwarGrade = source.ReadInt32();
+					instance.gwarGrade = source.ReadInt32();
 					continue;
 				case 42:
-					_.dGwarScore = source.ReadInt32();
+					instance.dGwarScore = source.ReadInt32();
 					continue;
 				case 43:
-					_.dGwarGrade = source.ReadInt32();
+					instance.dGwarGrade = source.ReadInt32();
 					continue;
 			}
-			source.AppendExtensionData(_);
+			source.AppendExtensionData(instance);
 		}
-		if (_ == null)
+		if (instance == null)
 		{
-			_ = new DefGWarMatch();
-			ProtoReader.NoteObject(_, source);
+			instance = new DefGWarMatch();
+			ProtoReader.NoteObject(instance, source);
 		}
-		return _;
+		return instance;
 	}
 
-	private static void Write(DefGWarPlay _, ProtoWriter dest)
+	private static void Write(DefGWarPlay instance, ProtoWriter dest)
 	{
 		// The same exact-type rule applies as for matches; a subclass throws rather than being
 		// written partially.
-		Type type = _.GetType();
+		Type type = instance.GetType();
 		if (type != typeof(DefGWarPlay))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefGWarPlay), type);
 		}
-		ulong content = _.accountUid;
+		ulong accountUid = instance.accountUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(content, dest);
-		ulong content2 = _.dAccountUid;
+		ProtoWriter.WriteUInt64(accountUid, dest);
+		ulong dAccountUid = instance.dAccountUid;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(content2, dest);
-		int content3 = _.playResult;
+		ProtoWriter.WriteUInt64(dAccountUid, dest);
+		int playResult = instance.playResult;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content3, dest);
-		int content4 = _.point;
+		ProtoWriter.WriteInt32(playResult, dest);
+		int point = instance.point;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content4, dest);
-		int content5 = _.score;
+		ProtoWriter.WriteInt32(point, dest);
+		int score = instance.score;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content5, dest);
-		int content6 = _.dScore;
+		ProtoWriter.WriteInt32(score, dest);
+		int dScore = instance.dScore;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content6, dest);
-		int content7 = _.damage;
+		ProtoWriter.WriteInt32(dScore, dest);
+		int damage = instance.damage;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content7, dest);
-		int content8 = _.dDamage;
+		ProtoWriter.WriteInt32(damage, dest);
+		int dDamage = instance.dDamage;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content8, dest);
-		int content9 = _.kill;
+		ProtoWriter.WriteInt32(dDamage, dest);
+		int kill = instance.kill;
 		ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content9, dest);
-		int content10 = _.dKill;
+		ProtoWriter.WriteInt32(kill, dest);
+		int dKill = instance.dKill;
 		ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content10, dest);
-		int content11 = _.heroCount;
+		ProtoWriter.WriteInt32(dKill, dest);
+		int heroCount = instance.heroCount;
 		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content11, dest);
-		int content12 = _.dHeroCount;
+		ProtoWriter.WriteInt32(heroCount, dest);
+		int dHeroCount = instance.dHeroCount;
 		ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(content12, dest);
+		ProtoWriter.WriteInt32(dHeroCount, dest);
 		// logDate is the only 64-bit signed field in this message and is read back with ReadInt64
 		// under field 24.
-		long content13 = _.logDate;
+		long logDate = instance.logDate;
 		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(content13, dest);
-		ProtoWriter.AppendExtensionData(_, dest);
+		ProtoWriter.WriteInt64(logDate, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
-	private static DefGWarPlay Read(DefGWarPlay _, ProtoReader source)
+	private static DefGWarPlay Read(DefGWarPlay instance, ProtoReader source)
 	{
 		int fieldNumber;
 		// The read loop follows the same pattern as the other messages: lazy creation, last value
 		// wins, unknown numbers kept as extension data.
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (_ == null)
+			if (instance == null)
 			{
-				_ = new DefGWarPlay();
-				ProtoReader.NoteObject(_, source);
+				instance = new DefGWarPlay();
+				ProtoReader.NoteObject(instance, source);
 			}
 			switch (fieldNumber)
 			{
 				case 1:
-					_.accountUid = source.ReadUInt64();
+					instance.accountUid = source.ReadUInt64();
 					continue;
 				case 2:
-					_.dAccountUid = source.ReadUInt64();
+					instance.dAccountUid = source.ReadUInt64();
 					continue;
 				case 10:
-					_.playResult = source.ReadInt32();
+					instance.playResult = source.ReadInt32();
 					continue;
 				case 11:
-					_.point = source.ReadInt32();
+					instance.point = source.ReadInt32();
 					continue;
 				case 12:
-					_.score = source.ReadInt32();
+					instance.score = source.ReadInt32();
 					continue;
 				case 13:
-					_.dScore = source.ReadInt32();
+					instance.dScore = source.ReadInt32();
 					continue;
 				case 14:
-					_.damage = source.ReadInt32();
+					instance.damage = source.ReadInt32();
 					continue;
 				case 15:
-					_.dDamage = source.ReadInt32();
+					instance.dDamage = source.ReadInt32();
 					continue;
 				case 20:
-					_.kill = source.ReadInt32();
+					instance.kill = source.ReadInt32();
 					continue;
 				case 21:
-					_.dKill = source.ReadInt32();
+					instance.dKill = source.ReadInt32();
 					continue;
 				case 22:
-					_.heroCount = source.ReadInt32();
+					instance.heroCount = source.ReadInt32();
 					continue;
 				case 23:
-					_.dHeroCount = source.ReadInt32();
+					instance.dHeroCount = source.ReadInt32();
 					continue;
 				case 24:
-					_.logDate = source.ReadInt64();
+					instance.logDate = source.ReadInt64();
 					continue;
 			}
-			source.AppendExtensionData(_);
+			source.AppendExtensionData(instance);
 		}
 		// A zero-length play record still produces an instance with all fields at their defaults.
-		if (_ == null)
+		if (instance == null)
 		{
-			_ = new DefGWarPlay();
-			ProtoReader.NoteObject(_, source);
+			instance = new DefGWarPlay();
+			ProtoReader.NoteObject(instance, source);
 		}
-		return _;
+		return instance;
 	}
 
 	#endregion
