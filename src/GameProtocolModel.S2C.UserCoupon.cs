@@ -160,8 +160,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // way.
         var currencyList = obj.currencys;
         if(currencyList != null) {
-            var currencies = currencyList;
-            foreach (var currency in currencies) {
+            foreach (var currency in currencyList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(currency, writer);
                 Write(currency, writer);
@@ -172,8 +171,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // appends elements in that same order.
         var heroList = obj.heros;
         if(heroList != null) {
-            var heroes = heroList;
-            foreach (var hero in heroes) {
+            foreach (var hero in heroList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
                 Write(hero, writer);
@@ -182,8 +180,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var heroTeamList = obj.heroTeams;
         if(heroTeamList != null) {
-            var heroTeams = heroTeamList;
-            foreach (var heroTeam in heroTeams) {
+            foreach (var heroTeam in heroTeamList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(heroTeam, writer);
                 Write(heroTeam, writer);
@@ -192,8 +189,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var runeList = obj.runes;
         if(runeList != null) {
-            var runes = runeList;
-            foreach (var rune in runes) {
+            foreach (var rune in runeList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(rune, writer);
                 Write(rune, writer);
@@ -202,8 +198,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var itemList = obj.items;
         if(itemList != null) {
-            var items = itemList;
-            foreach (var item in items) {
+            foreach (var item in itemList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
@@ -215,16 +210,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // would change the bytes on the wire, so both sides would have to agree.
         var heroCollectionList = obj.heroCollections;
         if(heroCollectionList != null) {
-            var heroCollections = heroCollectionList;
-            foreach (var heroCollection in heroCollections) {
+            foreach (var heroCollection in heroCollectionList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(heroCollection, writer);
             }
         }
         var itemDurationList = obj.itemDurations;
         if(itemDurationList != null) {
-            var itemDurations = itemDurationList;
-            foreach (var itemDuration in itemDurations) {
+            foreach (var itemDuration in itemDurationList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(itemDuration, writer);
                 Write(itemDuration, writer);
@@ -233,8 +226,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var heroDailyRewardList = obj.heroDailyRewards;
         if(heroDailyRewardList != null) {
-            var heroDailyRewards = heroDailyRewardList;
-            foreach (var heroDailyReward in heroDailyRewards) {
+            foreach (var heroDailyReward in heroDailyRewardList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(heroDailyReward, writer);
                 Write(heroDailyReward, writer);
@@ -245,8 +237,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // field-19 entry.
         var heroDefenseSkillList = obj.heroDefenseSkill;
         if(heroDefenseSkillList != null) {
-            var heroDefenseSkills = heroDefenseSkillList;
-            foreach (var heroDefenseSkill in heroDefenseSkills) {
+            foreach (var heroDefenseSkill in heroDefenseSkillList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(heroDefenseSkill, writer);
                 Write(heroDefenseSkill, writer);
@@ -255,8 +246,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var worldmapList = obj.worldmaps;
         if(worldmapList != null) {
-            var worldmaps = worldmapList;
-            foreach (var worldmap in worldmaps) {
+            foreach (var worldmap in worldmapList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(worldmap, writer);
                 Write(worldmap, writer);
@@ -265,8 +255,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var timeLimitList = obj.timeLimits;
         if(timeLimitList != null) {
-            var timeLimits = timeLimitList;
-            foreach (var timeLimit in timeLimits) {
+            foreach (var timeLimit in timeLimitList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(timeLimit, writer);
                 Write(timeLimit, writer);
@@ -275,8 +264,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var mapList = obj.maps;
         if(mapList != null) {
-            var maps = mapList;
-            foreach (var map in maps) {
+            foreach (var map in mapList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(map, writer);
                 Write(map, writer);
@@ -285,8 +273,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var exploreList = obj.explore;
         if(exploreList != null) {
-            var explores = exploreList;
-            foreach (var explore in explores) {
+            foreach (var explore in exploreList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(explore, writer);
                 Write(explore, writer);
@@ -295,8 +282,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var buyLimitList = obj.specialDungeonShopBuyLimit;
         if(buyLimitList != null) {
-            var buyLimits = buyLimitList;
-            foreach (var buyLimit in buyLimits) {
+            foreach (var buyLimit in buyLimitList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(buyLimit, writer);
                 Write(buyLimit, writer);
@@ -353,8 +339,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         global::ProtoBuf.ProtoWriter.WriteInt64(endlessTowerStartTime, writer);
         var achieveList = obj.achieve;
         if(achieveList != null) {
-            var achieves = achieveList;
-            foreach (var achieve in achieves) {
+            foreach (var achieve in achieveList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(achieve, writer);
                 Write(achieve, writer);
@@ -363,8 +348,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var dailyMissionList = obj.missionDaily;
         if(dailyMissionList != null) {
-            var dailyMissions = dailyMissionList;
-            foreach (var dailyMission in dailyMissions) {
+            foreach (var dailyMission in dailyMissionList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(dailyMission, writer);
                 Write(dailyMission, writer);
@@ -373,8 +357,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var weeklyMissionList = obj.missionWeekly;
         if(weeklyMissionList != null) {
-            var weeklyMissions = weeklyMissionList;
-            foreach (var weeklyMission in weeklyMissions) {
+            foreach (var weeklyMission in weeklyMissionList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(weeklyMission, writer);
                 Write(weeklyMission, writer);
@@ -385,16 +368,14 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         // 43.
         var tutorialList = obj.tutorial;
         if(tutorialList != null) {
-            var tutorials = tutorialList;
-            foreach (var tutorial in tutorials) {
+            foreach (var tutorial in tutorialList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tutorial, writer);
             }
         }
         var eventShopList = obj.eventShops;
         if(eventShopList != null) {
-            var eventShops = eventShopList;
-            foreach (var eventShop in eventShops) {
+            foreach (var eventShop in eventShopList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(eventShop, writer);
                 Write(eventShop, writer);
@@ -403,8 +384,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var eventGameList = obj.eventGames;
         if(eventGameList != null) {
-            var eventGames = eventGameList;
-            foreach (var eventGame in eventGames) {
+            foreach (var eventGame in eventGameList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(eventGame, writer);
                 Write(eventGame, writer);
@@ -413,8 +393,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var eventDungeonList = obj.eventDungeons;
         if(eventDungeonList != null) {
-            var eventDungeons = eventDungeonList;
-            foreach (var eventDungeon in eventDungeons) {
+            foreach (var eventDungeon in eventDungeonList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(eventDungeon, writer);
                 Write(eventDungeon, writer);
@@ -434,8 +413,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         global::ProtoBuf.ProtoWriter.WriteBoolean(isOfferwallBlock, writer);
         var blockContentsList = obj.blockContentsInfo;
         if(blockContentsList != null) {
-            var blockContents = blockContentsList;
-            foreach (var blockContent in blockContents) {
+            foreach (var blockContent in blockContentsList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(57, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(blockContent, writer);
                 Write(blockContent, writer);
@@ -450,8 +428,7 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel 
         }
         var accessoryList = obj.accessories;
         if(accessoryList != null) {
-            var accessories = accessoryList;
-            foreach (var accessory in accessories) {
+            foreach (var accessory in accessoryList) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(59, global::ProtoBuf.WireType.String, writer);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(accessory, writer);
                 Write(accessory, writer);
