@@ -40,20 +40,20 @@ public sealed partial class GameProtocolModel : TypeModel {
         // Fields 1 and 2 are written even when zero, so a receiver always sees them. Example:
         // exploreId 5 and exploreSeq 2 encode as 0x08 0x05 0x10 0x02. A negative value is
         // sign-extended and takes ten bytes as a varint.
-        int num = obj.exploreId;
+        int exploreId = obj.exploreId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        int num2 = obj.exploreSeq;
+        ProtoWriter.WriteInt32(exploreId, writer);
+        int exploreSeq = obj.exploreSeq;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(exploreSeq, writer);
         // Both flags are always sent, with false encoded as 0. Field 3 is written as 0x18 0x00
         // when not set, and field 4 uses header 0x20.
-        bool num3 = obj.isCancle;
+        bool isCancle = obj.isCancle;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(num3, writer);
-        bool num4 = obj.isGiveUp;
+        ProtoWriter.WriteBoolean(isCancle, writer);
+        bool isGiveUp = obj.isGiveUp;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(num4, writer);
+        ProtoWriter.WriteBoolean(isGiveUp, writer);
         // Extension data goes after the known fields. Unknown fields read earlier are re-emitted
         // so a round trip does not drop them.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -71,8 +71,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                     }
                     // ReadInt32 takes the varint as written. Ten-byte negative encodings from the
                     // writer decode back to the same negative value.
-                    num = reader.ReadInt32();
-                    obj.exploreId = num;
+                    int exploreId = reader.ReadInt32();
+                    obj.exploreId = exploreId;
                     continue;
                 }
                 case 2: {
@@ -81,8 +81,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    num = reader.ReadInt32();
-                    obj.exploreSeq = num;
+                    int exploreSeq = reader.ReadInt32();
+                    obj.exploreSeq = exploreSeq;
                     continue;
                 }
                 case 3: {
@@ -92,8 +92,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         obj = newObj;
                     }
                     // Any nonzero varint reads as true, and 0 reads as false.
-                    bool foo = reader.ReadBoolean();
-                    obj.isCancle = foo;
+                    bool isCancle = reader.ReadBoolean();
+                    obj.isCancle = isCancle;
                     continue;
                 }
                 case 4: {
@@ -102,8 +102,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    bool foo = reader.ReadBoolean();
-                    obj.isGiveUp = foo;
+                    bool isGiveUp = reader.ReadBoolean();
+                    obj.isGiveUp = isGiveUp;
                     continue;
                 }
                 // Unknown field numbers are kept rather than skipped. Adding a field on the
@@ -171,7 +171,6 @@ public sealed partial class GameProtocolModel : TypeModel {
                     }
                     num = reader.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefExploreAll> list = exploreData;
                         // StartSubItem limits the nested Read to this element's length. EndSubItem
                         // then checks that the element ended exactly at its boundary before the
                         // next entry is tried.
@@ -180,7 +179,7 @@ public sealed partial class GameProtocolModel : TypeModel {
                         // entry. Elements never share or merge state.
                         global::ProtoDefine.GameProtocol.DefExploreAll next = Read((global::ProtoDefine.GameProtocol.DefExploreAll)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(next);
+                        exploreData.Add(next);
                     } while (reader.TryReadFieldHeader(num));
                     continue;
                 }
@@ -209,12 +208,12 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         // Field 1 is exploreId and field 2 is exploreSeq, the same layout as the end message. Both
         // are always written, zero included.
-        int num = obj.exploreId;
+        int exploreId = obj.exploreId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
-        int num2 = obj.exploreSeq;
+        ProtoWriter.WriteInt32(exploreId, writer);
+        int exploreSeq = obj.exploreSeq;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(exploreSeq, writer);
         // Null or empty heroUids writes nothing for field 3.
         System.Collections.Generic.List<ulong> heroUids = obj.heroUids;
         if (heroUids == null) {
@@ -243,8 +242,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    num = reader.ReadInt32();
-                    obj.exploreId = num;
+                    int exploreId = reader.ReadInt32();
+                    obj.exploreId = exploreId;
                     continue;
                 }
                 case 2: {
@@ -253,8 +252,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    num = reader.ReadInt32();
-                    obj.exploreSeq = num;
+                    int exploreSeq = reader.ReadInt32();
+                    obj.exploreSeq = exploreSeq;
                     continue;
                 }
                 case 3: {
@@ -343,13 +342,12 @@ public sealed partial class GameProtocolModel : TypeModel {
                     }
                     num = reader.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefExploreStart> list = exploreData;
                         // The nested read is bounded by the element's length prefix. Passing null
                         // to Read gives each element its own new DefExploreStart.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         global::ProtoDefine.GameProtocol.DefExploreStart next = Read((global::ProtoDefine.GameProtocol.DefExploreStart)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list.Add(next);
+                        exploreData.Add(next);
                     } while (reader.TryReadFieldHeader(num));
                     continue;
                 }
@@ -378,9 +376,9 @@ public sealed partial class GameProtocolModel : TypeModel {
         }
         // friendUid is always written here, even when 0, unlike the request message. The bytes are
         // 0x08 followed by the varint of the uid.
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -394,8 +392,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    ulong foo = reader.ReadUInt64();
-                    obj.friendUid = foo;
+                    ulong friendUid = reader.ReadUInt64();
+                    obj.friendUid = friendUid;
                     continue;
                 }
                 default: {
@@ -422,9 +420,9 @@ public sealed partial class GameProtocolModel : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_Friends_GiftPoint), obj.GetType());
         }
         // Same single-field layout as accept: field 1, varint, always present.
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -438,8 +436,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    ulong foo = reader.ReadUInt64();
-                    obj.friendUid = foo;
+                    ulong friendUid = reader.ReadUInt64();
+                    obj.friendUid = friendUid;
                     continue;
                 }
                 default: {
@@ -496,9 +494,9 @@ public sealed partial class GameProtocolModel : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_Friends_List), obj.GetType());
         }
         // The flag is always sent: 0x08 0x01 for true, 0x08 0x00 for false.
-        bool num = obj.isFullData;
+        bool isFullData = obj.isFullData;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(num, writer);
+        ProtoWriter.WriteBoolean(isFullData, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -512,8 +510,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    bool foo = reader.ReadBoolean();
-                    obj.isFullData = foo;
+                    bool isFullData = reader.ReadBoolean();
+                    obj.isFullData = isFullData;
                     continue;
                 }
                 default: {
@@ -569,9 +567,9 @@ public sealed partial class GameProtocolModel : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_Friends_Remove), obj.GetType());
         }
         // Always written, 0 included, so the receiver never falls back to a default here.
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -585,8 +583,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    ulong foo = reader.ReadUInt64();
-                    obj.friendUid = foo;
+                    ulong friendUid = reader.ReadUInt64();
+                    obj.friendUid = friendUid;
                     continue;
                 }
                 default: {
@@ -612,24 +610,24 @@ public sealed partial class GameProtocolModel : TypeModel {
         if ((object)obj.GetType() != typeof(global::ProtoDefine.GameProtocol.C2S_Friends_Request)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_Friends_Request), obj.GetType());
         }
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         // Unlike the other messages here, this one omits default values. A friendUid of 0 and a
         // null or empty nickname produce no bytes at all. On read, an absent field leaves whatever
         // the constructor set, so a request carrying only a nickname arrives with friendUid at its
         // initial value.
-        if (num != 0) {
+        if (friendUid != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(num, writer);
+            ProtoWriter.WriteUInt64(friendUid, writer);
         }
-        string num2 = obj.nickname;
+        string nickname = obj.nickname;
         // Null and "" are treated alike: neither writes field 2. The reader therefore cannot tell
         // a null nickname from an empty one.
-        if (num2 == null) {
-        } else if (num2 != "") {
+        if (nickname == null) {
+        } else if (nickname != "") {
             // The nickname is length-delimited under field 2, with header (2 << 3) | 2 = 0x12,
             // then the UTF-8 byte count, then the bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(num2, writer);
+            ProtoWriter.WriteString(nickname, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -646,8 +644,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                     }
                     // ReadUInt64 accepts any varint up to 64 bits. A value of 0 sent by another
                     // writer is stored as-is even though this writer would omit it.
-                    ulong foo = reader.ReadUInt64();
-                    obj.friendUid = foo;
+                    ulong friendUid = reader.ReadUInt64();
+                    obj.friendUid = friendUid;
                     continue;
                 }
                 case 2: {
@@ -656,11 +654,11 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    string bar = reader.ReadString();
+                    string nickname = reader.ReadString();
                     // A null result leaves any existing nickname untouched rather than overwriting
                     // it with null.
-                    if (bar != null) {
-                        obj.nickname = bar;
+                    if (nickname != null) {
+                        obj.nickname = nickname;
                     }
                     continue;
                 }
@@ -688,9 +686,9 @@ public sealed partial class GameProtocolModel : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.C2S_Friends_RequestCancel), obj.GetType());
         }
         // Always written, same layout as remove and accept: field 1 varint.
-        ulong num = obj.friendUid;
+        ulong friendUid = obj.friendUid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt64(num, writer);
+        ProtoWriter.WriteUInt64(friendUid, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -704,8 +702,8 @@ public sealed partial class GameProtocolModel : TypeModel {
                         ProtoReader.NoteObject(newObj, reader);
                         obj = newObj;
                     }
-                    ulong foo = reader.ReadUInt64();
-                    obj.friendUid = foo;
+                    ulong friendUid = reader.ReadUInt64();
+                    obj.friendUid = friendUid;
                     continue;
                 }
                 default: {
