@@ -312,14 +312,13 @@ public sealed partial class GameProtocolModel : TypeModel
         List<ulong> accountUids = instance.accountUids;
         if (accountUids != null)
         {
-            List<ulong> list = accountUids;
             // The writer always emits the unpacked form, one header per element. For example,
             // three uids give three header bytes of 0x10 ((2 << 3) | 0 = 16), each followed by its
             // varint. A null list and an empty list both produce no bytes, so a reader cannot tell
             // them apart.
-            for (int i = 0; i < list.Count; i++)
+            for (int i = 0; i < accountUids.Count; i++)
             {
-                ulong typedValue = list[i];
+                ulong typedValue = accountUids[i];
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(typedValue, dest);
             }
@@ -487,15 +486,14 @@ public sealed partial class GameProtocolModel : TypeModel
         List<DefBattleStatActor> battleStatActor = instance.battleStatActor;
         if (battleStatActor != null)
         {
-            List<DefBattleStatActor> list = battleStatActor;
-            for (int i = 0; i < list.Count; i++)
+            for (int i = 0; i < battleStatActor.Count; i++)
             {
-                DefBattleStatActor instance2 = list[i];
+                DefBattleStatActor item = battleStatActor[i];
                 // Each actor gets its own header, (12 << 3) | 2 = 98, and its own length-prefixed
                 // body, in list order.
                 ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
-                Write(instance2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -545,13 +543,12 @@ public sealed partial class GameProtocolModel : TypeModel
                                     int field = source.FieldNumber;
                                     do
                                     {
-                                        List<DefBattleStatActor> list = battleStatActor;
                                         SubItemToken token = ProtoReader.StartSubItem(source);
                                         // Passing null makes each entry a new object, so
                                         // consecutive actors never merge into one another.
                                         DefBattleStatActor item = Read((DefBattleStatActor)null, source);
                                         ProtoReader.EndSubItem(token, source);
-                                        list.Add(item);
+                                        battleStatActor.Add(item);
                                     }
                                     while (source.TryReadFieldHeader(field));
                                 }
@@ -571,12 +568,11 @@ public sealed partial class GameProtocolModel : TypeModel
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 DefPVPStats readStats = Read(playStats, source);
                                 ProtoReader.EndSubItem(token, source);
-                                DefPVPStats defPVPStats = readStats;
                                 // The reference is replaced only when the read returns an object;
                                 // otherwise the existing stats stay in place.
-                                if (defPVPStats != null)
+                                if (readStats != null)
                                 {
-                                    instance.playStats = defPVPStats;
+                                    instance.playStats = readStats;
                                 }
                             }
                         }
