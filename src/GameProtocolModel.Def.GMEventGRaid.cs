@@ -18,7 +18,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					// The instance is created lazily on the first field so a caller-supplied
 					// object is merged into rather than replaced; NoteObject must run before any
 					// field is read so reference tracking sees the object first.
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventGame __tmp = new global::ProtoDefine.GameProtocol.DefGMEventGame();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -27,7 +27,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.eventId = __x;
 				} break;
                 case 2: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventGame __tmp = new global::ProtoDefine.GameProtocol.DefGMEventGame();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -36,7 +36,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.startDate = __x;
 				} break;
                 case 3: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventGame __tmp = new global::ProtoDefine.GameProtocol.DefGMEventGame();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -45,7 +45,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.endDate = __x;
 				} break;
                 case 4: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventGame __tmp = new global::ProtoDefine.GameProtocol.DefGMEventGame();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -54,7 +54,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.eventType = __x;
 				} break;
                 case 5: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventGame __tmp = new global::ProtoDefine.GameProtocol.DefGMEventGame();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -133,7 +133,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventShop __tmp = new global::ProtoDefine.GameProtocol.DefGMEventShop();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -142,7 +142,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.eventId = __x;
 				} break;
                 case 2: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventShop __tmp = new global::ProtoDefine.GameProtocol.DefGMEventShop();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -151,7 +151,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.startDate = __x;
 				} break;
                 case 3: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventShop __tmp = new global::ProtoDefine.GameProtocol.DefGMEventShop();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -160,7 +160,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.endDate = __x;
 				} break;
                 case 4: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventShop __tmp = new global::ProtoDefine.GameProtocol.DefGMEventShop();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -169,7 +169,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.productId = __x;
 				} break;
                 case 5: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGMEventShop __tmp = new global::ProtoDefine.GameProtocol.DefGMEventShop();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -283,7 +283,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -292,7 +292,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.rank = __x;
 				} break;
                 case 5: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -301,7 +301,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.guildUid = __x;
 				} break;
                 case 6: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -312,7 +312,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					if(__x != null) value.guildName = __x;
 				} break;
                 case 10: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -321,7 +321,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.markbType = __x;
 				} break;
                 case 11: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -330,7 +330,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.markbColor = __x;
 				} break;
                 case 12: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -339,7 +339,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.markType = __x;
 				} break;
                 case 13: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -348,7 +348,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.markColor = __x;
 				} break;
                 case 20: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -357,7 +357,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.gwarGrade = __x;
 				} break;
                 case 21: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -366,7 +366,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.gwarScore = __x;
 				} break;
                 case 22: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -375,7 +375,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.gwarRank = __x;
 				} break;
                 case 30: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -384,7 +384,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.totalDamange = __x;
 				} break;
                 case 31: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidGuildRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -447,7 +447,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -456,21 +456,20 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.accountUid = __x;
 				} break;
                 case 10: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberHeroInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
 					}
 					// The existing heroInfo is passed to the nested Read so a second occurrence of
 					// field 10 merges its fields into the same object.
-					global::ProtoDefine.GameProtocol.DefHeroDetail __t0_0 = value.heroInfo;
-					SubItemToken __token_0 = ProtoReader.StartSubItem(source);
-					global::ProtoDefine.GameProtocol.DefHeroDetail __t0_1 = Read(__t0_0, source);
+					global::ProtoDefine.GameProtocol.DefHeroDetail heroInfo = value.heroInfo;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::ProtoDefine.GameProtocol.DefHeroDetail __x = Read(heroInfo, source);
 					// EndSubItem must follow the nested Read so the reader resumes right after the
 					// sub-message's length; skipping it leaves the stream position wrong for the
 					// next field.
-					ProtoReader.EndSubItem(__token_0, source);
-					global::ProtoDefine.GameProtocol.DefHeroDetail __x = __t0_1;
+					ProtoReader.EndSubItem(token, source);
 					// The nested Read never returns null in the shown readers, but the check keeps
 					// an existing heroInfo if it ever did.
 					if (__x != null) value.heroInfo = __x;
@@ -549,7 +548,7 @@ public sealed partial class GameProtocolModel : TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -558,7 +557,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.rank = __x;
 				} break;
                 case 2: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -567,7 +566,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.accountUid = __x;
 				} break;
                 case 3: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -576,7 +575,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					if(__x != null) value.nickname = __x;
 				} break;
                 case 4: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -585,7 +584,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.playerLevel = __x;
 				} break;
                 case 5: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -594,7 +593,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.heroId = __x;
 				} break;
                 case 6: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
@@ -603,7 +602,7 @@ public sealed partial class GameProtocolModel : TypeModel {
 					value.guildGrade = __x;
 				} break;
                 case 10: {
-					if((object)value == null) {
+					if(value == null) {
 						global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo __tmp = new global::ProtoDefine.GameProtocol.DefGRaidMemberRankInfo();
 						ProtoReader.NoteObject(__tmp, source);
 						value = __tmp;
