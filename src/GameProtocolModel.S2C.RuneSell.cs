@@ -280,13 +280,12 @@ using GameProtocol = ProtoDefine.GameProtocol;
       // BEGIN: sequence
       if (value.runeUids != null)
       {
-        List<ulong> tmp6 = value.runeUids;
-        foreach (ulong item in tmp6)
+        List<ulong> runeUids = value.runeUids;
+        foreach (ulong item in runeUids)
         {
           {
-            ulong val = item;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
           }
         }
       }
@@ -312,31 +311,31 @@ using GameProtocol = ProtoDefine.GameProtocol;
             if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new GameProtocol.S2C_RuneSells(), source);
             // Items are appended to the existing list rather than replacing it, so merging into an
             // existing instance, or meeting field 1 more than once, keeps earlier entries.
-            List<ulong> tmp9 = value.runeUids;
+            List<ulong> runeUids = value.runeUids;
             // A fresh list is created when runeUids is null, but the result is never assigned back
             // to value.runeUids, so the read values only land on the message when the list already
             // existed.
-            if (tmp9 == null) tmp9 = new List<ulong>();
+            if (runeUids == null) runeUids = new List<ulong>();
             // Packed and unpacked encodings of the same repeated field are both accepted: a
             // length-delimited header means a packed block of varints, any other wire type means
             // one value per header.
             if (source.WireType == global::ProtoBuf.WireType.String)
             {
-              global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-                tmp9.Add(source.ReadUInt64());
-              global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
+                runeUids.Add(source.ReadUInt64());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
             else
             {
               // TryReadFieldHeader only consumes the next header when it carries this same field
               // number, so consecutive unpacked entries are gathered in one pass and any other
               // field is left for the outer loop.
-              int _next = source.FieldNumber;
+              int field = source.FieldNumber;
               do
               {
-                tmp9.Add(source.ReadUInt64());
-              } while (source.TryReadFieldHeader(_next));
+                runeUids.Add(source.ReadUInt64());
+              } while (source.TryReadFieldHeader(field));
             }
             continue;
           }
@@ -461,26 +460,26 @@ using GameProtocol = ProtoDefine.GameProtocol;
       // BEGIN: sequence
       if (value.rewards != null)
       {
-        List<GameProtocol.DefReward> tmp21 = value.rewards;
-        foreach (GameProtocol.DefReward item in tmp21)
+        List<GameProtocol.DefReward> rewards = value.rewards;
+        foreach (GameProtocol.DefReward item in rewards)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token_, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       // END: sequence
       // BEGIN: sequence
       if (value.mailRewards != null)
       {
-        List<GameProtocol.DefMailReward> tmp24 = value.mailRewards;
-        foreach (GameProtocol.DefMailReward item in tmp24)
+        List<GameProtocol.DefMailReward> mailRewards = value.mailRewards;
+        foreach (GameProtocol.DefMailReward item in mailRewards)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token_, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       // END: sequence
