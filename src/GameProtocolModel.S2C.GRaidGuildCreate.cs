@@ -825,12 +825,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
                 var tmp = Read(val, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                var tmp2 = tmp;
 
                 // Only a non-null result is stored, so a previously read info is never cleared by
                 // this step.
-                if (tmp2 != null)
-                    instance.info = tmp2;
+                if (tmp != null)
+                    instance.info = tmp;
                 ;
             }
             else if (num == 2)
