@@ -12,7 +12,7 @@ public sealed partial class GameProtocolModel : TypeModel
     /// densely from 0 to 513 with no gaps, and any key outside that range, including a negative
     /// one, reaches the final return and yields null rather than an exception.
     /// </summary>
-    protected override object Deserialize(int num, object value, ProtoReader reader)
+    protected override object Deserialize(int key, object value, ProtoReader reader)
     {
         // The cases follow the type names in case-insensitive alphabetical order, with each key
         // equal to the type's position in that list. This is why GRaid sorts after Gacha here, and
@@ -20,7 +20,7 @@ public sealed partial class GameProtocolModel : TypeModel
         // by one. Any key recorded or assigned outside this method must be renumbered in the same
         // step, or existing keys will send data to the wrong type. The body is one return per
         // case, so no case can run into the next; a new case needs its own return.
-        switch(num)
+        switch(key)
         {
             // Keys 0 to 214 are the 215 C2S_ types. Each name here has an S2C_ type with the same
             // suffix exactly 299 keys later. For example, C2S_AccountLogin is 10 and
