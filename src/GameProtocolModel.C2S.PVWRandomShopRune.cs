@@ -118,12 +118,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2 = num;
             // Field numbers 1 and 2 must stay in step with Write. Any other number falls through
             // to extension data rather than failing.
-            if (num2 != 1)
+            if (num != 1)
             {
-                if (num2 != 2)
+                if (num != 2)
                 {
                     if (instance == null)
                     {
@@ -558,10 +557,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2 = num;
-            if (num2 != 1)
+            if (num != 1)
             {
-                if (num2 != 2)
+                if (num != 2)
                 {
                     if (instance == null)
                     {
@@ -724,10 +722,9 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2 = num;
-            if (num2 != 1)
+            if (num != 1)
             {
-                if (num2 != 2)
+                if (num != 2)
                 {
                     if (instance == null)
                     {
@@ -808,12 +805,11 @@ public sealed partial class GameProtocolModel : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2 = num;
-            if (num2 != 1)
+            if (num != 1)
             {
-                if (num2 != 2)
+                if (num != 2)
                 {
-                    if (num2 != 3)
+                    if (num != 3)
                     {
                         if (instance == null)
                         {
