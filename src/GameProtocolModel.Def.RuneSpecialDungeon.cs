@@ -56,13 +56,12 @@ public sealed partial class GameProtocolModel : TypeModel
 									int fieldNumber = source.FieldNumber;
 									do
 									{
-										List<DefSpecialDungeonExpire> list2 = list;
 										SubItemToken token = ProtoReader.StartSubItem(source);
 										// Each element is read as a fresh object between its own
 										// sub-item markers.
 										DefSpecialDungeonExpire item = GameProtocolModel.Read((DefSpecialDungeonExpire)null, source);
 										ProtoReader.EndSubItem(token, source);
-										list2.Add(item);
+										list.Add(item);
 									}
 									while (source.TryReadFieldHeader(fieldNumber));
 								}
@@ -136,26 +135,25 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefRune), instance.GetType());
 		}
-		ulong num = instance.runeUid;
+		ulong runeUid = instance.runeUid;
 		// Every scalar is written even when it is zero or false. The output therefore always
 		// contains fields 1, 2, 3 and 5, whatever their values.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// runeUid is written as an unsigned varint, so values above long.MaxValue survive. Read
 		// must use ReadUInt64 to match.
-		ProtoWriter.WriteUInt64(num, dest);
-		int num2 = instance.runeId;
+		ProtoWriter.WriteUInt64(runeUid, dest);
+		int runeId = instance.runeId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.level;
+		ProtoWriter.WriteInt32(runeId, dest);
+		int level = instance.level;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(level, dest);
 		// A null list writes nothing, and so does an empty one. Both read back as no entries, so a
 		// reader cannot tell null from empty.
 		List<DefAbility> list = instance.abilitys;
 		if (list != null)
 		{
-			List<DefAbility> list2 = list;
-			foreach (DefAbility instance2 in list2)
+			foreach (DefAbility ability in list)
 			{
 				// Each ability is a length-prefixed nested message under field 4, repeated once
 				// per element rather than packed. For example, the header byte is (4 << 3) | 2 =
@@ -163,14 +161,14 @@ public sealed partial class GameProtocolModel : TypeModel
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 				// The token pairs with EndSubItem. The nested length is fixed when the token
 				// closes, so nothing may be written for the outer message between these calls.
-				SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
-				GameProtocolModel.Write(instance2, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(ability, dest);
+				GameProtocolModel.Write(ability, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		int num4 = instance.optionChangeCount;
+		int optionChangeCount = instance.optionChangeCount;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(optionChangeCount, dest);
 		// Unknown fields captured during Read are emitted last, after the known fields, so a round
 		// trip keeps data from newer senders.
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -243,13 +241,12 @@ public sealed partial class GameProtocolModel : TypeModel
 							int fieldNumber = source.FieldNumber;
 							do
 							{
-								List<DefAbility> list2 = list;
 								SubItemToken token = ProtoReader.StartSubItem(source);
 								// Each element is read into a fresh object, because null is passed
 								// instead of an existing item.
 								DefAbility item = GameProtocolModel.Read((DefAbility)null, source);
 								ProtoReader.EndSubItem(token, source);
-								list2.Add(item);
+								list.Add(item);
 							}
 							while (source.TryReadFieldHeader(fieldNumber));
 						}
@@ -299,30 +296,30 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefSpecialDungeon), instance.GetType());
 		}
-		int num = instance.dungeonId;
+		int dungeonId = instance.dungeonId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A negative int32 is sign-extended to a 10-byte varint under this encoding, so negative
 		// ids cost more space than positive ones.
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.lastClearMapId;
+		ProtoWriter.WriteInt32(dungeonId, dest);
+		int lastClearMapId = instance.lastClearMapId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.rotationId;
+		ProtoWriter.WriteInt32(lastClearMapId, dest);
+		int rotationId = instance.rotationId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.playWeek;
+		ProtoWriter.WriteInt32(rotationId, dest);
+		int playWeek = instance.playWeek;
 		// The header byte is the field number shifted left by 3, ORed with wire type 0. For
 		// example, playWeek 3 under field 4 encodes as 0x20 0x03.
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(playWeek, dest);
 		// Booleans travel as varint 0 or 1 under a Variant header. For example, isBossClear true
 		// under field 5 encodes as 0x28 0x01.
-		bool flag = instance.isBossClear;
+		bool isBossClear = instance.isBossClear;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(flag, dest);
-		bool flag2 = instance.rewardState;
+		ProtoWriter.WriteBoolean(isBossClear, dest);
+		bool rewardState = instance.rewardState;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(flag2, dest);
+		ProtoWriter.WriteBoolean(rewardState, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -428,17 +425,17 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefSpecialDungeonExpire), instance.GetType());
 		}
-		int num = instance.dungeonId;
+		int dungeonId = instance.dungeonId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(dungeonId, dest);
 		// endTime is a 64-bit varint. The reader must use ReadInt64 to keep values beyond the int
 		// range.
-		long num2 = instance.endTime;
+		long endTime = instance.endTime;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num2, dest);
-		bool flag = instance.isInfinite;
+		ProtoWriter.WriteInt64(endTime, dest);
+		bool isInfinite = instance.isInfinite;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(flag, dest);
+		ProtoWriter.WriteBoolean(isInfinite, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -508,18 +505,18 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefSpecialDungeonShopBuyLimit), instance.GetType());
 		}
-		int num = instance.productId;
+		int productId = instance.productId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.buyCount;
+		ProtoWriter.WriteInt32(productId, dest);
+		int buyCount = instance.buyCount;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.rotationId;
+		ProtoWriter.WriteInt32(buyCount, dest);
+		int rotationId = instance.rotationId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.playWeek;
+		ProtoWriter.WriteInt32(rotationId, dest);
+		int playWeek = instance.playWeek;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(playWeek, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -605,28 +602,28 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefTimeLimit), instance.GetType());
 		}
-		int num = instance.type;
+		int type = instance.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.id;
+		ProtoWriter.WriteInt32(type, dest);
+		int id = instance.id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.count;
+		ProtoWriter.WriteInt32(id, dest);
+		int count = instance.count;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
-		long num4 = instance.reset;
+		ProtoWriter.WriteInt32(count, dest);
+		long reset = instance.reset;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num4, dest);
-		ulong num5 = instance.param1;
+		ProtoWriter.WriteInt64(reset, dest);
+		ulong param1 = instance.param1;
 		// Field 10 needs a single header byte, (10 << 3) = 0x50. Field 11 is 0x58. Both stay one
 		// byte up to field 15.
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		// param1 is unsigned 64-bit, while param2 is a signed 32-bit value. Keep the reader types
 		// matched to these.
-		ProtoWriter.WriteUInt64(num5, dest);
-		int num6 = instance.param2;
+		ProtoWriter.WriteUInt64(param1, dest);
+		int param2 = instance.param2;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num6, dest);
+		ProtoWriter.WriteInt32(param2, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -734,20 +731,20 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefWebMission), instance.GetType());
 		}
-		int num = instance.webMissionId;
+		int webMissionId = instance.webMissionId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(webMissionId, dest);
 		// count is written as a 64-bit value, so the reader must use ReadInt64 rather than
 		// ReadInt32.
-		long num2 = instance.count;
+		long count = instance.count;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num2, dest);
-		bool flag = instance.isReward;
+		ProtoWriter.WriteInt64(count, dest);
+		bool isReward = instance.isReward;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(flag, dest);
-		int num3 = instance.rewardRandomId;
+		ProtoWriter.WriteBoolean(isReward, dest);
+		int rewardRandomId = instance.rewardRandomId;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
+		ProtoWriter.WriteInt32(rewardRandomId, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
@@ -837,18 +834,18 @@ public sealed partial class GameProtocolModel : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DefWorldmap), instance.GetType());
 		}
-		int num = instance.mapType;
+		int mapType = instance.mapType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
-		int num2 = instance.mapGroupId;
+		ProtoWriter.WriteInt32(mapType, dest);
+		int mapGroupId = instance.mapGroupId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num2, dest);
-		int num3 = instance.mapIdx;
+		ProtoWriter.WriteInt32(mapGroupId, dest);
+		int mapIdx = instance.mapIdx;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num3, dest);
-		int num4 = instance.clearLevel;
+		ProtoWriter.WriteInt32(mapIdx, dest);
+		int clearLevel = instance.clearLevel;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num4, dest);
+		ProtoWriter.WriteInt32(clearLevel, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }
