@@ -26,8 +26,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj2, source);
                         obj = obj2;
                     }
-                    ulong num2 = source.ReadUInt64();
-                    obj.accountUid = num2;
+                    ulong accountUid = source.ReadUInt64();
+                    obj.accountUid = accountUid;
                     continue;
                 case 2:
                     if (obj == null)
@@ -36,10 +36,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj3, source);
                         obj = obj3;
                     }
-                    int num3 = source.ReadInt32();
+                    int isPVP = source.ReadInt32();
                     // isPVP is carried as a plain int32 varint rather than a bool, so any integer
                     // value the sender writes is kept as is.
-                    obj.isPVP = num3;
+                    obj.isPVP = isPVP;
                     continue;
                 // Field numbers 3 to 10 are unused here. Any of them that arrive fall through to
                 // the extension-data path below, like other unknown fields.
@@ -50,8 +50,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj6, source);
                         obj = obj6;
                     }
-                    int num4 = source.ReadInt32();
-                    obj.serverIdx = num4;
+                    int serverIdx = source.ReadInt32();
+                    obj.serverIdx = serverIdx;
                     continue;
             }
             // Unknown field numbers are not dropped. They are stored as extension data on the
@@ -97,14 +97,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<int>.Enumerator enumerator = teamSlots.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int num = enumerator.Current;
+                int teamSlot = enumerator.Current;
                 // Each element gets its own field-2 varint tag, (2 << 3) | 0 = 0x10. For example,
                 // teamSlots [3, 5] becomes the bytes 10 03 10 05. A null list and an empty list
                 // both write nothing, so a reader cannot tell them apart.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 sign-extends negative values, so a negative slot takes 10 bytes on
                 // the wire instead of 1 to 5.
-                ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(teamSlot, dest);
             }
         }
         // Extension data is emitted after the known fields, so unknown fields received earlier are
@@ -130,8 +130,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj2, source);
                         obj = obj2;
                     }
-                    ulong num2 = source.ReadUInt64();
-                    obj.accountUid = num2;
+                    ulong accountUid = source.ReadUInt64();
+                    obj.accountUid = accountUid;
                     continue;
                 case 2:
                     if (obj == null)
@@ -158,14 +158,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     {
                         // StartSubItem and EndSubItem must stay paired. EndSubItem checks that
                         // exactly the packed block's length was consumed.
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue reports whether varints remain inside the packed block. A
                         // packed block of length 0 adds no elements.
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
             }
@@ -281,11 +281,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<ulong>.Enumerator enumerator = heroUids.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                ulong num = enumerator.Current;
+                ulong heroUid = enumerator.Current;
                 // Each uid is written with its own field-2 header. A uint64 needs up to 10 varint
                 // bytes, for example when the top bit is set.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+                ProtoBuf.ProtoWriter.WriteUInt64(heroUid, dest);
             }
         }
         ProtoDefine.GameProtocol.DefHeroLeaderSkill leaderSkill = obj.LeaderSkill;
@@ -319,8 +319,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj2, source);
                         obj = obj2;
                     }
-                    int num3 = source.ReadInt32();
-                    obj.supplyId = num3;
+                    int supplyId = source.ReadInt32();
+                    obj.supplyId = supplyId;
                     continue;
                 case 2:
                     if (obj == null)
@@ -343,12 +343,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadUInt64());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
                 case 10:
@@ -362,15 +362,14 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     // The existing LeaderSkill is passed into the nested Read, so fields from a
                     // later occurrence of field 10 merge into it instead of replacing it outright.
                     ProtoDefine.GameProtocol.DefHeroLeaderSkill leaderSkill = obj.LeaderSkill;
-                    ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    ProtoDefine.GameProtocol.DefHeroLeaderSkill obj5 = Read(leaderSkill, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                    ProtoDefine.GameProtocol.DefHeroLeaderSkill obj6 = obj5;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    ProtoDefine.GameProtocol.DefHeroLeaderSkill readLeaderSkill = Read(leaderSkill, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The property is reassigned only when Read produced an object. A nested Read
                     // called with null returns a new instance even for an empty sub-message.
-                    if (obj6 != null)
+                    if (readLeaderSkill != null)
                     {
-                        obj.LeaderSkill = obj6;
+                        obj.LeaderSkill = readLeaderSkill;
                     }
                     continue;
                 }
@@ -473,12 +472,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current playStateData is handed to the nested Read so that it merges
                     // into that object rather than replacing it.
-                    ProtoDefine.GameProtocol.DefExpeditionState obj3 = Read(playStateData, source);
+                    ProtoDefine.GameProtocol.DefExpeditionState readPlayStateData = Read(playStateData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ProtoDefine.GameProtocol.DefExpeditionState obj4 = obj3;
-                    if (obj4 != null)
+                    if (readPlayStateData != null)
                     {
-                        obj.playStateData = obj4;
+                        obj.playStateData = readPlayStateData;
                     }
                     continue;
                 }
@@ -537,9 +535,9 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                 // Repeated messages are never packed. Each play time is written as its own
                 // length-delimited field-5 entry, with tag (5 << 3) | 2 = 0x2A.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(defPlayerExpeditionPlayTime, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(defPlayerExpeditionPlayTime, dest);
                 Write(defPlayerExpeditionPlayTime, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -563,8 +561,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj2, source);
                         obj = obj2;
                     }
-                    int num3 = source.ReadInt32();
-                    obj.playResult = num3;
+                    int playResult = source.ReadInt32();
+                    obj.playResult = playResult;
                     continue;
                 case 2:
                     if (obj == null)
@@ -573,8 +571,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj3, source);
                         obj = obj3;
                     }
-                    int num4 = source.ReadInt32();
-                    obj.stageId = num4;
+                    int stageId = source.ReadInt32();
+                    obj.stageId = stageId;
                     continue;
                 case 3:
                 {
@@ -586,12 +584,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     }
                     ProtoDefine.GameProtocol.DefExpeditionState playStateData = obj.playStateData;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    ProtoDefine.GameProtocol.DefExpeditionState obj5 = Read(playStateData, source);
+                    ProtoDefine.GameProtocol.DefExpeditionState readPlayStateData = Read(playStateData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ProtoDefine.GameProtocol.DefExpeditionState obj6 = obj5;
-                    if (obj6 != null)
+                    if (readPlayStateData != null)
                     {
-                        obj.playStateData = obj6;
+                        obj.playStateData = readPlayStateData;
                     }
                     continue;
                 }
@@ -602,8 +599,8 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj7, source);
                         obj = obj7;
                     }
-                    int num5 = source.ReadInt32();
-                    obj.specialPoint = num5;
+                    int specialPoint = source.ReadInt32();
+                    obj.specialPoint = specialPoint;
                     continue;
                 case 5:
                 {
@@ -619,13 +616,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime> list2 = list;
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes every element a new instance. Each field-5 entry
                         // therefore adds one list item and never merges into an earlier one.
-                        ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime obj9 = Read((ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        list2.Add(obj9);
+                        ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime item = Read((ProtoDefine.GameProtocol.DefPlayerExpeditionPlayTime)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     continue;
@@ -690,12 +686,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
                     }
                     ProtoDefine.GameProtocol.DefExpeditionState playStateData = obj.playStateData;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    ProtoDefine.GameProtocol.DefExpeditionState obj3 = Read(playStateData, source);
+                    ProtoDefine.GameProtocol.DefExpeditionState readPlayStateData = Read(playStateData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ProtoDefine.GameProtocol.DefExpeditionState obj4 = obj3;
-                    if (obj4 != null)
+                    if (readPlayStateData != null)
                     {
-                        obj.playStateData = obj4;
+                        obj.playStateData = readPlayStateData;
                     }
                     continue;
                 }
