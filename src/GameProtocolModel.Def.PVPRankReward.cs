@@ -68,10 +68,10 @@ public sealed partial class GameProtocolModel : TypeModel {
         case 2:
           if (obj == null)
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefPVPRank(), source);
-          string str = source.ReadString();
+          string nickname = source.ReadString();
           // A null read leaves the previous nickname in place instead of clearing it.
-          if (str != null) {
-            obj.nickname = str;
+          if (nickname != null) {
+            obj.nickname = nickname;
             continue;
           }
           continue;
@@ -113,9 +113,9 @@ public sealed partial class GameProtocolModel : TypeModel {
         case 21:
           if (obj == null)
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefPVPRank(), source);
-          string str1 = source.ReadString();
-          if (str1 != null) {
-            obj.guildName = str1;
+          string guildName = source.ReadString();
+          if (guildName != null) {
+            obj.guildName = guildName;
             continue;
           }
           continue;
@@ -187,41 +187,37 @@ public sealed partial class GameProtocolModel : TypeModel {
         case 1:
           if (obj == null)
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefPVPStats(), source);
-          List<ProtoDefine.GameProtocol.DefHeroStats> playerStats1 = obj.playerStats;
-          if (playerStats1 == null)
-            playerStats1 = new List<ProtoDefine.GameProtocol.DefHeroStats>();
+          List<ProtoDefine.GameProtocol.DefHeroStats> playerStats = obj.playerStats;
+          if (playerStats == null)
+            playerStats = new List<ProtoDefine.GameProtocol.DefHeroStats>();
           // The field number is captured so TryReadFieldHeader only consumes further entries of
           // this same field. Any other header ends the run and goes back to the outer switch.
           int fieldNumber = source.FieldNumber;
           do {
-            List<ProtoDefine.GameProtocol.DefHeroStats> playerStats2 = playerStats1;
             // Each element is read inside its own sub-item bounds, so the nested Read stops at the
             // element's length rather than at the end of the outer message.
             SubItemToken token = ProtoReader.StartSubItem(source);
-            ProtoDefine.GameProtocol.DefHeroStats heroStats1 =
+            ProtoDefine.GameProtocol.DefHeroStats heroStats =
               Read((ProtoDefine.GameProtocol.DefHeroStats) null, source);
             ProtoReader.EndSubItem(token, source);
-            ProtoDefine.GameProtocol.DefHeroStats heroStats2 = heroStats1;
-            playerStats2.Add(heroStats2);
+            playerStats.Add(heroStats);
           } while (source.TryReadFieldHeader(fieldNumber));
 
           continue;
         case 2:
           if (obj == null)
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefPVPStats(), source);
-          List<ProtoDefine.GameProtocol.DefHeroStats> enemyStats1 = obj.enemyStats;
-          if (enemyStats1 == null)
-            enemyStats1 = new List<ProtoDefine.GameProtocol.DefHeroStats>();
-          int fieldNumber1 = source.FieldNumber;
+          List<ProtoDefine.GameProtocol.DefHeroStats> enemyStats = obj.enemyStats;
+          if (enemyStats == null)
+            enemyStats = new List<ProtoDefine.GameProtocol.DefHeroStats>();
+          int enemyFieldNumber = source.FieldNumber;
           do {
-            List<ProtoDefine.GameProtocol.DefHeroStats> enemyStats2 = enemyStats1;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            ProtoDefine.GameProtocol.DefHeroStats heroStats1 =
+            ProtoDefine.GameProtocol.DefHeroStats heroStats =
               Read((ProtoDefine.GameProtocol.DefHeroStats) null, source);
             ProtoReader.EndSubItem(token, source);
-            ProtoDefine.GameProtocol.DefHeroStats heroStats2 = heroStats1;
-            enemyStats2.Add(heroStats2);
-          } while (source.TryReadFieldHeader(fieldNumber1));
+            enemyStats.Add(heroStats);
+          } while (source.TryReadFieldHeader(enemyFieldNumber));
 
           continue;
         default:
@@ -289,14 +285,13 @@ public sealed partial class GameProtocolModel : TypeModel {
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefRandomShopBuy(), source);
           // The existing runeData is passed in, so a second field 4 merges into the same rune
           // instead of replacing it.
-          ProtoDefine.GameProtocol.DefRune runeData1 = obj.runeData;
+          ProtoDefine.GameProtocol.DefRune runeData = obj.runeData;
           SubItemToken token = ProtoReader.StartSubItem(source);
-          ProtoDefine.GameProtocol.DefRune runeData2 = Read(runeData1, source);
+          ProtoDefine.GameProtocol.DefRune result = Read(runeData, source);
           ProtoReader.EndSubItem(token, source);
-          ProtoDefine.GameProtocol.DefRune runeData3 = runeData2;
           // A null result keeps the current runeData.
-          if (runeData3 != null) {
-            obj.runeData = runeData3;
+          if (result != null) {
+            obj.runeData = result;
             continue;
           }
           continue;
@@ -371,9 +366,9 @@ public sealed partial class GameProtocolModel : TypeModel {
   /// unknown field.
   /// </summary>
   private static ProtoDefine.GameProtocol.DefReward Read(ProtoDefine.GameProtocol.DefReward obj, ProtoReader source) {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
-      switch (num1) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
+      switch (field) {
         case 1:
           if (obj == null)
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefReward(), source);
@@ -409,17 +404,15 @@ public sealed partial class GameProtocolModel : TypeModel {
         case 10:
           if (obj == null)
             ProtoReader.NoteObject(obj = new ProtoDefine.GameProtocol.DefReward(), source);
-          List<ProtoDefine.GameProtocol.DefAbility> abilitys1 = obj.abilitys;
-          if (abilitys1 == null)
-            abilitys1 = new List<ProtoDefine.GameProtocol.DefAbility>();
+          List<ProtoDefine.GameProtocol.DefAbility> abilitys = obj.abilitys;
+          if (abilitys == null)
+            abilitys = new List<ProtoDefine.GameProtocol.DefAbility>();
           int fieldNumber = source.FieldNumber;
           do {
-            List<ProtoDefine.GameProtocol.DefAbility> abilitys2 = abilitys1;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            ProtoDefine.GameProtocol.DefAbility defAbility1 = Read((ProtoDefine.GameProtocol.DefAbility) null, source);
+            ProtoDefine.GameProtocol.DefAbility ability = Read((ProtoDefine.GameProtocol.DefAbility) null, source);
             ProtoReader.EndSubItem(token, source);
-            ProtoDefine.GameProtocol.DefAbility defAbility2 = defAbility1;
-            abilitys2.Add(defAbility2);
+            abilitys.Add(ability);
           } while (source.TryReadFieldHeader(fieldNumber));
 
           continue;
