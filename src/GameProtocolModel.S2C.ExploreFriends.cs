@@ -62,13 +62,12 @@ public sealed partial class GameProtocolModel : TypeModel
                             // through the outer loop as a new run.
                             do
                             {
-                                List<ProtoDefine.GameProtocol.DefReward> target = list;
                                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Null is passed so every element starts from a new instance
                                 // instead of being merged into an earlier one.
                                 ProtoDefine.GameProtocol.DefReward reward = Read((ProtoDefine.GameProtocol.DefReward)null, reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                target.Add(reward);
+                                list.Add(reward);
                             }
                             while (reader.TryReadFieldHeader(number));
                         }
@@ -137,11 +136,10 @@ public sealed partial class GameProtocolModel : TypeModel
                                 // non-adjacent field 10 re-enters through the outer loop.
                                 do
                                 {
-                                    List<ProtoDefine.GameProtocol.DefHeroExp> target = heroExps;
                                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                     ProtoDefine.GameProtocol.DefHeroExp heroExp = Read((ProtoDefine.GameProtocol.DefHeroExp)null, reader);
                                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                                    target.Add(heroExp);
+                                    heroExps.Add(heroExp);
                                 }
                                 while (reader.TryReadFieldHeader(number));
                             }
@@ -255,11 +253,10 @@ public sealed partial class GameProtocolModel : TypeModel
                 // length-prefixed sub-message.
                 do
                 {
-                    List<ProtoDefine.GameProtocol.DefExploreAllReward> target = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     ProtoDefine.GameProtocol.DefExploreAllReward reward = Read((ProtoDefine.GameProtocol.DefExploreAllReward)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(reward);
+                    list.Add(reward);
                 }
                 while (reader.TryReadFieldHeader(number));
             }
@@ -487,11 +484,10 @@ public sealed partial class GameProtocolModel : TypeModel
                 // occurrences are read in this single loop.
                 do
                 {
-                    List<ProtoDefine.GameProtocol.DefExploreStart> target = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     ProtoDefine.GameProtocol.DefExploreStart exploreStart = Read((ProtoDefine.GameProtocol.DefExploreStart)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(exploreStart);
+                    list.Add(exploreStart);
                 }
                 while (reader.TryReadFieldHeader(number));
             }
@@ -561,12 +557,11 @@ public sealed partial class GameProtocolModel : TypeModel
                 // same DefFriendInfo instead of replacing it.
                 ProtoDefine.GameProtocol.DefFriendInfo result = Read(current, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                ProtoDefine.GameProtocol.DefFriendInfo friend = result;
                 // If the nested read yields null, the friend already on the message is left in
                 // place rather than being cleared.
-                if (friend != null)
+                if (result != null)
                 {
-                    message.friend = friend;
+                    message.friend = result;
                 }
             }
             else
