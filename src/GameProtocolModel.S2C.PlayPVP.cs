@@ -7,208 +7,207 @@ public sealed partial class GameProtocolModel : TypeModel
 {
 
     /// <summary>
-    /// Reads an S2C_PlayPVMStart from the stream, merging into object_ when one is passed, or
+    /// Reads an S2C_PlayPVMStart from the stream, merging into instance when one is passed, or
     /// building a new one when it is null. It uses the same field numbers as S2C_PlayPVPStart (2 to
     /// 7, 10 to 14, 20, 40, 41), so renumbering a field in one message and not the other makes the
     /// two layouts drift apart.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_PlayPVMStart Read(ProtoDefine.GameProtocol.S2C_PlayPVMStart object_, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_PlayPVMStart Read(ProtoDefine.GameProtocol.S2C_PlayPVMStart instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. A field that is absent from the stream leaves the current value of
-        // object_ unchanged, so merging into an existing instance keeps its old values for every
+        // instance unchanged, so merging into an existing instance keeps its old values for every
         // field not sent.
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
+            int value;
             switch (num)
             {
             case 2:
                 // The instance is created only when the first field arrives, and NoteObject
                 // registers it with the reader before any field is assigned. Every case repeats
                 // this guard because the fields may come in any order.
-                if (object_ == null)
+                if (instance == null)
                 {
                     ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
                     global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
-                    object_ = s2C_PlayPVMStart;
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.useTicket = num2;
+                value = source.ReadInt32();
+                instance.useTicket = value;
                 break;
             case 3:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart2 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart2, source);
-                    object_ = s2C_PlayPVMStart2;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.useGem = num2;
+                value = source.ReadInt32();
+                instance.useGem = value;
                 break;
             case 4:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart3 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart3, source);
-                    object_ = s2C_PlayPVMStart3;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.randomSeed = num2;
+                value = source.ReadInt32();
+                instance.randomSeed = value;
                 break;
             case 5:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart4 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart4, source);
-                    object_ = s2C_PlayPVMStart4;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.matchType = num2;
+                value = source.ReadInt32();
+                instance.matchType = value;
                 break;
             case 6:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart5 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart5, source);
-                    object_ = s2C_PlayPVMStart5;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
                 // Fields 6 and 7 are unsigned 64-bit varints, so they take between 1 and 10 bytes
                 // on the wire. A value of 300, for example, encodes as the two bytes 0xAC 0x02.
                 ulong matchEnemyUid = source.ReadUInt64();
-                object_.matchEnemyUid = matchEnemyUid;
+                instance.matchEnemyUid = matchEnemyUid;
                 break;
             case 7:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart6 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart6, source);
-                    object_ = s2C_PlayPVMStart6;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
                 ulong matchListUid = source.ReadUInt64();
-                object_.matchListUid = matchListUid;
+                instance.matchListUid = matchListUid;
                 break;
             case 10:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart7 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart7, source);
-                    object_ = s2C_PlayPVMStart7;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.season = num2;
+                value = source.ReadInt32();
+                instance.season = value;
                 break;
             case 11:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart8 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart8, source);
-                    object_ = s2C_PlayPVMStart8;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.score = num2;
+                value = source.ReadInt32();
+                instance.score = value;
                 break;
             case 12:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart9 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart9, source);
-                    object_ = s2C_PlayPVMStart9;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.grade = num2;
+                value = source.ReadInt32();
+                instance.grade = value;
                 break;
             case 13:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart10 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart10, source);
-                    object_ = s2C_PlayPVMStart10;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.rank = num2;
+                value = source.ReadInt32();
+                instance.rank = value;
                 break;
             case 14:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart11 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart11, source);
-                    object_ = s2C_PlayPVMStart11;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.rankRate = num2;
+                value = source.ReadInt32();
+                instance.rankRate = value;
                 break;
             case 20:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart12 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart12, source);
-                    object_ = s2C_PlayPVMStart12;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
                 // The current enemy is passed in, so a second field 20 in one stream merges into
                 // the same DefPVPPlayer rather than replacing it.
-                ProtoDefine.GameProtocol.DefPVPPlayer enemy = object_.enemy;
+                ProtoDefine.GameProtocol.DefPVPPlayer enemy = instance.enemy;
                 // StartSubItem bounds the reader to the length prefix of this nested message, so
                 // the nested Read stops at that boundary. EndSubItem must follow, or the outer
                 // loop would resume at the wrong position.
                 SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer = GameProtocolModel.Read(enemy, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer2 = defPVPPlayer;
                 // The enemy is assigned only when the nested read returns an instance, so a null
                 // result never clears an enemy that already exists.
-                if (defPVPPlayer2 != null)
+                if (defPVPPlayer != null)
                 {
-                    object_.enemy = defPVPPlayer2;
+                    instance.enemy = defPVPPlayer;
                 }
                 break;
             case 40:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart13 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart13, source);
-                    object_ = s2C_PlayPVMStart13;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                num2 = source.ReadInt32();
-                object_.arenaTicket = num2;
+                value = source.ReadInt32();
+                instance.arenaTicket = value;
                 break;
             case 41:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart14 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart14, source);
-                    object_ = s2C_PlayPVMStart14;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
                 // Field 41 is read as a signed 64-bit value and must stay a long on both sides.
                 // Reading it as an Int32 would fail or cut off values above int.MaxValue.
                 long arenaTicketRefresh = source.ReadInt64();
-                object_.arenaTicketRefresh = arenaTicketRefresh;
+                instance.arenaTicketRefresh = arenaTicketRefresh;
                 break;
             default:
                 // A field number this method does not know is kept as extension data on the
                 // instance instead of being thrown away. Write later re-emits it through
                 // AppendExtensionData, so a round trip keeps fields from newer message layouts.
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart15 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart15, source);
-                    object_ = s2C_PlayPVMStart15;
+                    ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+                    instance = s2C_PlayPVMStart;
                 }
-                source.AppendExtensionData(object_);
+                source.AppendExtensionData(instance);
                 break;
             }
         }
         
         // When the stream holds no fields at all, an empty instance is still created and returned.
         // Callers therefore never receive null from this method, even for a zero-length message.
-        if (object_ == null)
+        if (instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart16 = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart16, source);
-            object_ = s2C_PlayPVMStart16;
+            ProtoDefine.GameProtocol.S2C_PlayPVMStart s2C_PlayPVMStart = new ProtoDefine.GameProtocol.S2C_PlayPVMStart();
+            global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVMStart, source);
+            instance = s2C_PlayPVMStart;
         }
-        return object_;
+        return instance;
     }
 
 
@@ -217,16 +216,16 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// scalar field is written even when it holds 0. The reader treats a missing field and a
 	/// written 0 the same way on a new instance, but not when merging into an existing one.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVPFinish object_, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVPFinish instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived instance makes ThrowUnexpectedSubtype throw,
         // because this method writes only the fields it knows and would silently drop those of the
         // subtype.
-        if (object_.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVPFinish))
+        if (instance.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVPFinish))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVPFinish), object_.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVPFinish), instance.GetType());
         }
-        int playResult = object_.playResult;
+        int playResult = instance.playResult;
         // The tag for field 2 with wire type Varint is (2 << 3) | 0 = 16, which is one byte. Tags
         // for field numbers 16 and above take two bytes; field 20 with wire type String, for
         // example, gives 162.
@@ -234,31 +233,31 @@ public sealed partial class GameProtocolModel : TypeModel
         // WriteInt32 on a negative value sign-extends it to 64 bits, so -1 takes 10 bytes on the
         // wire.
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
-        int season = object_.season;
+        int season = instance.season;
         if (season != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
         }
-        int grade = object_.grade;
+        int grade = instance.grade;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
-        int score = object_.score;
+        int score = instance.score;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
-        int scoreLast = object_.scoreLast;
+        int scoreLast = instance.scoreLast;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(scoreLast, dest);
-        int rank = object_.rank;
+        int rank = instance.rank;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
-        int rankLast = object_.rankLast;
+        int rankLast = instance.rankLast;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankLast, dest);
-        int rankRate = object_.rankRate;
+        int rankRate = instance.rankRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
-        List<ProtoDefine.GameProtocol.DefReward> rewards = object_.rewards;
+        List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
         // A null rewards list writes nothing, and so does an empty one. The reader cannot tell
         // these two cases apart.
         if (rewards != null)
@@ -279,116 +278,116 @@ public sealed partial class GameProtocolModel : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int record = object_.record;
+        int record = instance.record;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(record, dest);
         // Unknown fields kept by Read are appended after all known fields, so they keep their
         // field numbers on output.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(object_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads an S2C_PlayPVPFinish. It has the same null-to-new-instance rules as the other Read
     /// methods, and an empty stream still returns an instance.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_PlayPVPFinish Read(ProtoDefine.GameProtocol.S2C_PlayPVPFinish object_, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_PlayPVPFinish Read(ProtoDefine.GameProtocol.S2C_PlayPVPFinish instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
+            int value;
             switch (num)
             {
             case 2:
-                if (object_ == null)
+                if (instance == null)
                 {
                     ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
                     global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
-                    object_ = s2C_PlayPVPFinish;
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.playResult = num2;
+                    value = source.ReadInt32();
+                instance.playResult = value;
                 break;
             case 3:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish2 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish2, source);
-                    object_ = s2C_PlayPVPFinish2;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.season = num2;
+                    value = source.ReadInt32();
+                instance.season = value;
                 break;
             case 4:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish3 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish3, source);
-                    object_ = s2C_PlayPVPFinish3;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.grade = num2;
+                    value = source.ReadInt32();
+                instance.grade = value;
                 break;
             case 5:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish4 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish4, source);
-                    object_ = s2C_PlayPVPFinish4;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.score = num2;
+                    value = source.ReadInt32();
+                instance.score = value;
                 break;
             case 6:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish5 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish5, source);
-                    object_ = s2C_PlayPVPFinish5;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.scoreLast = num2;
+                    value = source.ReadInt32();
+                instance.scoreLast = value;
                 break;
             case 7:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish6 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish6, source);
-                    object_ = s2C_PlayPVPFinish6;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.rank = num2;
+                    value = source.ReadInt32();
+                instance.rank = value;
                 break;
             case 8:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish7 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish7, source);
-                    object_ = s2C_PlayPVPFinish7;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.rankLast = num2;
+                    value = source.ReadInt32();
+                instance.rankLast = value;
                 break;
             case 9:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish8 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish8, source);
-                    object_ = s2C_PlayPVPFinish8;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.rankRate = num2;
+                    value = source.ReadInt32();
+                instance.rankRate = value;
                 break;
             case 10:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish9 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish9, source);
-                    object_ = s2C_PlayPVPFinish9;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
                 // Reward items are added after any entries the list already holds, so merging into
                 // an existing message extends the list rather than replacing it.
-                List<ProtoDefine.GameProtocol.DefReward> rewards = object_.rewards;
+                List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
                 if (rewards == null)
                 {
                     rewards = new List<ProtoDefine.GameProtocol.DefReward>();
@@ -399,47 +398,46 @@ public sealed partial class GameProtocolModel : TypeModel
                 int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<ProtoDefine.GameProtocol.DefReward> rewardList = rewards;
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Null is passed, so every reward is read into a new DefReward rather than
                     // merged into an existing one.
                     ProtoDefine.GameProtocol.DefReward item = GameProtocolModel.Read((ProtoDefine.GameProtocol.DefReward)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    rewardList.Add(item);
+                    rewards.Add(item);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;
             case 11:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish10 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish10, source);
-                    object_ = s2C_PlayPVPFinish10;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
-                    num2 = source.ReadInt32();
-                object_.record = num2;
+                    value = source.ReadInt32();
+                instance.record = value;
                 break;
             default:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish11 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish11, source);
-                    object_ = s2C_PlayPVPFinish11;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+                    instance = s2C_PlayPVPFinish;
                 }
                 // Unknown fields are stored as extension data so that Write can re-emit them.
-                source.AppendExtensionData(object_);
+                source.AppendExtensionData(instance);
                 break;
             }
         }
         
         // This guarantees a non-null result when the stream has no fields.
-        if (object_ == null)
+        if (instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish12 = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish12, source);
-            object_ = s2C_PlayPVPFinish12;
+            ProtoDefine.GameProtocol.S2C_PlayPVPFinish s2C_PlayPVPFinish = new ProtoDefine.GameProtocol.S2C_PlayPVPFinish();
+            global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPFinish, source);
+            instance = s2C_PlayPVPFinish;
         }
-        return object_;
+        return instance;
     }
 
 	/// <summary>
@@ -447,65 +445,65 @@ public sealed partial class GameProtocolModel : TypeModel
 	/// Fields 10 to 14, 40 and 41 are skipped when zero, and field 20 is skipped when enemy is
 	/// null, so a reader sees those fields as absent rather than zero.
 	/// </summary>
-	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVPStart object_, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVPStart instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted; a derived instance makes ThrowUnexpectedSubtype throw
         // instead of writing a partial message.
-        if (object_.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVPStart))
+        if (instance.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVPStart))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVPStart), object_.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVPStart), instance.GetType());
         }
-        int useTicket = object_.useTicket;
+        int useTicket = instance.useTicket;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(useTicket, dest);
-        int useGem = object_.useGem;
+        int useGem = instance.useGem;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(useGem, dest);
-        int randomSeed = object_.randomSeed;
+        int randomSeed = instance.randomSeed;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, dest);
-        int matchType = object_.matchType;
+        int matchType = instance.matchType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(matchType, dest);
         // matchEnemyUid and matchListUid are written as unsigned varints. Values at or above 2^63
         // take the full 10 bytes.
-        ulong matchEnemyUid = object_.matchEnemyUid;
+        ulong matchEnemyUid = instance.matchEnemyUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(matchEnemyUid, dest);
-        ulong matchListUid = object_.matchListUid;
+        ulong matchListUid = instance.matchListUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(matchListUid, dest);
-        int season = object_.season;
+        int season = instance.season;
         if (season != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
         }
-        int score = object_.score;
+        int score = instance.score;
         if (score != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
         }
-        int grade = object_.grade;
+        int grade = instance.grade;
         if (grade != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
         }
-        int rank = object_.rank;
+        int rank = instance.rank;
         if (rank != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
         }
-        int rankRate = object_.rankRate;
+        int rankRate = instance.rankRate;
         if (rankRate != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
         }
-        ProtoDefine.GameProtocol.DefPVPPlayer enemy = object_.enemy;
+        ProtoDefine.GameProtocol.DefPVPPlayer enemy = instance.enemy;
         if (enemy != null)
         {
             // Field 20 carries the enemy as a nested message with a length prefix. Its tag, (20 <<
@@ -515,7 +513,7 @@ public sealed partial class GameProtocolModel : TypeModel
             GameProtocolModel.Write(enemy, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int arenaTicket = object_.arenaTicket;
+        int arenaTicket = instance.arenaTicket;
         if (arenaTicket != 0)
         {
             // Field numbers 16 and above take a two-byte tag. For field 40, (40 << 3) | 0 = 320
@@ -523,7 +521,7 @@ public sealed partial class GameProtocolModel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(arenaTicket, dest);
         }
-        long arenaTicketRefresh = object_.arenaTicketRefresh;
+        long arenaTicketRefresh = instance.arenaTicketRefresh;
         // Field 41 is written as a signed 64-bit varint. The reader must use ReadInt64 for it to
         // keep values above the Int32 range.
         if (arenaTicketRefresh != 0L)
@@ -532,190 +530,189 @@ public sealed partial class GameProtocolModel : TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt64(arenaTicketRefresh, dest);
         }
         // Extension data kept by Read is written after all known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(object_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads an S2C_PlayPVPStart. The layout matches the PVM start message field for field, and so
     /// do the rules for null and merging.
     /// </summary>
-    private static ProtoDefine.GameProtocol.S2C_PlayPVPStart Read(ProtoDefine.GameProtocol.S2C_PlayPVPStart object_, global::ProtoBuf.ProtoReader source)
+    private static ProtoDefine.GameProtocol.S2C_PlayPVPStart Read(ProtoDefine.GameProtocol.S2C_PlayPVPStart instance, global::ProtoBuf.ProtoReader source)
     {int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
+            int value;
             switch (num)
             {
             case 2:
-                if (object_ == null)
+                if (instance == null)
                 {
                     ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
                     global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
-                    object_ = s2C_PlayPVPStart;
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.useTicket = num2;
+                    value = source.ReadInt32();
+                instance.useTicket = value;
                 break;
             case 3:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart2 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart2, source);
-                    object_ = s2C_PlayPVPStart2;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.useGem = num2;
+                    value = source.ReadInt32();
+                instance.useGem = value;
                 break;
             case 4:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart3 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart3, source);
-                    object_ = s2C_PlayPVPStart3;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.randomSeed = num2;
+                    value = source.ReadInt32();
+                instance.randomSeed = value;
                 break;
             case 5:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart4 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart4, source);
-                    object_ = s2C_PlayPVPStart4;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.matchType = num2;
+                    value = source.ReadInt32();
+                instance.matchType = value;
                 break;
             case 6:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart5 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart5, source);
-                    object_ = s2C_PlayPVPStart5;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
                     ulong matchEnemyUid = source.ReadUInt64();
-                object_.matchEnemyUid = matchEnemyUid;
+                instance.matchEnemyUid = matchEnemyUid;
                 break;
             case 7:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart6 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart6, source);
-                    object_ = s2C_PlayPVPStart6;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
                     ulong matchListUid = source.ReadUInt64();
-                object_.matchListUid = matchListUid;
+                instance.matchListUid = matchListUid;
                 break;
             case 10:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart7 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart7, source);
-                    object_ = s2C_PlayPVPStart7;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.season = num2;
+                    value = source.ReadInt32();
+                instance.season = value;
                 break;
             case 11:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart8 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart8, source);
-                    object_ = s2C_PlayPVPStart8;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.score = num2;
+                    value = source.ReadInt32();
+                instance.score = value;
                 break;
             case 12:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart9 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart9, source);
-                    object_ = s2C_PlayPVPStart9;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.grade = num2;
+                    value = source.ReadInt32();
+                instance.grade = value;
                 break;
             case 13:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart10 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart10, source);
-                    object_ = s2C_PlayPVPStart10;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.rank = num2;
+                    value = source.ReadInt32();
+                instance.rank = value;
                 break;
             case 14:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart11 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart11, source);
-                    object_ = s2C_PlayPVPStart11;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.rankRate = num2;
+                    value = source.ReadInt32();
+                instance.rankRate = value;
                 break;
             case 20:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart12 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart12, source);
-                    object_ = s2C_PlayPVPStart12;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
                 // The existing enemy is passed in, so repeated field 20 entries merge into one
                 // DefPVPPlayer. A null result never clears an enemy that is already set.
-                ProtoDefine.GameProtocol.DefPVPPlayer enemy = object_.enemy;
+                ProtoDefine.GameProtocol.DefPVPPlayer enemy = instance.enemy;
                 SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer = GameProtocolModel.Read(enemy, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                ProtoDefine.GameProtocol.DefPVPPlayer defPVPPlayer2 = defPVPPlayer;
-                if (defPVPPlayer2 != null)
+                if (defPVPPlayer != null)
                 {
-                    object_.enemy = defPVPPlayer2;
+                    instance.enemy = defPVPPlayer;
                 }
                 break;
             case 40:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart13 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart13, source);
-                    object_ = s2C_PlayPVPStart13;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
-                    num2 = source.ReadInt32();
-                object_.arenaTicket = num2;
+                    value = source.ReadInt32();
+                instance.arenaTicket = value;
                 break;
             case 41:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart14 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart14, source);
-                    object_ = s2C_PlayPVPStart14;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
                 long arenaTicketRefresh = source.ReadInt64();
-                object_.arenaTicketRefresh = arenaTicketRefresh;
+                instance.arenaTicketRefresh = arenaTicketRefresh;
                 break;
             default:
-                if (object_ == null)
+                if (instance == null)
                 {
-                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart15 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart15, source);
-                    object_ = s2C_PlayPVPStart15;
+                    ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+                    global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+                    instance = s2C_PlayPVPStart;
                 }
                 // Unknown fields are kept as extension data for round trips.
-                source.AppendExtensionData(object_);
+                source.AppendExtensionData(instance);
                 break;
             }
         }
         
         // An empty stream still yields a new instance rather than null.
-        if (object_ == null)
+        if (instance == null)
         {
-            ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart16 = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
-            global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart16, source);
-            object_ = s2C_PlayPVPStart16;
+            ProtoDefine.GameProtocol.S2C_PlayPVPStart s2C_PlayPVPStart = new ProtoDefine.GameProtocol.S2C_PlayPVPStart();
+            global::ProtoBuf.ProtoReader.NoteObject(s2C_PlayPVPStart, source);
+            instance = s2C_PlayPVPStart;
         }
-        return object_;
+        return instance;
     }
 
     /// <summary>
@@ -723,39 +720,39 @@ public sealed partial class GameProtocolModel : TypeModel
     /// numbers differ from S2C_PlayPVPFinish: rankRate is field 5 here but 9 there, and score is
     /// field 8 here but 5 there. Code shared between the two messages must not assume one layout.
     /// </summary>
-    private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVWFinish object_, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(ProtoDefine.GameProtocol.S2C_PlayPVWFinish instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted; a derived instance makes ThrowUnexpectedSubtype throw.
-        if (object_.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVWFinish))
+        if (instance.GetType() != typeof(ProtoDefine.GameProtocol.S2C_PlayPVWFinish))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWFinish), object_.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoDefine.GameProtocol.S2C_PlayPVWFinish), instance.GetType());
         }
-        int playResult = object_.playResult;
+        int playResult = instance.playResult;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(playResult, dest);
-        int season = object_.season;
+        int season = instance.season;
         // Unlike the PVP finish writer, season is written here even when it is 0.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
-        int grade = object_.grade;
+        int grade = instance.grade;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(grade, dest);
-        int rankRate = object_.rankRate;
+        int rankRate = instance.rankRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankRate, dest);
-        int rank = object_.rank;
+        int rank = instance.rank;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
-        int rankLast = object_.rankLast;
+        int rankLast = instance.rankLast;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rankLast, dest);
-        int score = object_.score;
+        int score = instance.score;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
-        int scoreLast = object_.scoreLast;
+        int scoreLast = instance.scoreLast;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(scoreLast, dest);
-        List<ProtoDefine.GameProtocol.DefReward> rewards = object_.rewards;
+        List<ProtoDefine.GameProtocol.DefReward> rewards = instance.rewards;
         // A null rewards list and an empty one both produce no field 10 entries.
         if (rewards != null)
         {
@@ -771,10 +768,10 @@ public sealed partial class GameProtocolModel : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int record = object_.record;
+        int record = instance.record;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(record, dest);
         // Extension data is appended last, after field 11.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(object_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
