@@ -2,7 +2,7 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     private static void Write(ProtoDefine.GameProtocol.S2C_RandomShopRefresh obj, ProtoBuf.ProtoWriter dest){
 		// Only the exact message type is accepted. A derived instance would throw here instead of
 		// having its extra members silently dropped, because this writer knows only these fields.
-		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RandomShopRefresh)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RandomShopRefresh), obj.GetType());long val = obj.nextRefreshTime;
+		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RandomShopRefresh)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RandomShopRefresh), obj.GetType());long nextRefreshTime = obj.nextRefreshTime;
 			// Field numbers and wire types are the contract with the server. Renumbering a field,
 			// or changing Variant to another wire type, makes old and new peers misread each
 			// other.
@@ -10,30 +10,30 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 			// Scalars are written even when they hold zero, so an all-default message still
 			// carries fields 1 and 2. As a varint, 300 takes two bytes, while a negative value
 			// takes ten.
-			ProtoBuf.ProtoWriter.WriteInt64(val, dest);
-		int val2 = obj.usePrice;
+			ProtoBuf.ProtoWriter.WriteInt64(nextRefreshTime, dest);
+		int usePrice = obj.usePrice;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(usePrice, dest);
 		// A null list writes nothing for field 3. The reader then leaves products untouched rather
 		// than clearing it.
 		if (obj.products != null) {
-			global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefRandomShopBuy> val3 = obj.products; global::System.Collections.IEnumerator enumerator0;
-		if(val3 != null) {
-			enumerator0 = val3.GetEnumerator();
-			while (enumerator0.MoveNext()){var val4 = (global::ProtoDefine.GameProtocol.DefRandomShopBuy)enumerator0.Current;
+			global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefRandomShopBuy> products = obj.products; global::System.Collections.IEnumerator enumerator;
+		if(products != null) {
+			enumerator = products.GetEnumerator();
+			while (enumerator.MoveNext()){var item = (global::ProtoDefine.GameProtocol.DefRandomShopBuy)enumerator.Current;
 			// Each element gets its own field-3 header and length prefix; the entries are not
 			// packed. The reader below loops on TryReadFieldHeader to collect such runs.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			// The sub-item token brackets the nested message so that its length prefix can be
 			// filled in. Every StartSubItem must be matched by EndSubItem with the same token
 			// before the next field is written.
-			global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)val4, dest);
-			Write(val4, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+			global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}}}
 			// Unknown fields captured when this object was read are re-emitted last. This lets a
 			// message pass through a client that doesn't know every field without losing data.
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 
     /// <summary>
@@ -84,13 +84,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 							// one pass. Entries of field 3 separated by other fields simply
 							// re-enter this case later.
 							int fieldNumber = source.FieldNumber;
-									do {global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefRandomShopBuy> __restore_obj_register = val;
-									 global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+									do {
+									 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 									// Each element is read into a new object, not merged into an
 									// existing one.
-									ProtoDefine.GameProtocol.DefRandomShopBuy val2 = Read((global::ProtoDefine.GameProtocol.DefRandomShopBuy)null, source);
-									ProtoBuf.ProtoReader.EndSubItem(token0, source);
-									__restore_obj_register.Add(val2);
+									ProtoDefine.GameProtocol.DefRandomShopBuy item = Read((global::ProtoDefine.GameProtocol.DefRandomShopBuy)null, source);
+									ProtoBuf.ProtoReader.EndSubItem(token, source);
+									val.Add(item);
 									} while (source.TryReadFieldHeader(fieldNumber));
                        
 					continue;
@@ -120,18 +120,18 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     private static void Write(ProtoDefine.GameProtocol.S2C_RewardToken obj, ProtoBuf.ProtoWriter dest){
 		// Same exact-type rule as the other writers. dungeonId is always written, even when it is
 		// zero.
-		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RewardToken)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RewardToken), obj.GetType());int val = obj.dungeonId;
+		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RewardToken)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RewardToken), obj.GetType());int dungeonId = obj.dungeonId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(dungeonId, dest);
 		// When reward is null, field 2 is omitted entirely.
 		if (obj.reward != null) {
-			global::ProtoDefine.GameProtocol.DefReward val2 = obj.reward;
+			global::ProtoDefine.GameProtocol.DefReward reward = obj.reward;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)val2, dest);
-			Write(val2, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+			global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+			Write(reward, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 
     private static global::ProtoDefine.GameProtocol.S2C_RewardToken Read(ProtoDefine.GameProtocol.S2C_RewardToken obj, ProtoBuf.ProtoReader source){
@@ -155,13 +155,13 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 									obj = newObj;
 								}
 							global::ProtoDefine.GameProtocol.DefReward val = obj.reward;
-							 global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+							 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing reward, if there is one, is passed in so the nested fields
                         // merge into it. A second field-2 entry in the same stream merges as well
                         // instead of replacing.
-                        global::ProtoDefine.GameProtocol.DefReward val2 = Read(val, source);
-						ProtoBuf.ProtoReader.EndSubItem(token0, source);
-						val = val2;
+                        global::ProtoDefine.GameProtocol.DefReward result = Read(val, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						val = result;
 					// The current reward is replaced only when the read produced an object.
 					if (val != null) obj.@reward = val;
 					continue;
@@ -188,36 +188,36 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// Field order on the wire is 1, 2, 3, 4, 5, 6, followed by the extension data.
     /// </summary>
     private static void Write(ProtoDefine.GameProtocol.S2C_Roulette obj, ProtoBuf.ProtoWriter dest){
-		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_Roulette)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_Roulette), obj.GetType());bool val = obj.isFree;
+		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_Roulette)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_Roulette), obj.GetType());bool isFree = obj.isFree;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// A bool is encoded as a varint of 0 or 1, and it is written even when false.
-			ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
-		int val2 = obj.rewardId;
+			ProtoBuf.ProtoWriter.WriteBoolean(isFree, dest);
+		int rewardId = obj.rewardId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rewardId, dest);
 		// The reward list is repeated and unpacked: one length-prefixed entry per DefReward.
 		if (obj.reward != null) {
-			global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> val3 = obj.reward; global::System.Collections.IEnumerator enumerator0;
-		if(val3 != null) {
-			enumerator0 = val3.GetEnumerator();
-			while (enumerator0.MoveNext()){var val4 = (global::ProtoDefine.GameProtocol.DefReward)enumerator0.Current;
+			global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> reward = obj.reward; global::System.Collections.IEnumerator enumerator;
+		if(reward != null) {
+			enumerator = reward.GetEnumerator();
+			while (enumerator.MoveNext()){var item = (global::ProtoDefine.GameProtocol.DefReward)enumerator.Current;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)val4, dest);
-			Write(val4, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+			global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}}}
-			int val5 = obj.useFriendPoint;
+			int useFriendPoint = obj.useFriendPoint;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-		int val6 = obj.friendPoint;
+			ProtoBuf.ProtoWriter.WriteInt32(useFriendPoint, dest);
+		int friendPoint = obj.friendPoint;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(friendPoint, dest);
 		// freeRouletteTime is a 64-bit varint. Narrowing it to int on either side would corrupt
 		// large values.
-		long val7 = obj.freeRouletteTime;
+		long freeRouletteTime = obj.freeRouletteTime;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt64(val7, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(freeRouletteTime, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 
     private static global::ProtoDefine.GameProtocol.S2C_Roulette Read(ProtoDefine.GameProtocol.S2C_Roulette obj, ProtoBuf.ProtoReader source){
@@ -257,11 +257,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 							val = (val != null) ? val : new global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward>();
 							// Consumes the whole run of adjacent field-3 entries.
 							int fieldNumber = source.FieldNumber;
-									do {global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> __restore_obj_register = val;
-									 global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-									ProtoDefine.GameProtocol.DefReward val2 = Read((global::ProtoDefine.GameProtocol.DefReward)null, source);
-									ProtoBuf.ProtoReader.EndSubItem(token0, source);
-									__restore_obj_register.Add(val2);
+									do {
+									 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+									ProtoDefine.GameProtocol.DefReward item = Read((global::ProtoDefine.GameProtocol.DefReward)null, source);
+									ProtoBuf.ProtoReader.EndSubItem(token, source);
+									val.Add(item);
 									} while (source.TryReadFieldHeader(fieldNumber));
                        
 					continue;
@@ -319,31 +319,31 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// it is non-null.
     /// </summary>
     private static void Write(ProtoDefine.GameProtocol.S2C_RuneCraft obj, ProtoBuf.ProtoWriter dest){
-		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneCraft)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneCraft), obj.GetType());int val = obj.runeCraftId;
+		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneCraft)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneCraft), obj.GetType());int runeCraftId = obj.runeCraftId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-		int val2 = obj.useRuneDust;
+			ProtoBuf.ProtoWriter.WriteInt32(runeCraftId, dest);
+		int useRuneDust = obj.useRuneDust;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-		int val3 = obj.useItemId;
+			ProtoBuf.ProtoWriter.WriteInt32(useRuneDust, dest);
+		int useItemId = obj.useItemId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-		int val4 = obj.useItemCount;
+			ProtoBuf.ProtoWriter.WriteInt32(useItemId, dest);
+		int useItemCount = obj.useItemCount;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(useItemCount, dest);
 		if (obj.rewardRune != null) {
-			global::ProtoDefine.GameProtocol.DefReward val5 = obj.rewardRune;
+			global::ProtoDefine.GameProtocol.DefReward rewardRune = obj.rewardRune;
 			// Field 5 sits between scalar fields, so the writer's order differs from grouping by
 			// type. The reader accepts any order.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)val5, dest);
-			Write(val5, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+			global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rewardRune, dest);
+			Write(rewardRune, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		int val6 = obj.useGold;
+		int useGold = obj.useGold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(useGold, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 
     private static global::ProtoDefine.GameProtocol.S2C_RuneCraft Read(ProtoDefine.GameProtocol.S2C_RuneCraft obj, ProtoBuf.ProtoReader source){
@@ -397,12 +397,12 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 									obj = newObj;
 								}
 							global::ProtoDefine.GameProtocol.DefReward val = obj.rewardRune;
-							 global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
+							 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Merges into an existing rewardRune, the same way S2C_RewardToken handles
                         // its reward.
-                        global::ProtoDefine.GameProtocol.DefReward val2 = Read(val, source);
-						ProtoBuf.ProtoReader.EndSubItem(token0, source);
-						val = val2;
+                        global::ProtoDefine.GameProtocol.DefReward result = Read(val, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						val = result;
 					if (val != null) obj.@rewardRune = val;
 					continue;
 			};
@@ -439,21 +439,21 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// but it is never negative.
     /// </summary>
     private static void Write(ProtoDefine.GameProtocol.S2C_RuneDisenchant obj, ProtoBuf.ProtoWriter dest){
-		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneDisenchant)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneDisenchant), obj.GetType());ulong val = obj.runeUid;
+		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneDisenchant)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneDisenchant), obj.GetType());ulong runeUid = obj.runeUid;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// The UID is written as a UInt64 varint. The reader must use ReadUInt64 to get the
 			// same value back.
-			ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
-		ulong val2 = obj.equipHeroUid;
+			ProtoBuf.ProtoWriter.WriteUInt64(runeUid, dest);
+		ulong equipHeroUid = obj.equipHeroUid;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteUInt64(val2, dest);
-		int val3 = obj.getRuneDust;
+			ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, dest);
+		int getRuneDust = obj.getRuneDust;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-		int val4 = obj.getItemId;
+			ProtoBuf.ProtoWriter.WriteInt32(getRuneDust, dest);
+		int getItemId = obj.getItemId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(getItemId, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 
     private static global::ProtoDefine.GameProtocol.S2C_RuneDisenchant Read(ProtoDefine.GameProtocol.S2C_RuneDisenchant obj, ProtoBuf.ProtoReader source){
@@ -524,27 +524,27 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 		// Each UID is written with its own field-1 header, unpacked. The reader also accepts the
 		// packed form.
 		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneDisenchants)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneDisenchants), obj.GetType());if (obj.runeUids != null) {
-			global::System.Collections.Generic.List<ulong> val = obj.runeUids; global::System.Collections.IEnumerator enumerator0;
-		if(val != null) {
-			enumerator0 = val.GetEnumerator();
-			while (enumerator0.MoveNext()){var val1 = (ulong)enumerator0.Current;
+			global::System.Collections.Generic.List<ulong> runeUids = obj.runeUids; global::System.Collections.IEnumerator enumerator;
+		if(runeUids != null) {
+			enumerator = runeUids.GetEnumerator();
+			while (enumerator.MoveNext()){var item = (ulong)enumerator.Current;
 			// One header plus one varint per UID. Three UIDs produce three separate field-1
 			// entries.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteUInt64(val1, dest);
+			ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
 		}}}
 		if (obj.rewards != null) {
-			global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> val2 = obj.rewards; global::System.Collections.IEnumerator enumerator1;
-		if(val2 != null) {
-			enumerator1 = val2.GetEnumerator();
-			while (enumerator1.MoveNext()){var val3 = (global::ProtoDefine.GameProtocol.DefReward)enumerator1.Current;
+			global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> rewards = obj.rewards; global::System.Collections.IEnumerator enumerator;
+		if(rewards != null) {
+			enumerator = rewards.GetEnumerator();
+			while (enumerator.MoveNext()){var item = (global::ProtoDefine.GameProtocol.DefReward)enumerator.Current;
 			// Rewards follow all the UIDs, under field 2, with one length-prefixed entry each.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object)val3, dest);
-			Write(val3, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+			global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}}}
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 
     private static global::ProtoDefine.GameProtocol.S2C_RuneDisenchants Read(ProtoDefine.GameProtocol.S2C_RuneDisenchants obj, ProtoBuf.ProtoReader source){
@@ -594,11 +594,11 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
 							// Repeated DefReward entries are gathered in one pass and appended to
 							// any list already present.
 							int fieldNumber = source.FieldNumber;
-									do {global::System.Collections.Generic.List<global::ProtoDefine.GameProtocol.DefReward> __restore_obj_register = val;
-									 global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-									ProtoDefine.GameProtocol.DefReward val2 = Read((global::ProtoDefine.GameProtocol.DefReward)null, source);
-									ProtoBuf.ProtoReader.EndSubItem(token0, source);
-									__restore_obj_register.Add(val2);
+									do {
+									 global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+									ProtoDefine.GameProtocol.DefReward item = Read((global::ProtoDefine.GameProtocol.DefReward)null, source);
+									ProtoBuf.ProtoReader.EndSubItem(token, source);
+									val.Add(item);
 									} while (source.TryReadFieldHeader(fieldNumber));
                        
 					continue;
@@ -626,37 +626,37 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel {
     /// with a different meaning, because peers would decode those numbers differently.
     /// </summary>
     private static void Write(ProtoDefine.GameProtocol.S2C_RuneEnchant obj, ProtoBuf.ProtoWriter dest){
-		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneEnchant)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneEnchant), obj.GetType());ulong val = obj.runeUid;
+		if (obj.GetType() != typeof(global::ProtoDefine.GameProtocol.S2C_RuneEnchant)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoDefine.GameProtocol.S2C_RuneEnchant), obj.GetType());ulong runeUid = obj.runeUid;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
-		ulong val2 = obj.equipHeroUid;
+			ProtoBuf.ProtoWriter.WriteUInt64(runeUid, dest);
+		ulong equipHeroUid = obj.equipHeroUid;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteUInt64(val2, dest);
-		int val3 = obj.useGold;
+			ProtoBuf.ProtoWriter.WriteUInt64(equipHeroUid, dest);
+		int useGold = obj.useGold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-		bool val4 = obj.isSuccess;
+			ProtoBuf.ProtoWriter.WriteInt32(useGold, dest);
+		bool isSuccess = obj.isSuccess;
 			// isSuccess goes out as field 5, not 4, and is always written.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
-		int val5 = obj.level;
+			ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
+		int level = obj.level;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 		// ability is written only when it is non-null, as a length-prefixed sub-message under
 		// field 10.
 		if (obj.ability != null) {
-			global::ProtoDefine.GameProtocol.DefAbility val6 = obj.ability;
+			global::ProtoDefine.GameProtocol.DefAbility ability = obj.ability;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem((object)val6, dest);
-			Write(val6, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+			global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(ability, dest);
+			Write(ability, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// abilitySlot is always written, even when zero, as field 11 after ability.
-		int val7 = obj.abilitySlot;
+		int abilitySlot = obj.abilitySlot;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(abilitySlot, dest);
 			// Extension data goes last, after field 11, following the same pattern as the other
 			// writers.
-			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		} 
 }
