@@ -44,10 +44,10 @@ public sealed partial class GameProtocolModel : ProtoBuf.Meta.TypeModel
 			case 1:
 				{ // nickname
 					if (obj == null) { ProtoDefine.GameProtocol.C2S_Friends_RequestInfo newObj = new ProtoDefine.GameProtocol.C2S_Friends_RequestInfo(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
-					string tmp = reader.ReadString();
+					string value = reader.ReadString();
 					// A null string never overwrites the nickname already held by a merged
 					// instance.
-					if (tmp != null) obj.nickname = tmp;
+					if (value != null) obj.nickname = value;
 					break;
 				}
 			// Unknown field numbers are stored as extension data rather than skipped. This is what
